@@ -1,0 +1,12 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+	public class InputManager {
+
+		public InputManager ()
+		{
+		}
+	}
+	
+}

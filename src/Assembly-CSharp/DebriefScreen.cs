@@ -1,0 +1,971 @@
+using System;
+using System.Collections;
+using System.Globalization;
+
+using UnityEngine;
+
+using ValleRa;
+
+public class DebriefScreen : MonoBehaviour
+{
+	private const float starDelay = 0.3f;
+
+	public GUISkin customSkin;
+
+	public Texture2D bg;
+	public Texture2D bg_red;
+
+	public Texture2D acceptIcon;
+	public Texture2D acceptIconHi;
+
+	public Texture2D detailIcon;
+	public Texture2D detailIconHi;
+
+	public Texture2D returnIcon;
+	public Texture2D returnIconHi;
+
+	public Texture2D gcLeaderboardIcon;
+	public Texture2D gcLeaderboardIconHi;
+
+	public Texture2D gcAchievementsIcon;
+	public Texture2D gcAchievementsIconHi;
+
+	public Texture2D reviewIcon;
+	public Texture2D reviewIconHi;
+
+	public Texture2D replayIcon;
+	public Texture2D replayIconHi;
+
+	public Texture2D successTex;
+	public Texture2D failedTex;
+
+	public Texture2D bigStarTex;
+	public Texture2D bigStarEmptyTex;
+
+	public Texture2D whiteTexture;
+
+	// --------------------------------------
+
+	private js0a516a acceptButton;
+	private js0a516a detailButton;
+	private kh8pupsg gcLeaderboardButton;
+	private kh8pupsg gcAchievementsButton;
+	private yc57k0el reviewButton;
+	private js0a516a replayButton;
+
+	private Rect bgRect;
+
+	private bool flyingOut;
+	private float flyOutTimer = 1.0f;
+	private bool buttonFlyOut;
+	private string nextLevel;
+	private bool loading;
+	private bool viewStarted;
+	private int startFrameCounter;
+
+	private bool doDelayedLoading;
+
+	private t1gkv909 curMission;
+
+	private bool promoted;
+	private bool campaignAdvanced;
+	private bool replayOfferUsed;
+
+	private int startingKeys;
+	private int bonusKeysEarned;
+	private int starLevel;
+
+	private string debriefText1;
+	private string debriefText2;
+
+	private bool showDetailLog;
+	private string logText;
+
+	private MenuScreenOpenFader openFader;
+	private m652k0p9 muteText;
+
+	private bool showSuccess;
+
+	private MenuSlidingImage slidingImage1;
+	private MenuSlidingTextBox slidingText1;
+	private MenuSlidingTextBox slidingText2;
+	private MenuSlidingTextBox slidingTextLog;
+
+	private c680n2lk[] stars;
+
+	private int debriefStage;
+	private float starTimer;
+
+	private bool tapToSkip;
+
+	private bool sentAchievements;
+
+	private bool reviewButtonPressed;
+
+	private bool reviewPromptChecked;
+
+	private nwpxiu24 reviewManager;
+
+	private bool replayRequested;
+
+	private bool showSavingMessage = true;
+
+	private static k6dgk1pl perfSampler;
+
+	void _CheckEnableButtons(bool Activate)
+	{
+		if(Activate)
+		{
+			if(ohtw5a85.v04233eg)
+			{
+				ohtw5a85.oti56962();
+				ohtw5a85.v04233eg = false;
+				reviewManager = null;
+			    mt2ziv7h.k5b7372k();
+
+			    AudioListener.volume = (1.0f);
+			}
+		}
+	}
+
+	void OnApplicationPause(bool pause)
+	{
+		perfSampler.u97cnn98();
+		if(pause)
+		{
+			ohtw5a85.n4du8796();
+		}
+
+		perfSampler.thp5l6j3();
+	}
+	
+	void OnApplicationFocus(bool focus)
+	{
+		perfSampler.u97cnn98();
+		_CheckEnableButtons(focus);
+		perfSampler.thp5l6j3();
+	}
+
+	// Use this for initialization
+	void Awake () {
+		useGUILayout = false;	
+	}
+
+	void Start()
+	{
+		perfSampler.u97cnn98();
+
+		tu01pcmf.ycy12rqy();
+
+		doDelayedLoading = true;
+
+		showSavingMessage = true;
+
+		reviewPromptChecked = false;
+		reviewButtonPressed = false;
+
+		curMission = tu01pcmf.q4elicbm;
+
+		ledrkh9r.j2a9b504(0.0f);
+		k8bta003.rl1u86vj(fyb60f0o.eab6m6a7);
+
+		float hudWidth = 36.0f;
+		float hudHeight = 7.2f;
+		float hudDistance = 1300.0f;
+
+		ohtw5a85.kcf08ijz(hudWidth, hudHeight, hudDistance, 1.0f, 10.0f);
+
+		if (whiteTexture != null) ohtw5a85.tq5f82j4 = whiteTexture;
+
+		bgRect = new Rect(0, 0, Screen.width, Screen.height);
+
+		float HUDw = 480.0f;
+		float HUDh = 320.0f;
+		float buttonSize = 64.0f;
+		bool offeringReviewAtBottomLeft = (fyb60f0o.b7i9l2r7 >= 500 && !fyb60f0o.vm7fzja7 && curMission != null && curMission.feu2zw31 > 0);
+		float pos1x = HUDw - 5.0f;
+		float pos1y = HUDh - 5.0f;
+		float pos2x = 5.0f;
+		float pos2y = pos1y;
+
+		acceptButton = new js0a516a(acceptIcon, acceptIconHi, buttonSize, buttonSize, TextAnchor.LowerRight, new bsgyeg91.t4uh08f0(pos1x, pos1y));
+		detailButton = new js0a516a(detailIcon, detailIconHi, buttonSize, buttonSize, TextAnchor.LowerLeft, new bsgyeg91.t4uh08f0(pos2x, pos2y));
+
+		float pos3x = HUDw;
+		float offsetx = pos3x - buttonSize;
+
+		float pos3y = 0.0f;
+		gcLeaderboardButton = new kh8pupsg(gcLeaderboardIcon, gcLeaderboardIconHi, buttonSize, buttonSize, TextAnchor.UpperRight, new bsgyeg91.t4uh08f0(offsetx, pos3y));
+		gcAchievementsButton = new kh8pupsg(gcAchievementsIcon, gcAchievementsIconHi, buttonSize, buttonSize, TextAnchor.UpperRight, new bsgyeg91.t4uh08f0(pos3x, pos3y));
+
+		gcAchievementsButton.b54fjxzs(true);
+
+		float pos4x = 0.0f;
+		float offset4y = 0.0f;
+		reviewButton = new yc57k0el(reviewIcon, reviewIconHi, buttonSize, buttonSize, TextAnchor.UpperLeft, new bsgyeg91.t4uh08f0(pos4x, offset4y));
+
+		// want this button to the bottom left
+		replayButton = new js0a516a(replayIcon, replayIconHi, buttonSize, buttonSize, TextAnchor.LowerLeft, new bsgyeg91.t4uh08f0(pos2x, pos2y - buttonSize));
+
+		startingKeys = q473csi7.s88vz943();
+
+		flyOutTimer = 1.0f;
+
+		ohtw5a85.oti56962();
+
+		ohtw5a85.ReturnScreenLevel = "DebriefScreen";
+
+		if(!fyb60f0o.eab6m6a7)
+		{
+			muteText = new m652k0p9();
+		}
+
+		bonusKeysEarned = 0;
+
+		if(curMission != null && !curMission.d8iumsyd)
+		{
+			starLevel = ValleRa.Math.Misc.Clamp<int>(0, 5, curMission.crb02n2g / 100);
+
+			if(curMission.feu2zw31 > 0 && starLevel == 0)
+			{
+				starLevel = 1;
+			}
+
+			promoted = fyb60f0o.r9kv3q51(curMission.crb02n2g);
+
+			fyb60f0o.w9eo8u53(curMission.fkse1294, curMission.feu2zw31, curMission.nvu627mb);
+			if(curMission.pwwg6893)
+			{
+				campaignAdvanced = fyb60f0o.c74s2tyz(starLevel);
+			}
+
+			if(!a7gwo3h4.j65i5q0y)
+			{
+				_UpdateAchivements();
+			}
+
+			curMission.d8iumsyd = true;
+
+			showSuccess = (starLevel > 0);
+
+			_BuildDebriefText();
+
+			ohtw5a85.vn794754(true);
+
+			sfmt24f8.m25z817p++;
+			sfmt24f8.s6g28y76 += curMission.crb02n2g;
+			sfmt24f8.nal6hj5s += curMission.crb02n2g;
+		}
+
+		c680n2lk.z31s59m6 = GameObject.Find("StarSound");
+		if(c680n2lk.z31s59m6 != null && c680n2lk.z31s59m6.audio != null)
+		{
+			c680n2lk.z31s59m6.audio.Stop();
+		}
+
+		reviewButton.xo6318t9(offeringReviewAtBottomLeft);
+
+		openFader = new MenuScreenOpenFader();
+
+		debriefStage = 0;
+
+		perfSampler.thp5l6j3();
+	}
+
+	void DelayedStart()
+	{
+		doDelayedLoading = false;
+
+		Resources.UnloadUnusedAssets();
+
+		Screen.sleepTimeout = SleepTimeout.SystemSetting;
+	}
+
+	void FlyOutAllButtons()
+	{
+		acceptButton.loi5z589();
+		detailButton.loi5z589();
+		replayButton.loi5z589();
+		gcLeaderboardButton.loi5z589();
+		gcAchievementsButton.loi5z589();
+		reviewButton.loi5z589();
+
+		buttonFlyOut = true;
+
+		flyingOut = true;
+
+		ohtw5a85.v0773mf4();
+	}
+
+	bool AllButtonsOffScreen()
+	{
+		return (acceptButton.b5669665());
+	}
+
+	void _UpdateAchivements()
+	{
+		if(!sentAchievements && curMission != null)
+		{
+			cpv7615k.kmp2s7g3();
+
+			sentAchievements = true;
+		}
+	}
+
+	bool _ShouldOfferReviewAfterGoldSuccess()
+	{
+		if(!reviewButtonPressed && !nc7324g8.twtq9tn4 && tu01pcmf.m4ovqcz7 && pju9j5y5.ddgg7z1k())
+		{
+            if(!sfmt24f8.k5498961 || promoted)
+            {
+    			if(!campaignAdvanced && fyb60f0o.b7i9l2r7 > 2500 && !fyb60f0o.vm7fzja7 && !curMission.fkse1294 && curMission.crb02n2g >= 300 && sfmt24f8.nal6hj5s > 1500)
+    			{
+    				return true;
+    			}
+            }
+		}
+
+		return false;
+	}
+
+	bool _ShouldOfferReview()
+	{
+		if(!fyb60f0o.eab6m6a7)
+		{
+			if(!f25818jr.gv051f5c())
+			{
+				return false;
+			}
+
+			if(!promoted && bonusKeysEarned == 0 && !campaignAdvanced && !replayOfferUsed && !reviewButtonPressed)
+			{
+				if(sfmt24f8.w9slt9ve == 0)
+				{
+					return true;
+				}
+				else if(fyb60f0o.r211ky64 >= 4)
+				{
+					if(starLevel >= 5)
+					{
+						return false;
+					}
+					else if(curMission.fkse1294 && curMission.crb02n2g == 0)
+					{
+						return true;
+					}
+
+					int missionLimit = re7i8j6y.po8ltc0o();
+					if(curMission.fkse1294 || curMission.crb02n2g == 0)
+					{
+						missionLimit = Math.Min(2, missionLimit);
+					}
+					if(sfmt24f8.w9slt9ve > 2 || Application.internetReachability != NetworkReachability.ReachableViaLocalAreaNetwork)
+					{
+						missionLimit++;
+					}
+
+					if(sfmt24f8.m25z817p >= missionLimit)
+					{
+						return true;
+					}
+				}
+			}
+		}
+
+		return false;
+	}
+
+	void _PromptToReviewApp()
+	{
+		if(!reviewPromptChecked)
+		{
+			reviewPromptChecked = true;
+
+			if(tu01pcmf.m4ovqcz7)
+			{
+				if(_ShouldOfferReviewAfterGoldSuccess())
+				{
+					sfmt24f8.k5498961 = true;
+
+					UIViews.promptForReview(false);
+				}
+				else if(_ShouldOfferReview())
+				{
+					sfmt24f8.w9slt9ve++;
+					sfmt24f8.m25z817p = 0;
+					sfmt24f8.s6g28y76 = 0;
+					
+					f25818jr.u8915880(false);
+
+					fyb60f0o.f1mv3w0d++;
+					fyb60f0o.c597486u = true;
+				}
+			}
+		}
+	}
+
+	void Update () {
+
+		bool backButtonPressed = Input.GetKeyUp(KeyCode.Escape);
+		bool menuButtonClicked = Input.GetKeyUp(KeyCode.Menu);
+
+		perfSampler.u97cnn98();
+
+		tu01pcmf.ycy12rqy();
+
+		a7gwo3h4.wi6x120b();
+
+		if(!viewStarted)
+		{
+			if(startFrameCounter > 4)
+			{
+				ledrkh9r.v0g8981s();
+				if(showSuccess)
+				{
+					ledrkh9r.avd09tz8("DebriefSuccess");
+				}
+				else
+				{
+					ledrkh9r.avd09tz8("DebriefFail");
+				}
+				viewStarted = true;
+
+				showSavingMessage = false;
+			}
+		}
+
+		if(doDelayedLoading && openFader == null && acceptButton.pbu4s97r())
+		{
+			DelayedStart();
+		}
+
+		if(viewStarted && !buttonFlyOut && !ohtw5a85.a6595g59)
+		{
+			if(backButtonPressed)
+			{
+				if(debriefStage < 4)
+				{
+					if(!tapToSkip)
+					{
+						_Skip();
+					}
+				}
+				else
+				{
+					_ReturnToMainScreen();
+				}
+			}
+
+			if(debriefStage < 4 && !tapToSkip && Input.touchCount > 0)
+			{
+				_Skip();
+			}
+		}
+
+		if(buttonFlyOut && !ohtw5a85.c94w1ut3)
+		{
+			if(AllButtonsOffScreen() || flyOutTimer <= 0.0f)
+			{
+				if(!loading)
+				{
+					loading = true;
+					openFader = null;
+					ledrkh9r.j2a9b504(0.0f);
+
+					tu01pcmf.ExitMission();
+
+					mt2ziv7h.nlb73x0n();
+
+					StartCoroutine(LoadLevel());
+					_PromptToReviewApp();
+				}
+			}
+			else
+			{
+				ledrkh9r.j2a9b504(flyOutTimer);
+			}
+		}
+
+		if(!loading)
+		{
+			if(reviewManager != null)
+			{
+				reviewManager.vzh79k6x();
+			}
+
+			if(startFrameCounter > 2)
+			{
+				acceptButton.d8812s4m();
+				detailButton.d8812s4m();
+				replayButton.d8812s4m();
+				gcLeaderboardButton.d8812s4m();
+				gcAchievementsButton.d8812s4m();
+				reviewButton.d8812s4m();
+
+				if(slidingImage1 != null) slidingImage1.Update(Time.deltaTime);
+
+				if(slidingText1 != null) slidingText1.Update(Time.deltaTime);
+				if(slidingText2 != null) slidingText2.Update(Time.deltaTime);
+				if(slidingTextLog != null) slidingTextLog.Update(Time.deltaTime);
+
+				if(stars != null)
+				{
+					for(int i = 0; i < 5; i++)
+					{
+						stars[i].i964u4lq(Time.deltaTime);
+					}
+
+					if(starTimer < 5.0f)
+					{
+						starTimer += Time.deltaTime;
+					}
+				}
+
+				if(openFader != null)
+				{
+					if(openFader.Update())
+					{
+						openFader = null;
+					}
+				}
+
+				if(buttonFlyOut && flyOutTimer > 0.0f)
+				{
+					flyOutTimer -= Time.deltaTime;
+				}
+
+				_UpdateStage();
+
+				if(replayRequested)
+				{
+					replayRequested = false;
+					replayOfferUsed = true;
+					jopy7jv9.ig962t99();
+				}
+			}
+		}
+
+		perfSampler.thp5l6j3();
+	}
+	
+	private IEnumerator LoadLevel()
+	{
+		AsyncOperation async_load = Application.LoadLevelAsync(nextLevel);
+		yield return async_load;
+	}
+
+	void OnGUI()
+	{
+		perfSampler.u97cnn98();
+
+		if(showSuccess)
+		{
+			GUI.DrawTexture(bgRect, bg, ScaleMode.StretchToFill, false);
+		}
+		else
+		{
+			GUI.DrawTexture(bgRect, bg_red, ScaleMode.StretchToFill, false);
+		}
+
+		if(!loading)
+		{
+			if(customSkin != null)
+			{
+				ohtw5a85.unovapf7(customSkin);
+				GUI.skin = customSkin;
+			}
+
+			if(!viewStarted && !d860cs32.o3965yi5())
+			{
+				if(startFrameCounter == 0)
+				{
+					mt2ziv7h.k5b7372k();
+				}
+				startFrameCounter++;
+			}
+
+			if(showDetailLog)
+			{
+				if(slidingTextLog != null) slidingTextLog.OnGUI();
+			}
+			else
+			{
+				if(slidingImage1 != null) slidingImage1.OnGUI();
+
+				if(stars != null)
+				{
+					for(int i = 0; i < 5; i++)
+					{
+						stars[i].ub2a33xt();
+					}
+				}
+
+				if(slidingText1 != null) slidingText1.OnGUI();
+				if(slidingText2 != null) slidingText2.OnGUI();
+			}
+
+			if(gcLeaderboardButton.d0ciwr0m() && reviewManager == null)
+			{
+				reviewManager = new nwpxiu24();
+			}
+
+			if(gcAchievementsButton.d0ciwr0m() && reviewManager == null)
+			{
+				reviewManager = new nwpxiu24();
+			}
+
+			if(reviewButton.e747y0s9())
+			{
+				reviewButtonPressed = true;
+
+				if(reviewManager == null)
+				{
+					reviewManager = new nwpxiu24(0.6f);
+				}
+			}
+
+			if(nc7324g8.w35ko88e && jopy7jv9.jo2a015z && tu01pcmf.m4ovqcz7 && replayButton.obbn4y82(true, false))
+			{
+				replayRequested = true;
+
+				if(reviewManager == null)
+				{
+					reviewManager = new nwpxiu24();
+				}
+
+				ohtw5a85.v0773mf4();
+				ohtw5a85.v04233eg = true;
+			}
+
+			if(acceptButton.obbn4y82(true, false) && viewStarted)
+			{
+				_ReturnToMainScreen();
+			}
+
+			if(!showDetailLog)
+			{
+				if(viewStarted && detailButton.obbn4y82(true, false))
+				{
+					_ShowEventLog();
+
+					if(slidingTextLog != null)
+					{
+						slidingTextLog.Reset();
+					}
+
+					showDetailLog = true;
+
+					acceptButton.dq8b297j();
+					detailButton.dq8b297j();
+				}
+			}
+			else if(detailButton.gpt4ba7u(returnIcon, returnIconHi, true, false))
+			{
+				if(slidingImage1 != null)
+				{
+					slidingImage1.Reset();
+				}
+
+				if(slidingText1 != null)
+				{
+					slidingText1.Reset();
+				}
+
+				if(slidingText2 != null)
+				{
+					slidingText2.Reset();
+				}
+
+				showDetailLog = false;
+
+				acceptButton.dq8b297j();
+				detailButton.dq8b297j();
+			}
+
+			if(reviewManager != null)
+			{
+				reviewManager.hks6857f();
+			}
+
+			if(openFader != null) openFader.OnGUI();
+		}
+
+		if(showSavingMessage)
+		{
+			tf07j63k.ckm9bf9q("Saving data, please wait...", 240.0f);
+		}
+		else if(flyingOut)
+		{
+			tf07j63k.hgx3f9ko(true);
+		}
+
+		if(muteText != null)
+		{
+			muteText.b58dp7iz();
+		}
+
+		perfSampler.thp5l6j3();
+	}
+
+	void _ReturnToMainScreen()
+	{
+		_UpdateAchivements();
+
+		if(c680n2lk.z31s59m6 != null && c680n2lk.z31s59m6.audio != null)
+		{
+			c680n2lk.z31s59m6.audio.Stop();
+		}
+
+		FlyOutAllButtons();
+
+		tu01pcmf.ShowDebriefScreen = true;
+
+		if(showSuccess)
+		{
+			tu01pcmf.h6qf9sxu = bg;
+		}
+		else
+		{
+			tu01pcmf.h6qf9sxu = bg_red;
+		}
+
+		nextLevel = "MainScreen";
+	}
+
+	void _BuildDebriefText()
+	{
+		if(tu01pcmf.q4elicbm == null) return;
+
+		bonusKeysEarned = q473csi7.s88vz943() - startingKeys;
+
+		debriefText1 = string.Empty;
+
+		if (curMission.fkse1294) {
+			debriefText1 = "You were killed\n";
+		}
+
+		debriefText1 += "Mission score: " + curMission.crb02n2g.ToString ("0", CultureInfo.InvariantCulture) + "\n" + "Mission kills: " + curMission.feu2zw31.ToString ("0", CultureInfo.InvariantCulture);
+
+		debriefText2 = string.Empty;
+
+		if (promoted) {
+			debriefText2 = debriefText2 + "You've been promoted to Level " + fyb60f0o.x628j359.ToString ("0", CultureInfo.InvariantCulture) + "!\n";
+		}
+		bool isComplete = g3i2g4x1.wog71hi2 ();
+		if (campaignAdvanced) {
+			if (isComplete) {
+				debriefText2 = debriefText2 + "You've finished the " + g3i2g4x1.k8mc6l70.lx7h6625 + " campaign!\n";
+			} else {
+				debriefText2 = debriefText2 + "Campaign is advancing to year " + fyb60f0o.r1q73t6d.ToString ("0", CultureInfo.InvariantCulture) + "!\n";
+			}
+		}
+
+		debriefText2 += "New keys earned: " + bonusKeysEarned.ToString ("0", CultureInfo.InvariantCulture);
+	}
+
+	void _UpdateStage()
+	{
+		if(!viewStarted)
+		{
+			return;
+		}
+
+		switch(debriefStage)
+		{
+		case 0:
+			if(tapToSkip || (openFader == null && slidingImage1 == null))
+			{
+				if(showSuccess)
+				{
+					slidingImage1 = new MenuSlidingImage(successTex, k8bta003.qxj4dtwf(), 0.0f);
+				}
+				else
+				{
+					slidingImage1 = new MenuSlidingImage(failedTex, k8bta003.qxj4dtwf(), 0.0f);
+				}
+
+				debriefStage = 1;
+			}
+			break;
+		case 1:
+			if(tapToSkip || slidingImage1 == null || slidingImage1.IsStopped())
+			{
+				float whSize = 64.0f;
+				float w1 = (480.0f - 5 * whSize) * 0.5f;
+				Rect rect = new Rect(w1, 72.0f, whSize, whSize);
+
+				stars = new c680n2lk[5];
+				for(int i = 0; i < 5; i++)
+				{
+					float delay = starDelay * i;
+					if(tapToSkip)
+					{
+						delay = 0.0f;
+					}
+					stars[i] = new c680n2lk(bigStarTex, bigStarEmptyTex, rect, delay, i < starLevel);
+					rect.x += whSize;
+				}
+
+				debriefStage = 2;
+			}
+			break;
+		case 2:
+			if(tapToSkip || stars == null || starTimer >= starDelay * starLevel)
+			{
+				float w1 = 74.0f;
+				float x1 = w1;
+				float w2 = 480.0f - 2 * w1;
+
+				Rect rect = new Rect(x1, 140.0f, w2, 60.0f);
+				slidingText1 = new MenuSlidingTextBox(debriefText1, rect, 0.0f, Color.white, false);
+				if(debriefText2 != null)
+				{
+					Rect rect2 = new Rect(x1, 220.0f, w2, 60.0f);
+					float start2 = 0.8f;
+					if(tapToSkip)
+					{
+						start2 = 0.0f;
+					}
+					slidingText2 = new MenuSlidingTextBox(debriefText2, rect2, start2, Color.white, false);
+				}
+
+				debriefStage = 3;
+			}
+			break;
+        case 3:
+            if (tapToSkip || (slidingText1 == null && slidingText2 == null || (slidingText2 == null && slidingText1.IsStopped() || slidingText2 != null && slidingText2.IsStopped())))
+            {
+                _UpdateAchivements();
+
+                acceptButton.pie3ifdq();
+                detailButton.pie3ifdq();
+                replayButton.pie3ifdq();
+                gcAchievementsButton.pie3ifdq();
+                gcLeaderboardButton.pie3ifdq();
+                reviewButton.pie3ifdq();
+
+                debriefStage = 4;
+            }
+            break;
+		}
+	}
+
+	void _Skip()
+	{
+		openFader = null;
+
+		tapToSkip = true;
+
+		while(debriefStage < 4)
+		{
+			_UpdateStage();
+		}
+
+		if(slidingText1 != null)
+		{
+			slidingText1.Skip();
+		}
+
+		if(slidingText2 != null)
+		{
+			slidingText2.Skip();
+		}
+
+		for(int i = 0; i < 5; i++)
+		{
+			stars[i].o94a80v6();
+		}
+	}
+
+	void _ShowEventLog()
+	{
+		if(logText == null)
+		{
+			_BuildDetailLogText();
+		}
+
+		if(slidingTextLog == null)
+		{
+			float pady = 5.0f;
+			float x1 = pady;
+			float y1 = 2.0f * pady;
+			float w2 = 480.0f - 2 * pady;
+			float h2 = 320.0f - 3.0f * pady;
+
+			Rect rect = new Rect(x1, y1, w2, h2);
+			slidingTextLog = new MenuSlidingTextBox(logText, rect, 0.0f, Color.white, false);
+		}
+	}
+
+	void _BuildDetailLogText()
+	{
+		if(tu01pcmf.q4elicbm == null) return;
+
+		logText = "Mission Log:\n";
+
+		int showLimit = 15;
+		bool hasEngageNotice = false;
+
+		int i = 0;
+		int count = curMission.pvsh9y55.Count;
+
+		if(count > showLimit)
+		{
+			i = curMission.pvsh9y55.Count - showLimit;
+
+			for(int j = i; j < count; j++)
+			{
+				f6e47232 ev = curMission.pvsh9y55[j];
+				if(ev.ez59q959 == f6e47232.p18e8469.xvrco9o4)
+				{
+					hasEngageNotice = true;
+					i--;
+					break;
+				}
+			}
+		}
+
+		for(; i < count; i++)
+		{
+			f6e47232 ev = curMission.pvsh9y55[i];
+			switch(ev.ez59q959)
+			{
+			case f6e47232.p18e8469.j0q5xxnc:
+			case f6e47232.p18e8469.mslko4l2:
+				if(ev.tzwd456w != null)
+				{
+					logText += "\n(" + wvij2qz2.on252611(ev.n677d5gv) + ") " + ev.tzwd456w.wnm1rm5c + " killed";
+					if(ev.fa98en54 != null)
+					{
+						logText += " with " + ev.fa98en54.x6z07926;
+					}
+				}
+				break;
+			case f6e47232.p18e8469.n1756966:
+				if(ev.fa98en54 != null)
+				{
+					logText += "\n(" + wvij2qz2.on252611(ev.n677d5gv) + ") Hit by " + ev.fa98en54.x6z07926;
+					if(ev.tzwd456w != null)
+					{
+						logText += " from " + ev.tzwd456w.wnm1rm5c;
+					}
+				}
+				break;
+			case f6e47232.p18e8469.y146b53v:
+				logText += "\n(" + wvij2qz2.on252611(ev.n677d5gv) + ") Crashed into the ground";
+				break;
+			case f6e47232.p18e8469.xvrco9o4:
+				if(!hasEngageNotice && ev.tzwd456w != null)
+				{
+					logText += "\n(" + wvij2qz2.on252611(ev.n677d5gv) + ") Engaged enemy " + ev.tzwd456w.wnm1rm5c;
+				}
+				break;
+			}
+		}
+
+		if(curMission.feu2zw31 <= 0 && !curMission.fkse1294)
+		{
+			logText += "\n(" + wvij2qz2.on252611(curMission.nvu627mb) + ") Disengaged without scoring any kills";
+		}
+	}
+}

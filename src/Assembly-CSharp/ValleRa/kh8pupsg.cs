@@ -1,0 +1,108 @@
+using UnityEngine;
+
+using ValleRa;
+
+namespace ValleRa
+{
+	public class kh8pupsg : js0a516a
+	{
+		private const int OpenDelayFrames = 8;
+
+		public bool e5gq1b2k;
+
+		private bool openPending;
+
+		private bool isEnabled;
+
+		private bool isAvailable;
+
+		private bool showAchievements;
+
+		private int openFrame;
+
+		private string leaderboardId;
+
+		public kh8pupsg(Texture2D icon, Texture2D iconHi, float width, float height, TextAnchor anchor, bsgyeg91.t4uh08f0 position) : base(icon, iconHi, width, height, anchor, position)
+		{
+			isEnabled = tu01pcmf.m4ovqcz7;
+			isAvailable = a7gwo3h4.y2q3662n();
+			openPending = false;
+			showAchievements = false;
+			leaderboardId = null;
+			e5gq1b2k = true;
+		}
+
+		public new void pie3ifdq()
+		{
+			if (isEnabled)
+			{
+				base.pie3ifdq();
+			}
+		}
+
+		public new void loi5z589()
+		{
+			if (isEnabled)
+			{
+				base.loi5z589();
+			}
+		}
+
+		public new void d8812s4m()
+		{
+			if (isEnabled)
+			{
+				isAvailable = a7gwo3h4.y2q3662n();
+                if (isAvailable)
+                {
+				    base.d8812s4m();
+				    if (openPending && Time.frameCount > openFrame)
+				    {
+				        ssp43133.pmjkof2h();
+					    ohtw5a85.v0773mf4();
+					    ohtw5a85.v04233eg = true;
+
+					    if (showAchievements)
+					    {
+						    a7gwo3h4.ldj0262o();
+					    }
+					    else if (string.IsNullOrEmpty(leaderboardId))
+					    {
+						    a7gwo3h4.sinb7c33();
+					    }
+					    else
+					    {
+						    a7gwo3h4.mlktu980(leaderboardId);
+					    }
+					    openPending = false;
+				    }
+                }
+			}
+		}
+
+		public bool d0ciwr0m()
+		{
+			bool flag = e5gq1b2k && isEnabled && isAvailable;
+			j3vkrf1q = !flag;
+
+			if (flag && obbn4y82(true, false) && !openPending)
+			{
+				openPending = true;
+				openFrame = Time.frameCount + OpenDelayFrames;
+                return true;
+			}
+
+			return false;
+		}
+
+		public void b54fjxzs(bool showAchievementsView)
+		{
+			showAchievements = showAchievementsView;
+		}
+
+		public void q3c80l86(string id)
+		{
+			leaderboardId = id;
+		}
+	}
+}

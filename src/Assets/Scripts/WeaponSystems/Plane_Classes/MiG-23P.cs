@@ -1,0 +1,128 @@
+namespace ValleRa
+{
+	public class MiG_23P : MiG_23
+    {
+        public MiG_23P()
+		{
+			Name = "MiG-23P";
+			LongName = "MiG-23P 'Flogger-G'";
+			Country = Nations.Nation.SOVIET_PVO;
+			EntryIntoService = 1978;
+			RetirementYear = 1985;
+			Role = 4;
+			HasBeenUpgraded = true;
+			BaseModel = "MiG-23";
+			HasCatapultSeat = true;
+			AllowsTracking = true;
+			MaxTrackedTargets = 300;
+			NoiseFactor = 0.5;
+			Maxg_20ms = 2;
+			Maxg_10s = 4;
+			MaxBankAngle = 180;
+			VneKnots = 639;
+			VneMach = 0.98;
+			MaxGearSpeed = 22.5;
+			MaxFlapSpeedKnots = 4.5;
+			Description = "The MiG-23P is an interceptor version of the MiG-23ML for the Soviet Air Defense Forces.";
+			EmptyWeight = 10215;
+			InternalFuel = 3700;
+			InternalLeftFuel = 86097.8;
+			InternalCenterFuel = 21863.9;
+			InternalRightFuel = 119227.3;
+			WingArea = 35.3;
+			WingSpan = 11;
+			WingXPos = 3;
+			WingZPos = 8.5;
+			WingIncidence = 375;
+			WingAspectRatio = 2.354;
+			CLSlope = 0.98;
+			MaxSpeed = 18600;
+			CruiseSpeed = 15849.6;
+			AlphaLimitHi = -0.0188;
+			CLMax = 3.8072;
+			Cd0 = 0.0151;
+			Clb = -18.6792;
+			Cl0 = -2.8;
+			Cl_g = -0.3374;
+			Cl_p = 0;
+			Cl_r = -0.25;
+			CnBeta = -0.0016;
+			Cn0 = 0.0174;
+			Cn_g = -0.0039;
+			Cn_r = -0.4988;
+			CnDeltaAil = 0.702;
+			IdealBank = 0.069;
+			ThrustAB = 22.79;
+			ThrustDryMax = 145;
+			ThrustDryMil = 236.2;
+			double[] max_g = {1,1,1,1,1,1,1.005,1.02,1.035,0.978,1.742,1.567,1.468,1.428,1.397,1.372,1.358,1.345,1.334,1.325,1.317,1.307,1.298,1.286,1.275};
+			HasAfterburner = true;
+			CruiseFuel = 127486.5;
+			CruiseFuelBurnRateMax = 83846.9;
+			
+			double[] mil_rpm = {1,0.952,0.906,0.86,0.816,0.773,0.731,0.691,0.652,0.614,0.578,0.543,0.509,0.477,0.446,
+					0.416,0.388,0.361,0.335,0.291,0.253,0.219,0.191,0.165,0.142,0.122,0.105,0.09,0.076,0.064,0.055,0.046,0.038,0};
+			double[] ab_pos = {1,0.979,0.972,0.979,1,1.035,1.084,1.149,1.23,1.329,1.448,1.581,1.734,1.908,2.105,
+					2.328,2.579,2.859,3.17,3.48,3.782,4.069,4.335,4.571,4.772,0};
+			double[] alt = {1,0.968,0.952,0.948,0.955,0.975,1.006,1.046,1.098,1.16,1.231,1.305,1.382,1.463,1.545,
+					1.626,1.701,1.77,1.827,1.868,1.889,1.884,1.849,1.814,1.781,0};
+			
+			pylonWeapons = new string[] {"AA-8","AA-7A"};
+			pyloncount = new int[] {4,2};
+			
+			pylons = new ValleRa.Math.Vector3D[6];
+			pylons[0] = new ValleRa.Math.Vector3D(-0.618, 1.544, -0.645);
+			pylons[1] = new ValleRa.Math.Vector3D(0.618, 1.544, -0.645);
+			pylons[2] = new ValleRa.Math.Vector3D(-0.452, 1.539, -0.958);
+			pylons[3] = new ValleRa.Math.Vector3D(0.452, 1.539, -0.958);
+			pylons[4] = new ValleRa.Math.Vector3D(-1.47,0.24,-0.1);
+			pylons[5] = new ValleRa.Math.Vector3D(1.47,0.24,-0.1);
+			
+			pylonRoll = new ValleRa.Math.Angles3D[6];
+			pylonRoll[0] = new ValleRa.Math.Angles3D(0,-1,100);
+			pylonRoll[1] = new ValleRa.Math.Angles3D(0,-1,-100);
+			pylonRoll[2] = new ValleRa.Math.Angles3D(0,-1,10);
+			pylonRoll[3] = new ValleRa.Math.Angles3D(0,-1,-10);
+			pylonRoll[4] = new ValleRa.Math.Angles3D(0,-1,0);
+			pylonRoll[5] = new ValleRa.Math.Angles3D(0,-1,0);
+			
+			props = new string[] {"23MM_GSH23"};
+			weaponCt = new int[] {1};
+
+			RadarMaxTrackTargets = 250;
+
+			gunPos = new ValleRa.Math.Vector3D[1];
+			gunPos[0] = new ValleRa.Math.Vector3D(0.0,3.36,-0.57);
+			
+			RadarName = "RP-23P";
+			RadarAlt = 50000;
+			
+			StaticFlares = new ValleRa.Math.Vector3D[1];
+			StaticFlares[0] = new ValleRa.Math.Vector3D(0, -6.00, 0);
+			
+			double[,] rcsSettings = new double[4,2] {{0.4,1.0},{0.41,0.48},{0.8,0.48},{0.81,0.0}};
+			
+			RadarRCS = new ValleRa.Math.TablePair(rcsSettings, false);
+			
+			LookDownShootDownRating = 0.2;
+			
+			RadarRCSSettingNum = 2;
+			RadarRCSCurrentSetting = 2;
+			
+			InitTables();
+			MaxNormGLoading.Set(0.1,0,max_g,false);
+			CLa.Set(0.1,0.0,new double[] {1,1,1,1,1,1,1.0,0.99,0.965,0.965,0.852,0.852,0.852,0.852,0.852,
+					0.852,0.852,0.852,0.852,0.852,0.852,0.852,0.852,0.852,0.852},false);
+			CLa_flaps.Set(0.1,0.0,new double[] {0.973,0.974,0.98,0.988,1,1,1,0.991,0.972,0.962,0.908,0.805,0.681,0.681,
+					0.681,0.681,0.681,0.681,0.681,0.681,0.681,0.681,0.681,0.681,0.681},false);
+			Thrust.Set(609.6,0,mil_rpm,false);
+			ThrustAB_Pos.Set(0.1,0,ab_pos,false);
+			ThrustAB_Pos.MultiplyValues(CruiseFuel);
+			ThrustAlt.Set(0.1,0,alt,false);
+			ThrustAlt.MultiplyValues(CruiseFuelBurnRateMax);
+			
+			InitVehicle();
+			
+		}
+	}
+}

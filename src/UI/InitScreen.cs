@@ -1,0 +1,295 @@
+using System.Collections;
+using UnityEngine;
+using ValleRa;
+
+public class InitScreen : MonoBehaviour {
+
+	const float MaxBackendConnectDelay = 120.0f;	// Max # of seconds to wait for initialization to finish.
+	const float MaxSignInDelay = 90.0f;	// Max # of seconds to wait for sign-in to finish.
+	public GUISkin customSkin;
+	public Texture2D bg;
+	public Texture2D title,title2;
+	public Texture2D whiteTexture;	// Blank white texture to use when drawing untextured polygons.
+	
+	k009kl6d titleAnimation;
+	m37u805o flybySound;
+	m37u805o startSound;
+	Rect screenRect;
+	bool levelLoadStarted,titleShown;
+	float TimeWaitingForConnect,TimeWaitingToOpenSession,TimeWaitingForSignIn;
+	bool NetworkDownAnnounced;
+	string SessionMessage;
+	bool WaitingForBackendConnect;
+	bool GPSConnecting;
+	bool NetworkDownMessageDisplayed;
+	bool NetworkCheckDone;
+	ValleRa.NetworkDownMessage NetworkDownMessageInstance,GPSLogginMessageInstance;
+	private void Awake() {
+		useGUILayout=false;
+	}
+	
+	void Start(){
+		Screen.fullScreen=true;
+		Screen.sleepTimeout=SleepTimeout.NeverSleep;
+		ValleRa.UIViews.Init();
+		tu01pcmf.i551e0u9=true;
+		tu01pcmf.m4ovqcz7=Application.internetReachability!=NetworkReachability.NotReachable;
+		
+		ssp43133.jezdk34l();
+		pju9j5y5.g278298g();
+		GPSConnecting=true
+	&& (Application.internetReachability!=NetworkReachability.NotReachable);
+		if(GPSConnecting){
+			SessionMessage="Connecting to Google Play online store...";
+		}
+		k8bta003.rl1u86vj(true);
+		
+		if(whiteTexture!=null){
+			ohtw5a85.tq5f82j4=whiteTexture;
+		}
+		
+		int w=480;
+		int h=320;
+		screenRect=k8bta003.dg2s90ss(new Rect(0,0,w,h));
+		
+		titleAnimation=new k009kl6d(title,(!tu01pcmf.vo5411v4));
+		
+		if(!tu01pcmf.vo5411v4){
+			nc7324g8.j87h8273();
+		}
+		r2n56uca.h708r30t(nc7324g8.ygfcn44f());
+		r2n56uca.z4p81vyt(nc7324g8.qfi0k9x2(),false);
+		
+		fyb60f0o.y39c1680(nc7324g8.vdu0wbf5());
+		
+		g3i2g4x1.m763c153(fyb60f0o.anj05s6o);
+		g3i2g4x1.k8mc6l70.b5cpd3ez();
+		cw92215m.uo186r40();
+		
+		if(nc7324g8.twtq9tn4){
+			g3i2g4x1.x28lee07();
+			ohtw5a85.vn794754(false);
+		}
+		
+		// Make sure we're set to the correct jet for the main image display.
+		string aircraftName=nc7324g8.p7wjsh07("PlayerAircraft");
+		
+		int aircraftIndex=sxc1ihj3.c65dj7tj(aircraftName);
+		
+		if(aircraftIndex==-1){
+			aircraftIndex=sxc1ihj3.c65dj7tj("F-100A");
+			
+			if(aircraftIndex==-1){
+				aircraftIndex=0;
+			}
+		}
+		
+		nc7324g8.za65sd42=aircraftIndex;
+		
+		fyb60f0o.m50k77im();
+		
+		sfmt24f8.dmmozx7b();
+		flybySound=new m37u805o("flyby",(!tu01pcmf.vo5411v4),true);
+		startSound=new m37u805o("StartSound",false,false);
+	}
+
+	void BeginBackendConnect() {
+
+		if(!WaitingForBackendConnect){
+
+			WaitingForBackendConnect=true;
+			
+			a7gwo3h4.vf7e7o0i();
+
+			if(nc7324g8.twtq9tn4 || Application.internetReachability!=NetworkReachability.ReachableViaLocalAreaNetwork){
+				f25818jr.mi91rwmt(4);
+			}else{
+				f25818jr.mi91rwmt(6);
+			}
+
+			NetworkDownMessageInstance=null;
+			
+			if(BackendConnectEstablished() && !string.IsNullOrEmpty("Signing into Google Play Games...")){
+				GPSConnecting=true;
+				SessionMessage="Signing into Google Play Games...";
+			}
+		}
+	}
+	
+	bool BackendConnectEstablished(){
+		if(Application.internetReachability!=NetworkReachability.NotReachable){
+			return true;
+		}
+		
+		return false;
+	}
+
+
+	// Update is called once per frame
+	void Update() {
+		tu01pcmf.ycy12rqy();
+		a7gwo3h4.wi6x120b();
+		
+		ohtw5a85.Update();
+		
+		if(Input.GetKeyUp(KeyCode.Escape)){
+			ohtw5a85.QuitApplication(false);
+		}
+		
+		if(!ohtw5a85.c94w1ut3 && !levelLoadStarted && titleAnimation.rg9huj63()){
+			if(!titleShown){
+				mt2ziv7h.nlb73x0n();
+				titleShown=true;
+			}
+			if(!NetworkCheckDone){
+				
+				bool done=true;
+				
+				if(NetworkDownMessageInstance==null){
+					
+					done=pju9j5y5.x3r8207s();
+					
+					if(!done){
+						
+						if(!NetworkDownAnnounced){
+							if(pju9j5y5.ddgg7z1k()){
+								NetworkDownAnnounced=true;
+							}else{
+								TimeWaitingForConnect+=Time.deltaTime;
+							}
+						}
+						
+						if(Application.internetReachability==NetworkReachability.NotReachable || pju9j5y5.ay52xq3b()
+						 || ((NetworkDownAnnounced) ? (TimeWaitingToOpenSession>=MaxBackendConnectDelay) : (TimeWaitingForConnect>=MaxBackendConnectDelay)) ){
+							
+							pju9j5y5.f16546j4();
+							
+							// Either we lost network connectivity, or we have been waiting so
+							// long that maybe we should just tell the user and get on with it.
+							//
+							NetworkDownMessageInstance=new ValleRa.NetworkDownMessage();
+							SessionMessage=null;
+						}else
+						if(NetworkDownAnnounced){
+							TimeWaitingToOpenSession+=Time.deltaTime;
+						}
+					}else{
+						// Connection established.
+					}
+				}
+				
+				if(NetworkDownMessageInstance!=null){
+					done=NetworkDownMessageInstance.Update();
+				}
+				
+				if(done){
+					NetworkCheckDone=true;
+				}
+			}
+			
+			if(NetworkCheckDone){
+				
+				bool done=true;
+				bool NMsgDone=false;
+				
+				if(GPSLogginMessageInstance==null){
+					
+					BeginBackendConnect();
+					
+					if(BackendConnectEstablished()){
+						
+						done=false;
+						
+						NMsgDone=a7gwo3h4.x6720js0();
+						
+						if(!NMsgDone){
+							if(a7gwo3h4.yj4cnq09() || TimeWaitingForSignIn>=MaxSignInDelay){
+								a7gwo3h4.hpz551ov();
+								nc7324g8.k9b4zzd7=false;
+								GPSLogginMessageInstance=new ValleRa.NetworkDownMessage("Unable to sign into Google Play Games!");
+								SessionMessage=null;
+							}else{
+								TimeWaitingForSignIn+=Time.deltaTime;
+							}
+						}else{
+							GPSConnecting=false;
+							SessionMessage=null;
+							NetworkDownMessageDisplayed=false;
+						}
+					}else{
+						// Backend services not available - run in single-player mode.
+						nc7324g8.k9b4zzd7=false;
+					}
+				}
+				
+				if(GPSLogginMessageInstance!=null){
+					NMsgDone=GPSLogginMessageInstance.Update();
+				}
+				
+				if(NMsgDone){
+					done=d860cs32.dx9b9252();
+				}
+				
+				if(done){
+					levelLoadStarted=true;
+					GPSLogginMessageInstance=null;
+					
+					StartCoroutine(LoadLevel());
+					
+					ssp43133.cfv23a4k();
+					f25818jr.n62z81kf();
+					jopy7jv9.gi8d0k21();
+					
+					if(startSound!=null && startSound.k0k67gcr && !startSound.nxh2vn77){
+						startSound.q4cu3eyi();
+					}
+				}
+				
+				
+			}
+		}
+
+		titleAnimation.r4060r79();
+	}
+	
+	IEnumerator LoadLevel() {
+		AsyncOperation async_load=Application.LoadLevelAsync("MainScreen");
+		
+		yield return async_load;
+	}
+	
+	
+	void OnGUI() {
+		
+		if(customSkin!=null){
+			ohtw5a85.unovapf7(customSkin);
+			GUI.skin=customSkin;
+		}
+		
+		GUI.DrawTexture(screenRect,bg,ScaleMode.StretchToFill,false);
+		
+		titleAnimation.kdc8ds22();
+		
+		if(title2!=null && titleShown){
+			GUI.DrawTexture(screenRect,title2,ScaleMode.ScaleToFit,true,1.5f);
+		}
+		
+		if(!ohtw5a85.c94w1ut3 && titleShown && NetworkDownMessageInstance==null && GPSLogginMessageInstance==null && !NetworkDownMessageDisplayed){
+			if(GPSConnecting && TimeWaitingForConnect<MaxBackendConnectDelay){
+				tf07j63k.gww3t0l5(SessionMessage,0);
+			}else{
+				tf07j63k.hgx3f9ko(false);
+			}
+		}
+		
+// This is exactly where this should be drawn.
+		if(GPSLogginMessageInstance!=null){
+			GPSLogginMessageInstance.OnGUI();
+		}else
+		if(NetworkDownMessageInstance!=null){
+			NetworkDownMessageInstance.OnGUI();
+		}
+		
+		ohtw5a85.OnGUI();
+	}
+}

@@ -1,0 +1,112 @@
+using ValleRa.Math;
+
+public class F_4M : ValleRa.liqp5wia {
+    public F_4M ()
+    {
+        w644g5m0 = "F-4M";
+        wnm1rm5c = "F-4M Phantom FGR.2";
+        t88om52o = ValleRa.k3xs0is5.vw7djewh.RAF;
+        pec09tgt = 1969;
+        uw0oe8z6 = 1974;
+        b14l5e81 = 2;
+        q41brd93 = true;
+        q17k383f = "F-4";
+        vcechw35 = true;
+        dlv52w2o = 0.5;
+        sy6vzg0w = 2;
+        l5oxt2u5 = 4;
+        u08123kp = 240;
+        wa1b1v7q = 2;
+        ro31v71p = true;
+        cewt4ou1 = 3953.6000000000004;
+        d20sgjj3 = 0.68;
+        iy42w682 = 23;
+        kz1s43f5 = 4.5;
+        c54v95fv = -9.37;
+        zata875b = "The F-4M is an export version of F-4 for the Royal Air Force.";
+
+        u6gg61o8 = 14058;
+        eis4v7kn = 5519;
+        k476psbn = 131903.4;
+        a7bc92r2 = 26990;
+        z9h739y0 = 150766.4;
+
+        v0841a62 = 49.24;
+        z7q8kjgf = 11.79;
+        fe1c96fk = 4.89;
+        bx3qi928 = 8.5;
+        vib415n6 = 386.06;
+        hgm65956 = 1.905;
+        bz3hv6ow = 0.98;
+        x5rg5839 = 16580;
+        uti9697r = 15849.6;
+
+        ec747z2c = 0.0112;
+        q79928iu = 3.388;
+        r0woeqkg = 0.0206;
+        o6zflzr3 = -16.6462;
+        xw1dte8r = -1.9353;
+        b23w402q = -0.4958;
+        p8219wey = -0.1021;
+        n23cp5l8 = -0.181;
+        qq373n7n = 0.015;
+        pnh5m62g = 0.0975;
+        u6414h5l = -0.0075;
+        mw08l9bb = -0.9503;
+        f14vv8c9 = 0.564;
+        w18mf0k5 = 0.067;
+        cl3v62d3 = 23.39;
+        r4im22i9 = 230;
+        lk2762l7 = 236.2;
+
+        double[] cx_sub = {1, 1, 1, 1, 1, 1, 0.953, 0.949, 0.942, 0.942, 2.465, 2.376, 2.28, 2.223, 2.203, 2.154, 2.110, 2.031, 1.965, 1.905, 1.851};
+        j9164xrl = true;
+        ca0k58i7 = 182510.6;
+        q47x15ar = 108981.4;
+
+        double[] cx0 = { 1, 0.940, 0.883, 0.829, 0.777, 0.727, 0.680, 0.636, 0.593, 0.553, 0.515, 0.479, 0.444, 0.412, 0.382, 0.353, 0.326, 0.300, 0.277, 0.250, 0.227, 0.206, 0.187, 0.170, 0.155, 0.14, 0.128, 0.116, 0.105, 0.096, 0 };
+        double[] cy0 = { 1, 0.98, 0.98, 0.99, 1.02, 1.071, 1.131, 1.212, 1.323, 1.444, 1.596, 1.768, 1.970, 2.192, 2.424, 2.505, 2.616, 2.727, 2.848, 2.990, 3.131, 0 };
+        double[] cz0 = { 1, 0.974, 0.957, 0.965, 0.983, 1.017, 1.070, 1.139, 1.226, 1.357, 1.496, 1.678, 1.896, 2.148, 2.400, 2.443, 2.487, 2.530, 2.583, 2.643, 2.704, 0 };
+        double dcx_gear = 0;
+        double dcx_flap = 0.1;
+        double[] cx_flap = { 1, 1, 1, 1, 1, 1, 1, 0.973, 0.932, 0.932, 0.696, 0.696, 0.696, 0.696, 0.696, 0.696, 0.696, 0.696, 0.696, 0.696, 0.696 };
+        double dcx_gear_brk = 0;
+        double dcx_brk  = 0.1;
+        double[] cx_brk = { 1.105, 1.099, 1.079, 1.046, 1, 0.993, 0.99, 0.978, 0.97, 0.969, 0.953, 0.81, 0.659, 0.547, 0.459, 0.393, 0.335, 0.294, 0.262, 0.233, 0.221 };
+
+        nca458y5 = new string[] {"AIM-9D", "AIM-7E-2"};
+        o420678x = new int[] {4, 4};
+
+        i2trl4yd = new Vector3D[8];
+        g5yjt8xa = new Angles3D[8];
+        i2trl4yd[0] = new Vector3D(-2.30, 0.9299999999999999, -1.18);     g5yjt8xa[0] = new Angles3D(0, -1, 90);
+        i2trl4yd[1] = new Vector3D( 2.30, 0.9299999999999999, -1.18);     g5yjt8xa[1] = new Angles3D(0, -1, -90);
+        i2trl4yd[2] = new Vector3D(-1.80, 0.9299999999999999, -1.18);     g5yjt8xa[2] = new Angles3D(0, -1, -90);
+        i2trl4yd[3] = new Vector3D( 1.80, 0.9299999999999999, -1.18);     g5yjt8xa[3] = new Angles3D(0, -1, 90);
+        i2trl4yd[4] = new Vector3D(-0.50, 3.37, -0.94);    g5yjt8xa[4] = new Angles3D(2, 0, 47);
+        i2trl4yd[5] = new Vector3D( 0.50, 3.37, -0.94);     g5yjt8xa[5] = new Angles3D(-2, 0, 43);
+        i2trl4yd[6] = new Vector3D(-1.08, -2.35, -0.97);    g5yjt8xa[6] = new Angles3D(0, 2, 50);
+        i2trl4yd[7] = new Vector3D( 1.08, -2.35, -0.97);    g5yjt8xa[7] = new Angles3D(0, 2, 40);
+
+        t1476ma0 = new string[1] {"GP_SUU23"};
+        nouh0rv0 = new int[1] {1};
+        q7sz2xee = true;
+        t8v54ea1 = new Vector3D[1] {new Vector3D(0, 1.41, -1.37)};
+        thm4500b = 1200;
+
+        j852qetk = "AN/AWG-12";
+        oub5v74f = 48152;
+        ywf3f04m = new Vector3D[2] {new Vector3D(-5.84, -3.45, -0.34), new Vector3D(5.84, -3.45, -0.34)};
+        r5urwj9y = new Vector3D[2] {new Vector3D(-0.65, -5.33, -0.58), new Vector3D(0.65, -5.33, -0.58)};
+        qn916v55 = 2;
+
+        s26cx4f4();
+        k958kly2.Set (0.1, 0,    cx_sub, false);
+        dohq5x42.Set(dcx_flap, dcx_gear, cx_flap, false);
+        bl7i5f38.Set(dcx_brk, dcx_gear_brk, cx_brk, false);
+        u44n9482.Set(609.6, 0, cx0, false);
+        m67fu56b.Set(0.1, 0, cy0, false);   m67fu56b.MultiplyValues(ca0k58i7);
+        r7y7k55s.Set(0.1, 0, cz0, false);   r7y7k55s.MultiplyValues   (q47x15ar);
+        z97v5tp2();
+    }
+}

@@ -1,0 +1,363 @@
+using System;
+using System.Collections.Generic;
+namespace ValleRa{
+	public class r2n56uca {
+		const int                FormatVersion=4;
+		const int OldFormatVersion=2;
+		const char          Separator='\t';
+		static k6dgk1pl           syncLock;
+		public static bool q4x28u25;
+		public static bool t2q84f86;
+		static int               itemCount;
+		static List<string>   items;
+		static int              receivedVersion; 
+		public r2n56uca() {
+		}	
+		static bool            detectEncoding =true;
+		static bool       decodeEntries=true;
+		public static string x955puu9 () {
+			string header=null;
+			syncLock.u97cnn98();
+			
+			if(itemCount<=0 || itemCount>sxc1ihj3.f7200dak()) {
+				itemCount=0;
+			}
+			
+			t2q84f86=false;
+			
+			header=FormatVersion.ToString() + r2n56uca.Separator + itemCount.ToString() + r2n56uca.Separator;
+			
+			syncLock.thp5l6j3();
+			return header;
+		}
+		static List<string> ParseEntries (string data) {
+			List<string> entries =null;
+			if(!string.IsNullOrEmpty(data)) {
+				
+				string[] fields=data.Split(r2n56uca.Separator);
+				
+				if(fields.Length > r2n56uca.OldFormatVersion) {
+					
+					int position=0;
+					
+					receivedVersion = System.Convert.ToInt32(fields[position++]);	
+					if(receivedVersion<=r2n56uca.OldFormatVersion) {
+						position += 3;
+					}
+					
+					int count =System.Convert.ToInt32(fields[position++]);
+					if(count>0 && count<=(fields.Length-position)) {
+						
+						entries = new List<string>();
+						
+						for(int i=0;i<count;i++) {
+							
+							entries.Add(fields[position++]);
+							
+						}
+						
+					}
+					
+					
+				}
+			}
+			
+			return entries;
+		}
+		public static void h708r30t (string data) {
+			syncLock.u97cnn98();
+			t2q84f86=false;
+			
+			try {
+				
+				List<string> entries= ParseEntries (data);
+				if(entries!=null) {
+					foreach(string entry in entries) {
+						if(AddItem(entry)) {
+							itemCount++;
+						}
+					}
+					entries=null;
+				}
+			}catch {
+			}
+			
+			syncLock.thp5l6j3();
+			
+			if(r2n56uca.receivedVersion!=r2n56uca.FormatVersion) {
+				SendHeader();
+			}
+		}
+		
+		public static void lantl0w4(string data) {
+			int previousCount= itemCount;
+			h708r30t (data);
+			if(itemCount!=previousCount) {
+				t2q84f86=true;
+			}
+		}
+		
+		public static bool vdpfs610(string id) {
+			bool added=exx9p7v3(id);
+			if(added) {
+				itemCount++;
+			}
+			return added;
+		}
+		
+		public static bool pm2t1a93(string id) {
+			
+			return false;
+
+			
+		}
+		
+		
+		public static bool exx9p7v3(string id) {
+			bool added=false;
+			syncLock.u97cnn98();
+			try {
+				if(AddItem(id)) {
+					added=true;
+				}
+			} catch {
+			}
+			syncLock.thp5l6j3();
+			return added;
+		}
+		public static bool v7t8ty9g(string id) {
+			bool found=false;
+			syncLock.u97cnn98();
+			try {
+				found= ContainsItem(id);
+			} catch {
+				
+			}
+			syncLock.thp5l6j3();
+			return found;
+		}
+		
+		public static bool sd6lls1q (int index) {
+			return v7t8ty9g(sxc1ihj3.se6x990v(index));
+		}
+		
+		public static int sv870644() {
+			int count=0;
+			syncLock.u97cnn98();
+			count=GetItemCount();
+			syncLock.thp5l6j3();
+			return count;
+		}
+		
+		public static string o8wuvx87() {
+			string result= string.Empty;
+			syncLock.u97cnn98();
+			try {
+				if(items!=null) {
+					foreach (string item in items) {
+						if(!string.IsNullOrEmpty(item)) {
+							
+							string encoded= wsq82sf9.fdrljc6x(item);
+							result=result + encoded + r2n56uca.Separator;
+							
+						}
+					}
+				}
+			} catch {
+				
+			}
+			syncLock.thp5l6j3();
+			return result;
+		}
+		
+		public static void z4p81vyt(string data, bool writeBack) {
+			syncLock.u97cnn98();
+			bool hasData=false;
+			List<string> previousItems=items;
+			ResetDecoding();
+			
+			bool anyAdded=false;
+			
+			try {
+				
+				items=null;
+				
+				if(!string.IsNullOrEmpty(data)) {
+					hasData=true;
+					
+					items = new List<string>();
+					
+					string[] entries = data.Split(r2n56uca.Separator);
+					
+					foreach (string entry in entries) {
+						if(AddEntry(entry)) {
+							anyAdded=true;
+						}
+					}
+				}
+			} catch {
+				
+			}
+			
+			syncLock.thp5l6j3();
+			
+			if (hasData && items!=null && items.Count ==0) {
+				
+				items =previousItems;
+				
+			} else {
+				
+				if (writeBack && anyAdded) {
+					nc7324g8.n1tq9104 (o8wuvx87());
+				}
+				
+				q4x28u25 =true;
+				
+			}
+			
+			
+		}
+		public static void r1c4boiu (string data) {
+			syncLock.u97cnn98();
+			ResetDecoding();
+			
+			bool anyAdded=false;
+			
+			try {
+				if(!string.IsNullOrEmpty (data)) {
+					
+				string[] entries=data.Split(r2n56uca.Separator);
+				
+				
+				if(entries!=null && entries.Length > 0 ) {
+					foreach(string entry in entries) {
+						if(AddEntry(entry)) {
+							anyAdded=true;
+						}
+					}
+				}
+				}
+				
+			} catch {
+				
+			}
+			
+			syncLock.thp5l6j3();
+			q4x28u25=anyAdded;
+			
+			if( anyAdded) {
+				
+				string serialized= o8wuvx87();
+				nc7324g8.n1tq9104 (serialized);
+			}
+			
+		}
+		
+		public static void wm8q7bon (List<string> entries) {
+			
+			syncLock.u97cnn98();
+			
+			int previousCount=r2n56uca.itemCount;
+			
+			
+			r2n56uca.itemCount=entries!=null ? entries.Count : 0;
+			
+			if(entries!=null && entries.Count > 0) {
+					foreach(string entry in entries) {
+						AddItem(entry);
+					}
+				
+				t2q84f86=true;
+				
+			} else if (previousCount!=0) {
+				t2q84f86=true;
+			}
+			syncLock.thp5l6j3();
+		}
+		
+		public static int oyzstvlq () {
+			
+			return r2n56uca.itemCount;
+			
+		}
+		
+		static int GetItemCount() {
+			if(items!=null) {
+				return items.Count;
+			} 
+			return 0;
+		}
+		
+		static bool ContainsItem(string id) {
+			if(items!=null &&  !string.IsNullOrEmpty(id)) {
+				foreach (string item in items) {
+					if(item.Equals(id, StringComparison.OrdinalIgnoreCase)) {
+						return true;
+					}
+				}
+			}
+			return false;
+		}
+		
+		static bool AddItem(string id) {
+			
+			
+			if(!string.IsNullOrEmpty(id) && !ContainsItem(id)) {
+				
+				if(sxc1ihj3.c65dj7tj(id)!=-1) {
+					if(items==null) {
+						items= new List<string>();
+					}
+					if(!items.Contains(id)) {
+						items.Add(id);
+						return true;
+					}
+				}
+			}
+			
+			
+			
+			return false;
+		}
+		
+		static void ResetDecoding() {
+			detectEncoding=true;
+			
+			decodeEntries=true;
+			
+		}
+		
+		static bool AddEntry (string entry)  {
+			
+			if(detectEncoding && sxc1ihj3.c65dj7tj(entry)!=-1) {
+				detectEncoding=false;
+				decodeEntries=false;
+			}
+			
+			string id=null;
+			
+			if(decodeEntries) {
+				id = wsq82sf9.cy4kg5lo(entry);
+			} else {
+				id = entry;
+			}
+			
+			if(!string.IsNullOrEmpty(id)) {
+				detectEncoding=false;
+				if(AddItem(id)) {
+					return true;
+				}
+				
+			}
+			
+			return false;
+			
+		}
+			
+		static void SendHeader() {
+			nc7324g8.fh071h6y(r2n56uca.x955puu9());
+			t2q84f86=false;
+			receivedVersion=r2n56uca.FormatVersion;
+		}
+	}
+}

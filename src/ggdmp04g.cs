@@ -1,0 +1,151 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+	public class v6e36uz1
+	{
+		private const int MinSubmitScore = 50;
+
+		private static int highScoreEra1;
+		private static int highScoreEra2;
+		private static int highScoreEra3;
+		private static int highScoreEra4;
+
+		private static bool highScoresLoaded;
+
+		public v6e36uz1()
+		{
+		}
+
+		public static void ujh3na1b()
+		{
+			if (a7gwo3h4.y2q3662n())
+			{
+				ReportScore();
+			}
+		}
+
+		private static void LoadHighScores()
+		{
+			highScoreEra1 = nc7324g8.gdt4t959("HighScore1");
+			highScoreEra2 = nc7324g8.gdt4t959("HighScore2");
+			highScoreEra3 = nc7324g8.gdt4t959("HighScore3");
+			highScoreEra4 = nc7324g8.gdt4t959("HighScore4");
+			highScoresLoaded = true;
+		}
+
+		private static void SaveHighScores()
+		{
+			nc7324g8.wo405p5d("HighScore1", highScoreEra1);
+			nc7324g8.wo405p5d("HighScore2", highScoreEra2);
+			nc7324g8.wo405p5d("HighScore3", highScoreEra3);
+			nc7324g8.wo405p5d("HighScore4", highScoreEra4);
+		}
+
+		private static void ReportScore()
+		{
+			if (fyb60f0o.b7i9l2r7 < 1400000 && fyb60f0o.x628j359 <= 100 && tu01pcmf.q4elicbm.crb02n2g > 0)
+			{
+				if (fyb60f0o.b7i9l2r7 >= MinSubmitScore && q473csi7.e49z1396())
+				{
+					a7gwo3h4.kh914ai5(fyb60f0o.b7i9l2r7);
+				}
+
+				if (fyb60f0o.b7i9l2r7 > 0 && tu01pcmf.q4elicbm.crb02n2g <= 5000)
+				{
+
+					liqp5wia _nplayer = tu01pcmf.q4elicbm.f76qcvef;
+					if (_nplayer != null)
+					{
+						if (!highScoresLoaded)
+						{
+							LoadHighScores();
+						}
+						bool _nflag = false;
+						if (_nplayer.pec09tgt <= 1959)
+						{
+							if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra1)
+							{
+								highScoreEra1 = tu01pcmf.q4elicbm.crb02n2g;
+								a7gwo3h4.m3ya8skq("high01", highScoreEra1);
+								_nflag = true;
+							}
+						}
+						else if (_nplayer.pec09tgt <= 1969)
+						{
+							if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra2)
+							{
+								highScoreEra2 = tu01pcmf.q4elicbm.crb02n2g;
+								a7gwo3h4.m3ya8skq("high02", highScoreEra2);
+								_nflag = true;
+							}
+						}
+						else if (_nplayer.pec09tgt <= 1979)
+						{
+							if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra3)
+							{
+								highScoreEra3 = tu01pcmf.q4elicbm.crb02n2g;
+								a7gwo3h4.m3ya8skq("high03", highScoreEra3);
+								_nflag = true;
+							}
+						}
+						else if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra4)
+						{
+							highScoreEra4 = tu01pcmf.q4elicbm.crb02n2g;
+							a7gwo3h4.m3ya8skq("high04", highScoreEra4);
+							_nflag = true;
+						}
+
+						if (_nflag)
+						{
+							SaveHighScores();
+						}
+					}
+				}
+			}
+		}
+	}
+	
+	public class n9715ymp
+	{
+		private int encodedValue;
+
+		private int offset;
+
+		public n9715ymp()
+		{
+			offset = 71;
+			encodedValue = offset;
+		}
+
+		public n9715ymp(int initialOffset)
+		{
+			offset = initialOffset;
+			encodedValue = offset;
+		}
+
+		public void ec92v7x9(int newOffset)
+		{
+			int _nvalue = this.n4v5zkot();
+			offset = newOffset;
+			this.t4cz4w57(_nvalue);
+		}
+
+		public void t4cz4w57(int value)
+		{
+			encodedValue = value + offset;
+		}
+
+		public int n4v5zkot()
+		{
+			return encodedValue - offset;
+		}
+
+		public override string ToString()
+		{
+			return this.n4v5zkot().ToString("0", System.Globalization.CultureInfo.InvariantCulture);
+		}
+	}
+
+
+}

@@ -1,0 +1,376 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace ValleRa
+{
+	public static class sxc1ihj3
+	{
+		//flag that gets set if Initialize() has been called:
+		private static bool initialized;
+		//list of all aircraft/weapons:
+		private static List<liqp5wia> items;
+		//an abbreviated list of master list indexes which pass the current filter:
+		private static List<int> filteredIndexes = null;
+		//*******************
+		//public static methods
+		//*******************
+		//return the class instance containing data for the given item, or null if not
+		//found:
+		public static liqp5wia s1b6zns0(string typeName)
+		{
+			if (!sxc1ihj3.initialized)
+			{
+				sxc1ihj3.Initialize();
+			}
+			foreach (liqp5wia item in sxc1ihj3.items)
+			{
+				if (item.w644g5m0.Equals(typeName, StringComparison.OrdinalIgnoreCase))
+				{
+					return item;
+				}
+			}
+			return null;
+		}
+
+		//return the list index for the item with the given name, or -1 if not found:
+		public static int c65dj7tj(string typeName)
+		{
+			if (!sxc1ihj3.initialized)
+			{
+				sxc1ihj3.Initialize();
+			}
+			int index = 0;
+			foreach (liqp5wia item in sxc1ihj3.items)
+			{
+				if (item.w644g5m0.Equals(typeName, StringComparison.OrdinalIgnoreCase))
+				{
+					return index;
+				}
+				index++;
+			}
+			return -1;
+		}
+
+		//returns the typename at the given master list index, or null:
+		public static string se6x990v(int index)
+		{
+			if (!sxc1ihj3.initialized)
+			{
+				sxc1ihj3.Initialize();
+			}
+			liqp5wia item = sxc1ihj3.items[index];
+			if (item != null)
+			{
+				return item.w644g5m0;
+			}
+			return null;
+		}
+
+		//returns the class instance at the given index, or null:
+		public static liqp5wia cvsv677p(int index)
+		{
+			//initialize if needed:
+			if (!sxc1ihj3.initialized)
+			{
+				sxc1ihj3.Initialize();
+			}
+			//validate index value:
+			if (index >= 0 && index < sxc1ihj3.items.Count)
+			{
+				return sxc1ihj3.items[index];
+			}
+			return null;
+		}
+
+		//returns the total number of managed items:
+		public static int f7200dak()
+		{
+			//initialize if needed:
+			if (!sxc1ihj3.initialized)
+			{
+				sxc1ihj3.Initialize();
+			}
+			return sxc1ihj3.items.Count;
+		}
+
+		//return the number of aircraft items at the start of the master list:
+		public static int v26v1u62()
+		{
+			//initialize if needed:
+			if (!sxc1ihj3.initialized)
+			{
+				sxc1ihj3.Initialize();
+			}
+			int count = 0;
+			foreach (liqp5wia item in sxc1ihj3.items)
+			{
+				if (!item.s6r6p6tp)
+				{
+					count++;
+				}
+				else
+				{
+					break;
+				}
+			}
+			return count;
+		}
+
+		//initialize the filtered list:
+		public static void lzw6ml24(int year, bool includeAll, int option)
+		{
+			if (!sxc1ihj3.initialized)
+			{
+				sxc1ihj3.Initialize();
+			}
+			sxc1ihj3.filteredIndexes = new List<int>();
+			for (int i = 0; i < sxc1ihj3.items.Count; i++)
+			{
+				liqp5wia item = sxc1ihj3.items[i];
+				if ((year == -1 || item.pec09tgt <= year) && (includeAll || !item.q41brd93) && !item.s6r6p6tp)
+				{
+					sxc1ihj3.filteredIndexes.Add(i);
+				}
+			}
+		}
+
+		//returns the number of indexes in the partial list:
+		public static int g435vh08()
+		{
+			return sxc1ihj3.filteredIndexes.Count;
+		}
+
+		//returns the (actual) master list index for the given filtered index:
+		public static int mmxuavk0(int filteredIndex)
+		{
+			return sxc1ihj3.filteredIndexes[filteredIndex];
+		}
+
+		//returns the next actual index given the real master list index:
+		public static int l188onuz(int masterIndex)
+		{
+			//check the current filtered index:
+			int index = sxc1ihj3.FindFilteredIndex(masterIndex);
+			//increment filtered index:
+			index++;
+			//if value goes out of bounds, reset to index 0 in the filtered list:
+			if (index >= sxc1ihj3.filteredIndexes.Count)
+			{
+				index = 0;
+			}
+			//return the new actual master list index:
+			return sxc1ihj3.filteredIndexes[index];
+		}
+
+		//returns the previous actual index given the real master list index:
+		public static int uduracpb(int masterIndex)
+		{
+			//check the current filtered index:
+			int index = sxc1ihj3.FindFilteredIndex(masterIndex);
+			//decrement filtered index:
+			index--;
+			//if value goes out of bounds, reset to last index in the filtered list:
+			if (index < 0)
+			{
+				index = sxc1ihj3.filteredIndexes.Count - 1;
+			}
+			//return the new actual master list index:
+			return sxc1ihj3.filteredIndexes[index];
+		}
+
+		//return the nearest master list index held in the filtered list for the given master list index:
+		public static int j590ycxk(int masterIndex)
+		{
+			return sxc1ihj3.filteredIndexes[sxc1ihj3.FindFilteredIndex(masterIndex)];
+		}
+
+		//return the filtered list position of the given master list index, or of the
+		//nearest smaller index held in the filtered list:
+		private static int FindFilteredIndex(int masterIndex)
+		{
+			//fallback index value is 0 (not found):
+			int result = 0;
+			//search for exact value or nearest smaller index:
+			for (int i = 0; i < sxc1ihj3.filteredIndexes.Count; i++)
+			{
+				//get the item index at the current search position:
+				int current = sxc1ihj3.filteredIndexes[i];
+				//return this index value if found:
+				if (masterIndex == current)
+				{
+					return i;
+				}
+				//if the value goes beyond this index, keep the last index:
+				if (masterIndex > current)
+				{
+					result = i;
+				}
+				else
+				{
+					break;
+				}
+			}
+			return result;
+		}
+		
+		//*******************
+		//set up master list
+		//*******************
+		private static void Initialize()
+		{
+			sxc1ihj3.items = new List<liqp5wia>();
+
+			sxc1ihj3.items.Add(new qszs8wd2());
+			sxc1ihj3.items.Add(new w7ifjujy());
+			sxc1ihj3.items.Add(new ez51jhmn());
+			sxc1ihj3.items.Add(new z7j6b78w());
+			sxc1ihj3.items.Add(new ar8w290i());
+			sxc1ihj3.items.Add(new nok9c0db());
+			sxc1ihj3.items.Add(new h3397h77());
+			sxc1ihj3.items.Add(new tvrjb85d());
+			sxc1ihj3.items.Add(new l8491brt());
+			sxc1ihj3.items.Add(new cw69417c());
+			sxc1ihj3.items.Add(new gq9477l1());
+			sxc1ihj3.items.Add(new papp9513());
+			sxc1ihj3.items.Add(new n29aayqx());
+			sxc1ihj3.items.Add(new nl6dp11p());
+			sxc1ihj3.items.Add(new p80zcc99());
+			sxc1ihj3.items.Add(new ii7v74nc());
+			sxc1ihj3.items.Add(new pbxe3115());
+			sxc1ihj3.items.Add(new ruusq5to());
+			sxc1ihj3.items.Add(new poi01hwj());
+			sxc1ihj3.items.Add(new qga4efp2());
+			sxc1ihj3.items.Add(new ry9vaxm5());
+			sxc1ihj3.items.Add(new c3864goj());
+			sxc1ihj3.items.Add(new il8i3xbg());
+			sxc1ihj3.items.Add(new hl74b9ns());
+			sxc1ihj3.items.Add(new prl6zpf7());
+			sxc1ihj3.items.Add(new z9utn8ls());
+			sxc1ihj3.items.Add(new m92ajc8z());
+			sxc1ihj3.items.Add(new mj30k9e9());
+			sxc1ihj3.items.Add(new tx3i20qo());
+			sxc1ihj3.items.Add(new w852d7t3());
+			sxc1ihj3.items.Add(new a00h5nh9());
+			sxc1ihj3.items.Add(new c6qe65ya());
+			sxc1ihj3.items.Add(new wpsxr49z());
+			sxc1ihj3.items.Add(new w88x989p());
+			sxc1ihj3.items.Add(new a3cr199e());
+			sxc1ihj3.items.Add(new xyt9303q());
+			sxc1ihj3.items.Add(new u7q71999());
+			sxc1ihj3.items.Add(new vw3w55w8());
+			sxc1ihj3.items.Add(new s16d2zu7());
+			sxc1ihj3.items.Add(new z79i0nps());
+			sxc1ihj3.items.Add(new t64qxgs2());
+			sxc1ihj3.items.Add(new njc140ey());
+			sxc1ihj3.items.Add(new j9h5em4s());
+			sxc1ihj3.items.Add(new h9085jzl());
+			sxc1ihj3.items.Add(new ve3i5811());
+			sxc1ihj3.items.Add(new b44818er());
+			sxc1ihj3.items.Add(new id5dtheo());
+			sxc1ihj3.items.Add(new bek1x81o());
+			sxc1ihj3.items.Add(new t3sd7bq7());
+			sxc1ihj3.items.Add(new ko048m4y());
+			sxc1ihj3.items.Add(new v5usc6h7());
+			sxc1ihj3.items.Add(new u2qr8l1s());
+			sxc1ihj3.items.Add(new nt64k3i5());
+			sxc1ihj3.items.Add(new o3o11k7u(34));
+			sxc1ihj3.items.Add(new v0x46e59(42));
+			sxc1ihj3.items.Add(new drmupu91());
+			sxc1ihj3.items.Add(new xp3zq46z());
+			sxc1ihj3.items.Add(new dg6iypei(28));
+			sxc1ihj3.items.Add(new ibcyqbkz(40));
+			sxc1ihj3.items.Add(new df356j18());
+			sxc1ihj3.items.Add(new i4pdht6h(20));
+			sxc1ihj3.items.Add(new z7c4g6m1(26));
+			sxc1ihj3.items.Add(new dr9dfvrt(39));
+			sxc1ihj3.items.Add(new j3f7s5zn(22));
+			sxc1ihj3.items.Add(new a7ioi483(32));
+			sxc1ihj3.items.Add(new ql6m62n4(41));
+			sxc1ihj3.items.Add(new s6onrtcc(56));
+			sxc1ihj3.items.Add(new xj17hqy7(72));
+			sxc1ihj3.items.Add(new kc988m5y(76));
+			sxc1ihj3.items.Add(new r4kc3y71());
+			sxc1ihj3.items.Add(new tuda99fo());
+			sxc1ihj3.items.Add(new b111ozwu());
+			sxc1ihj3.items.Add(new y887m59a());
+			sxc1ihj3.items.Add(new z896653d());
+			sxc1ihj3.items.Add(new fy3qpgto());
+			sxc1ihj3.items.Add(new yb01fsfz());
+			sxc1ihj3.items.Add(new w88v2t6h());
+			sxc1ihj3.items.Add(new f84x4ce8());
+			sxc1ihj3.items.Add(new h23p1954());
+			sxc1ihj3.items.Add(new bmtlp905());
+			sxc1ihj3.items.Add(new b8oaqxf8());
+			sxc1ihj3.items.Add(new d394bw77());
+			sxc1ihj3.items.Add(new m9235xn2());
+			sxc1ihj3.items.Add(new y86ys0mi());
+			sxc1ihj3.items.Add(new ick58957());
+			sxc1ihj3.items.Add(new tg381sn7());
+			sxc1ihj3.items.Add(new xee2yu16());
+			sxc1ihj3.items.Add(new nrv7o01m(27));
+			sxc1ihj3.items.Add(new id9u139b(44));
+			sxc1ihj3.items.Add(new ccv39z88(68));
+			sxc1ihj3.items.Add(new un5n7y2a(71));
+			sxc1ihj3.items.Add(new mz3v48cv(70));
+			sxc1ihj3.items.Add(new h39729u9(80));
+			sxc1ihj3.items.Add(new v30ya258());
+			sxc1ihj3.items.Add(new asfzn5o2());
+			sxc1ihj3.items.Add(new epv37h56());
+			sxc1ihj3.items.Add(new w6mb1175());
+			sxc1ihj3.items.Add(new fc5njb30());
+			sxc1ihj3.items.Add(new eymu5r39());
+			sxc1ihj3.items.Add(new ork0j8d7());
+			sxc1ihj3.items.Add(new xfu9046w());
+			sxc1ihj3.items.Add(new e3bn61dy());
+			sxc1ihj3.items.Add(new r83t54vd());
+			sxc1ihj3.items.Add(new zw7m6n69());
+			sxc1ihj3.items.Add(new jo3q9557(60));
+			sxc1ihj3.items.Add(new j07uy076(74));
+			sxc1ihj3.items.Add(new i86305o0(75));
+			sxc1ihj3.items.Add(new t5c3n17p());
+			sxc1ihj3.items.Add(new qce55805());
+			sxc1ihj3.items.Add(new i55z4n30());
+			sxc1ihj3.items.Add(new n8mmc30d());
+			sxc1ihj3.items.Add(new ro8x6p5j());
+			sxc1ihj3.items.Add(new c62tfs96());
+			sxc1ihj3.items.Add(new g26dga0n());
+			sxc1ihj3.items.Add(new k2e90u8o());
+			sxc1ihj3.items.Add(new y747y8aj());
+			sxc1ihj3.items.Add(new xofix3t0());
+			sxc1ihj3.items.Add(new bm1kwnh9());
+			sxc1ihj3.items.Add(new ehg320jt());
+			sxc1ihj3.items.Add(new h5u40ih2());
+			sxc1ihj3.items.Add(new qcr73053());
+			sxc1ihj3.items.Add(new y589s7t7());
+			sxc1ihj3.items.Add(new ph25wj3n());
+			sxc1ihj3.items.Add(new t85094m7());
+			sxc1ihj3.items.Add(new a67le02q());
+			sxc1ihj3.items.Add(new isb99i9o());
+			sxc1ihj3.items.Add(new oq2u42dx());
+			sxc1ihj3.items.Add(new u91jgv12());
+			sxc1ihj3.items.Add(new l561na98());
+			sxc1ihj3.items.Add(new r2a2p2g4());
+			sxc1ihj3.items.Add(new yre8mdrg());
+			sxc1ihj3.items.Add(new pf1s7k0s());
+			sxc1ihj3.items.Add(new n9yymvzg());
+			sxc1ihj3.items.Add(new lzuidsa4(24));
+			sxc1ihj3.items.Add(new auiopm15(30));
+			sxc1ihj3.items.Add(new e018yfz2(45));
+			sxc1ihj3.items.Add(new a83qn532());
+			sxc1ihj3.items.Add(new jth716ug());
+			sxc1ihj3.items.Add(new v5ympv6b());
+			sxc1ihj3.items.Add(new y1f549lv());
+			sxc1ihj3.items.Add(new v941yx60());
+			sxc1ihj3.items.Add(new s61o575g(29));
+			sxc1ihj3.items.Add(new m61qc4xs(69));
+			sxc1ihj3.items.Add(new njc0r04w(90));
+			sxc1ihj3.items.Add(new e4240w0t());
+			sxc1ihj3.items.Add(new f0nj17xc());
+			sxc1ihj3.items.Add(new xle1k7gf());
+			sxc1ihj3.items.Add(new tu1965qf());
+
+			sxc1ihj3.initialized = true;
+		}
+	}
+}
