@@ -54,7 +54,7 @@ namespace ValleRa.Physics
 		//-------------------------------------------------------------------------
 		public static class Degrees
 		{
-			public const double toRadians = Math.PI / 180.0;
+			public const double toRadians = System.Math.PI / 180.0;
 		}
 
 		//-------------------------------------------------------------------------
@@ -193,7 +193,7 @@ namespace ValleRa.Physics
 		//-------------------------------------------------------------------------
 		public static class Radians
 		{
-			public const double toDegrees = 180.0 / Math.PI;
+			public const double toDegrees = 180.0 / System.Math.PI;
 		}
 
 		//-------------------------------------------------------------------------
