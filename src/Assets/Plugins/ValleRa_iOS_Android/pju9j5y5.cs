@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace ValleRa {
 	public class GooglePlayStore {
-		private static readonly global::ValleRa.k6dgk1pl syncLock = null;
+		private static readonly global::ValleRa.k6dgk1pl syncLock;
 		private static bool isDisabled = false;
 		private static TransactionResult transactionResult = TransactionResult.None;
 		private static bool isStoreReady = false;

@@ -11,9 +11,9 @@ namespace ValleRa {
 		private const float PowBase = 7.07F;
 		private const float Factor = 17.1F;
 
-		private static GuardedInt guardedBonus;
-		private static GuardedInt guardedScore;
-		private static GuardedInt guardedStage;
+		private static n9715ymp guardedBonus;
+		private static n9715ymp guardedScore;
+		private static n9715ymp guardedStage;
 
 
 		private static void MarkTampered ()
@@ -35,15 +35,15 @@ namespace ValleRa {
 
 		public static int GetGuardedStage ()
 		{
-			return guardedStage.GetValue ();
+			return guardedStage.n4v5zkot ();
 		}
 
 
 		public static void Initialise ()
 		{
-			guardedBonus = new GuardedInt ((int) ValleRa.Math.Random.GetRandom (850) + 149);
-			guardedScore = new GuardedInt ((int) ValleRa.Math.Random.GetRandom (940) + 59);
-			guardedStage = new GuardedInt ((int) ValleRa.Math.Random.GetRandom (902) + 97);
+			guardedBonus = new n9715ymp ((int) ValleRa.Math.Random.GetRandom (850) + 149);
+			guardedScore = new n9715ymp ((int) ValleRa.Math.Random.GetRandom (940) + 59);
+			guardedStage = new n9715ymp ((int) ValleRa.Math.Random.GetRandom (902) + 97);
 			StoreGuarded ();
 		}
 
@@ -78,25 +78,25 @@ namespace ValleRa {
 
 		public static void RestoreBonus ()
 		{
-			GameState.Bonus = guardedBonus.GetValue ();
+			GameState.Bonus = guardedBonus.n4v5zkot ();
 		}
 
 
 		private static bool MatchesGuarded ()
 		{
 			return (
-				(GameState.Bonus == guardedBonus.GetValue ()) &&
-				(GameState.Score == guardedScore.GetValue ()) &&
-				(GameState.Stage == guardedStage.GetValue ())
+				(GameState.Bonus == guardedBonus.n4v5zkot ()) &&
+				(GameState.Score == guardedScore.n4v5zkot ()) &&
+				(GameState.Stage == guardedStage.n4v5zkot ())
 			);
 		}
 
 
 		private static void StoreGuarded ()
 		{
-			guardedBonus.SetValue (GameState.Bonus);
-			guardedScore.SetValue (GameState.Score);
-			guardedStage.SetValue (GameState.Stage);
+			guardedBonus.t4cz4w57 (GameState.Bonus);
+			guardedScore.t4cz4w57 (GameState.Score);
+			guardedStage.t4cz4w57 (GameState.Stage);
 
 			if (GameState.IsTampered)
 			{
@@ -111,7 +111,7 @@ namespace ValleRa {
 			{
 				GameState.Bonus = 0;
 
-				guardedBonus.SetValue (0);
+				guardedBonus.t4cz4w57 (0);
 			}
 		}
 

@@ -157,7 +157,7 @@ namespace ValleRa{
 					foreach (string item in items) {
 						if(!string.IsNullOrEmpty(item)) {
 							
-							string encoded= wsq82sf9.fdrljc6x(item);
+							string encoded= ObjectNameCodes.GetCode(item);
 							result=result + encoded + r2n56uca.Separator;
 							
 						}
@@ -337,7 +337,7 @@ namespace ValleRa{
 			string id=null;
 			
 			if(decodeEntries) {
-				id = wsq82sf9.cy4kg5lo(entry);
+				id = ObjectNameCodes.GetName(entry);
 			} else {
 				id = entry;
 			}

@@ -1,0 +1,60 @@
+namespace ValleRa
+{
+	/// <summary>The player's profile in memory: a cfg6jc2m record, loaded from and saved to the settings, with its fields under the record's names.</summary>
+	public class fyb60f0o
+	{
+		private static cfg6jc2m record = new cfg6jc2m();
+
+		//set when the profile has changes to save:
+		public static bool c597486u;
+
+		public static int b7i9l2r7 { get { return record.b7i9l2r7; } set { record.b7i9l2r7 = value; } }
+
+		public static int x628j359 { get { return record.x628j359; } set { record.x628j359 = value; } }
+
+		public static string anj05s6o { get { return record.anj05s6o; } set { record.anj05s6o = value; } }
+
+		public static int r1q73t6d { get { return record.r1q73t6d; } set { record.r1q73t6d = value; } }
+
+		public static int tvm02qdl { get { return record.tvm02qdl; } set { record.tvm02qdl = value; } }
+
+		public static int r211ky64 { get { return record.r211ky64; } set { record.r211ky64 = value; } }
+
+		public static int quk6jzny { get { return record.quk6jzny; } set { record.quk6jzny = value; } }
+
+		public static int iy5tz449 { get { return record.iy5tz449; } set { record.iy5tz449 = value; } }
+
+		//loads the profile from its stored text; a missing, short or tampered record gives a new profile:
+		public static void y39c1680(string text)
+		{
+			cfg6jc2m _nrecord = new cfg6jc2m();
+			record = _nrecord.a7wk9obm(text) ? _nrecord : new cfg6jc2m();
+			c597486u = false;
+		}
+
+		//stores the profile in the settings:
+		public static void Save()
+		{
+			nc7324g8.l31j61j5(record.zbc7o9x4());
+			c597486u = false;
+		}
+
+		//true if the named campaign was started before; otherwise records it as started:
+		public static bool q79y432z(string campaign)
+		{
+			if (("," + record.k59n5sf5 + ",").Contains("," + campaign + ","))
+			{
+				return true;
+			}
+			record.k59n5sf5 = string.IsNullOrEmpty(record.k59n5sf5) ? campaign : record.k59n5sf5 + "," + campaign;
+			return false;
+		}
+
+		//grants keys: earned in total (iy5tz449) and owned (quk6jzny):
+		public static void n215244b(int keys)
+		{
+			record.iy5tz449 += keys;
+			record.quk6jzny += keys;
+		}
+	}
+}

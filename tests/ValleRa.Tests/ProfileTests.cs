@@ -1,0 +1,143 @@
+using UnityEngine;
+using Xunit;
+
+namespace ValleRa.Tests
+{
+	// The profile, settings and owned list are static: every test that touches them runs in this one collection.
+	[Collection("Profile")]
+	public class ProfileTests
+	{
+		// Forgets what the settings hold in memory, as a restart does, so the next read deciphers the stored text.
+		private class Restart : nc7324g8
+		{
+			public static void Forget()
+			{
+				cachedCode1 = null;
+				cachedCode2 = null;
+				cachedCode3 = null;
+			}
+		}
+
+		[Fact]
+		public void ProfileSavedThroughTheSettingsReadsBackEqual()
+		{
+			fyb60f0o.y39c1680(string.Empty);
+			fyb60f0o.b7i9l2r7 = 12340;
+			fyb60f0o.x628j359 = 7;
+			fyb60f0o.anj05s6o = "Europe1";
+			fyb60f0o.r1q73t6d = 1961;
+			fyb60f0o.tvm02qdl = 3;
+			fyb60f0o.r211ky64 = 9;
+			fyb60f0o.n215244b(2);
+			Assert.False(fyb60f0o.q79y432z("Europe1"));
+			fyb60f0o.c597486u = true;
+			fyb60f0o.Save();
+			Assert.False(fyb60f0o.c597486u);
+			Assert.DoesNotContain("Europe1", PlayerPrefs.GetString("Code1"));
+
+			fyb60f0o.b7i9l2r7 = 0;
+			fyb60f0o.r1q73t6d = 1945;
+			Restart.Forget();
+			fyb60f0o.y39c1680(nc7324g8.vdu0wbf5());
+
+			Assert.Equal(12340, fyb60f0o.b7i9l2r7);
+			Assert.Equal(7, fyb60f0o.x628j359);
+			Assert.Equal("Europe1", fyb60f0o.anj05s6o);
+			Assert.Equal(1961, fyb60f0o.r1q73t6d);
+			Assert.Equal(3, fyb60f0o.tvm02qdl);
+			Assert.Equal(9, fyb60f0o.r211ky64);
+			Assert.Equal(2, fyb60f0o.quk6jzny);
+			Assert.Equal(2, fyb60f0o.iy5tz449);
+			Assert.True(fyb60f0o.q79y432z("Europe1"));
+
+			fyb60f0o.y39c1680(nc7324g8.vdu0wbf5().Replace("12340", "99990"));
+			Assert.Equal(0, fyb60f0o.b7i9l2r7);
+			Assert.Equal(1945, fyb60f0o.r1q73t6d);
+		}
+
+		[Fact]
+		public void ProfileRecordRefusesShortTamperedOrInvalidTextAndMigratesOlderVersions()
+		{
+			cfg6jc2m record = new cfg6jc2m();
+			record.b7i9l2r7 = 500;
+			record.j82om0zd = 4;
+			record.iy5tz449 = 10;
+			record.quk6jzny = 1;
+			string text = record.zbc7o9x4();
+			string[] fields = text.Split('\t');
+			Assert.Equal(34, fields.Length);
+			Assert.True(new cfg6jc2m().a7wk9obm(text));
+
+			Assert.False(new cfg6jc2m().a7wk9obm(string.Join("\t", fields, 0, 20)));
+			Assert.False(new cfg6jc2m().a7wk9obm(text.Replace("\t500\t", "\t510\t")));
+			Assert.False(new cfg6jc2m().a7wk9obm(null));
+			record.r1q73t6d = 1900;
+			Assert.False(new cfg6jc2m().a7wk9obm(record.zbc7o9x4()));
+
+			fields[1] = "9";
+			string version9 = string.Join("\t", fields, 0, 32) + "\t" + fields[33];
+			cfg6jc2m old = new cfg6jc2m();
+			Assert.True(old.a7wk9obm(version9));
+			Assert.Equal(11, old.iy5tz449);
+			Assert.Equal(7, old.quk6jzny);
+		}
+
+		[Fact]
+		public void CipherRoundTripsOnlyWithItsKey()
+		{
+			string plain = "4\t2\tF-100A\t";
+			string coded = a1m5bse3.egkdyur4(plain, "key-1");
+			Assert.NotEqual(plain, coded);
+			Assert.Equal(plain, a1m5bse3.frdnm2ls(coded, "key-1"));
+			Assert.NotEqual(plain, a1m5bse3.frdnm2ls(coded, "key-2"));
+			Assert.Equal(string.Empty, a1m5bse3.egkdyur4(string.Empty, "key-1"));
+			Assert.Equal(string.Empty, a1m5bse3.frdnm2ls(null, "key-1"));
+			Assert.Equal(string.Empty, a1m5bse3.frdnm2ls("not base64!", "key-1"));
+		}
+
+		[Fact]
+		public void SettingsGetDefaultsOnFirstRunAndKeepChanges()
+		{
+			nc7324g8.j87h8273();
+			Assert.True(nc7324g8.twtq9tn4);
+			Assert.Equal("F-100A", nc7324g8.p7wjsh07(nc7324g8.g2cpux4u));
+			Assert.Equal(0.2f, nc7324g8.j0i292z7);
+			Assert.False(nc7324g8.nla503i4);
+
+			nc7324g8.x3ssz2a8(nc7324g8.hj6x144y, true);
+			nc7324g8.q6vzqty6(nc7324g8.abnkh74t, 0.5f);
+			nc7324g8.j87h8273();
+			Assert.True(nc7324g8.nla503i4);
+			Assert.Equal(0.5f, nc7324g8.j0i292z7);
+		}
+
+		[Fact]
+		public void ScoreCheckFollowsTheProfileAndCatchesTampering()
+		{
+			Assert.True(ScoreIntegrity.IsPlausible(1000, 10, 44));
+			Assert.False(ScoreIntegrity.IsPlausible(1005, 10, 0));
+			Assert.False(ScoreIntegrity.IsPlausible(1430000, 10, 0));
+			Assert.False(ScoreIntegrity.IsPlausible(1000, 102, 0));
+			Assert.False(ScoreIntegrity.IsPlausible(1000, 10, 45));
+
+			GameState.IsTampered = false;
+			fyb60f0o.y39c1680(string.Empty);
+			fyb60f0o.b7i9l2r7 = 1000;
+			fyb60f0o.x628j359 = 10;
+			fyb60f0o.n215244b(5);
+			Assert.True(ScoreIntegrity.IsPlausible());
+			fyb60f0o.b7i9l2r7 = 1001;
+			Assert.False(ScoreIntegrity.IsPlausible());
+
+			fyb60f0o.b7i9l2r7 = 1000;
+			ScoreIntegrity.Initialise();
+			fyb60f0o.quk6jzny = 40;
+			ScoreIntegrity.CheckAndRestore();
+			Assert.Equal(5, fyb60f0o.quk6jzny);
+			Assert.True(GameState.IsTampered);
+			Assert.True(fyb60f0o.c597486u);
+			Assert.False(ScoreIntegrity.IsPlausible());
+			GameState.IsTampered = false;
+		}
+	}
+}
