@@ -30,6 +30,7 @@ namespace ValleRa.Physics {
 		}
 
 		public void SetConstantForce( Vector3D Force ) {
+			force += Force - constantForce;
 			constantForce = Force;
 		}
 

@@ -1,8 +1,6 @@
 using UnityEngine;
 using ValleRa;
-using ValleRa.Controllers;
 using ValleRa.Math;
-using ValleRa.Miscellaneous;
 
 namespace ValleRa
 {
