@@ -1,5 +1,5 @@
 using ValleRa;
-using ValleRa.k3xs0is5;
+using vw7djewh = ValleRa.k3xs0is5.vw7djewh;
 public class xfu9046w : liqp5wia {
 
    public xfu9046w() {

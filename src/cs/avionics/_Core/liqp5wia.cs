@@ -9,7 +9,7 @@ namespace ValleRa
     /// An aircraft design. Derives aerodynamic coefficients, weights and characteristic speeds
     /// from the design parameters and scores the result.
     /// </summary>
-    public class AircraftDesign : u1197ex3
+    public class liqp5wia : u1197ex3
     {
         // About plane
         // -----------
@@ -256,7 +256,154 @@ namespace ValleRa
         public int revision = 0;
         public int variant;
 
-        protected AircraftDesign() : base(u1197ex3.u13v0x2a.ltdq7312)
+        // Data members
+        // ------------
+        public string q17k383f;
+        public bool q41brd93;
+        public bool yl51ks39;
+        public string q3fc77a1;
+        public string kpp216ns;
+        public string s8b8205r;
+        public bool c6729364 = true;
+        public bool s9n1509u;
+        public bool vcechw35;
+        public double g605l1zr;
+        public double he5pui85;
+        public double z30qcb1s;
+        public bool n511pl4u;
+        public double qcignz69;
+        public bool sssd6fk5;
+        public double g90g0f75;
+        public double m0940tn8;
+        public double dlv52w2o;
+        public double sy6vzg0w;
+        public double l5oxt2u5;
+        public double p89hq55q;
+        public double u08123kp;
+        public bool ro31v71p;
+        public string hj4820gu;
+        public double cewt4ou1;
+        public double d20sgjj3;
+        public double kz1s43f5;
+        public string zata875b;
+        public Vector3D b2x973f5;
+        public double r8lc387u;
+        public bool r41enbtq;
+        public int cyf9nds8;
+        public int[] r4c4763m;
+        public float x3i6l661;
+        public float wej9oocm;
+        public float n6ym12bp;
+        public bool[] jqj8liz4;
+        public bool j9ecd25u;
+        public float galc949u;
+        public float r2vrp681;
+        public bool h6ff2284;
+        public string j852qetk;
+        public bool l27mlo9y;
+        public double h7w8kc5l;
+        public Vector3D qf3b757h;
+        public Vector3D dc1rb396;
+        public bool w60y2h0w;
+        public double t59l7v83;
+        public double kqpz7ltc;
+        public bool kj78n291;
+        public double naek1649;
+        public int zs6kv04g;
+        public double ebl7eigx;
+        public bool rp7eu7b4;
+        public bool tu82j2rp;
+        public bool s6r6p6tp;
+
+        public double u6gg61o8 { get { return emptyWeight; } set { emptyWeight = value; } }
+        public double eis4v7kn { get { return fuelWeight; } set { fuelWeight = value; } }
+        public double izs6k2yl { get { return grossWeight; } set { grossWeight = value; } }
+        public int wa1b1v7q { get { return crewCount; } set { crewCount = value; } }
+        public double k476psbn { get { return inertiaPitch; } set { inertiaPitch = value; } }
+        public double a7bc92r2 { get { return inertiaRoll; } set { inertiaRoll = value; } }
+        public double z9h739y0 { get { return inertiaYaw; } set { inertiaYaw = value; } }
+        public double iy42w682 { get { return maxAngleOfAttack; } set { maxAngleOfAttack = value; } }
+        public double c54v95fv { get { return verticalOffset; } set { verticalOffset = value; } }
+        public double v0841a62 { get { return wingArea; } set { wingArea = value; } }
+        public double z7q8kjgf { get { return wingSpan; } set { wingSpan = value; } }
+        public double fe1c96fk { get { return meanChord; } set { meanChord = value; } }
+        public double bx3qi928 { get { return maxLoadFactor; } set { maxLoadFactor = value; } }
+        public double vib415n6 { get { return topSpeed; } set { topSpeed = value; } }
+        public double hgm65956 { get { return maxLiftCoefficient; } set { maxLiftCoefficient = value; } }
+        public double bz3hv6ow { get { return cleanMaxLiftCoefficient; } set { cleanMaxLiftCoefficient = value; } }
+        public double x5rg5839 { get { return serviceCeiling; } set { serviceCeiling = value; } }
+        public double uti9697r { get { return cruiseAltitude; } set { cruiseAltitude = value; } }
+        public double ec747z2c { get { return zeroAlphaLift; } set { zeroAlphaLift = value; } }
+        public double q79928iu { get { return liftSlope; } set { liftSlope = value; } }
+        public double r0woeqkg { get { return zeroLiftDrag; } set { zeroLiftDrag = value; } }
+        public double ji2hb9ge { get { return inducedDrag; } set { inducedDrag = value; } }
+        public double o6zflzr3 { get { return pitchDamping; } set { pitchDamping = value; } }
+        public double xw1dte8r { get { return alphaRateDamping; } set { alphaRateDamping = value; } }
+        public double b23w402q { get { return sideForceSlope; } set { sideForceSlope = value; } }
+        public double p8219wey { get { return yawStability; } set { yawStability = value; } }
+        public double n23cp5l8 { get { return yawDamping; } set { yawDamping = value; } }
+        public double qq373n7n { get { return yawRollCoupling; } set { yawRollCoupling = value; } }
+        public double pnh5m62g { get { return aileronPower; } set { aileronPower = value; } }
+        public double u6414h5l { get { return rollYawCoupling; } set { rollYawCoupling = value; } }
+        public double mw08l9bb { get { return rollDamping; } set { rollDamping = value; } }
+        public double f14vv8c9 { get { return oswaldEfficiency; } set { oswaldEfficiency = value; } }
+        public double w18mf0k5 { get { return liftCenterOffset; } set { liftCenterOffset = value; } }
+        public double xbg47mzc { get { return liftArm; } set { liftArm = value; } }
+        public double cl3v62d3 { get { return stallAngle; } set { stallAngle = value; } }
+        public double sod85zl8 { get { return thrustVectorAngle; } set { thrustVectorAngle = value; } }
+        public double cez2326i { get { return pitchDampingScale; } set { pitchDampingScale = value; } }
+        public double r4im22i9 { get { return maxRollRate; } set { maxRollRate = value; } }
+        public double lk2762l7 { get { return rollRateSpeed; } set { rollRateSpeed = value; } }
+        public double h8kceg15 { get { return aspectRatio; } set { aspectRatio = value; } }
+        public double fopq9a98 { get { return pitchControlPower; } set { pitchControlPower = value; } }
+        public double jh44dx59 { get { return adverseYawFactor; } set { adverseYawFactor = value; } }
+        public double d5vg5058 { get { return rudderSideForce; } set { rudderSideForce = value; } }
+        public double q4as4189 { get { return rudderRollMoment; } set { rudderRollMoment = value; } }
+        public bool u3e333w4 { get { return useViscousDrag; } set { useViscousDrag = value; } }
+        public double x8y95l78 { get { return stallSpeed; } set { stallSpeed = value; } }
+        public double x6lq3n9r { get { return bestSpeed; } set { bestSpeed = value; } }
+        public double t7q7s6id { get { return cornerSpeed; } set { cornerSpeed = value; } }
+        public bool j9164xrl { get { return hasAfterburner; } set { hasAfterburner = value; } }
+        public double ca0k58i7 { get { return afterburnerThrust; } set { afterburnerThrust = value; } }
+        public double q47x15ar { get { return militaryThrust; } set { militaryThrust = value; } }
+        public double gnqqa159 { get { return controlBlend; } set { controlBlend = value; } }
+        public PropellerSpec vf9htr79 { get { return propeller; } set { propeller = value; } }
+        public double oub5v74f { get { return pressurizedAltitude; } set { pressurizedAltitude = value; } }
+        public bool tgw8k0vg { get { return hasOxygenSystem; } set { hasOxygenSystem = value; } }
+        public int qn916v55 { get { return pressurizationLevel; } set { pressurizationLevel = value; } }
+        public int yu79l45l { get { return controlAidLevel; } set { controlAidLevel = value; } }
+        public double q02p6x0n { get { return stabilityAugmentation; } set { stabilityAugmentation = value; } }
+        public int qc22upk8 { get { return controlAidCount; } set { controlAidCount = value; } }
+        public double mbzkzt8b { get { return controlSurfaceArea; } set { controlSurfaceArea = value; } }
+        public double glvdx4pz { get { return controlResponse; } set { controlResponse = value; } }
+        public Table1D k958kly2 { get { return dragMachTable; } set { dragMachTable = value; } }
+        public Table1D dohq5x42 { get { return liftMachTable; } set { liftMachTable = value; } }
+        public Table1D bl7i5f38 { get { return rollMachTable; } set { rollMachTable = value; } }
+        public Table1D v4vwk39n { get { return pitchMachTable; } set { pitchMachTable = value; } }
+        public Table1D u44n9482 { get { return thrustAltitudeTable; } set { thrustAltitudeTable = value; } }
+        public Table1D m67fu56b { get { return afterburnerThrustTable; } set { afterburnerThrustTable = value; } }
+        public Table1D r7y7k55s { get { return militaryThrustTable; } set { militaryThrustTable = value; } }
+        public Table1D ue842w53 { get { return maxLiftMachTable; } set { maxLiftMachTable = value; } }
+        public Table1D strat005 { get { return yawMachTable; } set { yawMachTable = value; } }
+        public TablePair sj6829k7 { get { return liftTables; } set { liftTables = value; } }
+        public string[] nca458y5 { get { return engineIds; } set { engineIds = value; } }
+        public int[] o420678x { get { return engineCounts; } set { engineCounts = value; } }
+        public Vector3D[] i2trl4yd { get { return enginePositions; } set { enginePositions = value; } }
+        public Angles3D[] g5yjt8xa { get { return engineAngles; } set { engineAngles = value; } }
+        public string[] t1476ma0 { get { return stationTypes; } set { stationTypes = value; } }
+        public int[] nouh0rv0 { get { return stationCounts; } set { stationCounts = value; } }
+        public bool q7sz2xee { get { return usesCrewModules; } set { usesCrewModules = value; } }
+        public Vector3D[] t8v54ea1 { get { return seatPositions; } set { seatPositions = value; } }
+        public int[] sfv37f88 { get { return seatOccupants; } set { seatOccupants = value; } }
+        public int thm4500b { get { return occupantCount; } set { occupantCount = value; } }
+        public string uct3z70m { get { return cargoType; } set { cargoType = value; } }
+        public int vm1vu162 { get { return cargoCount; } set { cargoCount = value; } }
+        public Vector3D[] d341mh1m { get { return cargoPositions; } set { cargoPositions = value; } }
+        public Vector3D[] ywf3f04m { get { return attachmentPoints; } set { attachmentPoints = value; } }
+        public Vector3D[] r5urwj9y { get { return contactPoints; } set { contactPoints = value; } }
+        public int c29za9hj { get { return variant; } set { variant = value; } }
+
+        protected liqp5wia() : base(u1197ex3.u13v0x2a.ltdq7312)
         {
         }
 
@@ -272,6 +419,14 @@ namespace ValleRa
         /// Gross weight without fuel.
         /// </summary>
         public double GetDryWeight() { return grossWeight - fuelWeight; }
+
+        public void s26cx4f4() { InitTables(); }
+        public void z97v5tp2() { ApplyDesign(); }
+        public void l48z7j1a() { Recalculate(); }
+        public double q1ku9o24() { return GetDryWeight(); }
+        public double d2up8vw0() { return GetBaseWeight(); }
+        public jehkl86m j0q9724d(int slot) { return GetStation(slot); }
+        public fzb223xt j08bi981(int slot) { return GetEngine(slot); }
 
         /// <summary>
         /// Default stuff for table 1D init that is used later.
@@ -443,7 +598,7 @@ namespace ValleRa
             {
                 for (int i = 0; i < engineIds.Length; i++)
                 {
-                    fzb223xt engine = pca4l7h5.bd558g13(engineIds[i]);
+                    fzb223xt engine = (fzb223xt)MissileCatalog.FindByName(engineIds[i]);
 
                     if (engine != null)
                     {
@@ -456,7 +611,7 @@ namespace ValleRa
 
             if (stationCount > 0)
             {
-                jehkl86m station = a1s5q83q.tq60r113(stationTypes[0]);
+                jehkl86m station = FighterPlanforms.GetPlanformByName(stationTypes[0]);
 
                 if (station != null)
                 {
@@ -479,7 +634,7 @@ namespace ValleRa
 
                         for (int i = 0; i < stationCount; i++)
                         {
-                            station = a1s5q83q.tq60r113(stationTypes[i]);
+                            station = FighterPlanforms.GetPlanformByName(stationTypes[i]);
 
                             for (int j = 0; j < stationCounts[i]; j++)
                             {
@@ -505,7 +660,7 @@ namespace ValleRa
             {
                 if (stationTypes.Length == 1)
                 {
-                    jehkl86m pilot = a1s5q83q.tq60r113(stationTypes[0]); // Pilot
+                    jehkl86m pilot = FighterPlanforms.GetPlanformByName(stationTypes[0]); // Pilot
 
                     if (pilot != null)
                         crewWorkload = stationCounts[0] * pilot.lu4df4iy / 60.0;
@@ -523,7 +678,7 @@ namespace ValleRa
 
                         for (int i = 0; i < count; i++)
                         {
-                            jehkl86m station = a1s5q83q.tq60r113(stationTypes[i]);
+                            jehkl86m station = FighterPlanforms.GetPlanformByName(stationTypes[i]);
                             for (int j = 0; j < stationCounts[i]; j++)
                             {
                                 if (station != null)
@@ -636,7 +791,7 @@ namespace ValleRa
             {
                 for (int i = 0; i < engineIds.Length; i++)
                 {
-                    fzb223xt engine = pca4l7h5.bd558g13(engineIds[i]);
+                    fzb223xt engine = (fzb223xt)MissileCatalog.FindByName(engineIds[i]);
 
                     if (engine != null)
                     {
@@ -1161,7 +1316,7 @@ namespace ValleRa
         {
             if (slot < GetStationCount() && stationCounts[slot] > 0)
             {
-                return a1s5q83q.tq60r113(stationTypes[slot]);
+                return FighterPlanforms.GetPlanformByName(stationTypes[slot]);
             }
 
             return null;
@@ -1228,7 +1383,7 @@ namespace ValleRa
         {
             if (slot < GetEngineSlotCount() && engineCounts[slot] > 0)
             {
-                return pca4l7h5.bd558g13(engineIds[slot]);
+                return (fzb223xt)MissileCatalog.FindByName(engineIds[slot]);
             }
 
             return null;
@@ -1357,6 +1512,8 @@ namespace ValleRa
         {
             public double power;
             public double staticThrust;
+            public double o7029511 { get { return power; } set { power = value; } }
+            public double wi561m4o { get { return staticThrust; } set { staticThrust = value; } }
         }
     }
 }

@@ -221,156 +221,275 @@ namespace ValleRa
 		{
 			sxc1ihj3.items = new List<liqp5wia>();
 
-			sxc1ihj3.items.Add(new qszs8wd2());
-			sxc1ihj3.items.Add(new w7ifjujy());
-			sxc1ihj3.items.Add(new ez51jhmn());
-			sxc1ihj3.items.Add(new z7j6b78w());
-			sxc1ihj3.items.Add(new ar8w290i());
-			sxc1ihj3.items.Add(new nok9c0db());
-			sxc1ihj3.items.Add(new h3397h77());
-			sxc1ihj3.items.Add(new tvrjb85d());
-			sxc1ihj3.items.Add(new l8491brt());
-			sxc1ihj3.items.Add(new cw69417c());
-			sxc1ihj3.items.Add(new gq9477l1());
-			sxc1ihj3.items.Add(new papp9513());
-			sxc1ihj3.items.Add(new n29aayqx());
-			sxc1ihj3.items.Add(new nl6dp11p());
-			sxc1ihj3.items.Add(new p80zcc99());
-			sxc1ihj3.items.Add(new ii7v74nc());
-			sxc1ihj3.items.Add(new pbxe3115());
-			sxc1ihj3.items.Add(new ruusq5to());
-			sxc1ihj3.items.Add(new poi01hwj());
+			//sxc1ihj3.items.Add(new qszs8wd2());
+			//sxc1ihj3.items.Add(new w7ifjujy());
+			//sxc1ihj3.items.Add(new ez51jhmn());
+			//sxc1ihj3.items.Add(new z7j6b78w());
+			//sxc1ihj3.items.Add(new ar8w290i());
+			//sxc1ihj3.items.Add(new nok9c0db());
+			//sxc1ihj3.items.Add(new h3397h77());
+			//sxc1ihj3.items.Add(new tvrjb85d());
+			//sxc1ihj3.items.Add(new l8491brt());
+			//sxc1ihj3.items.Add(new cw69417c());
+			//sxc1ihj3.items.Add(new gq9477l1());
+			//sxc1ihj3.items.Add(new papp9513());
+			//sxc1ihj3.items.Add(new n29aayqx());
+			//sxc1ihj3.items.Add(new nl6dp11p());
+			//sxc1ihj3.items.Add(new pbxe3115());
+			//sxc1ihj3.items.Add(new ruusq5to());
+			sxc1ihj3.items.Add(new StarfighterCF104());
 			sxc1ihj3.items.Add(new qga4efp2());
 			sxc1ihj3.items.Add(new ry9vaxm5());
-			sxc1ihj3.items.Add(new c3864goj());
-			sxc1ihj3.items.Add(new il8i3xbg());
-			sxc1ihj3.items.Add(new hl74b9ns());
-			sxc1ihj3.items.Add(new prl6zpf7());
-			sxc1ihj3.items.Add(new z9utn8ls());
-			sxc1ihj3.items.Add(new m92ajc8z());
-			sxc1ihj3.items.Add(new mj30k9e9());
-			sxc1ihj3.items.Add(new tx3i20qo());
-			sxc1ihj3.items.Add(new w852d7t3());
-			sxc1ihj3.items.Add(new a00h5nh9());
-			sxc1ihj3.items.Add(new c6qe65ya());
-			sxc1ihj3.items.Add(new wpsxr49z());
-			sxc1ihj3.items.Add(new w88x989p());
+			//sxc1ihj3.items.Add(new c3864goj());
+			//sxc1ihj3.items.Add(new il8i3xbg());
+			//sxc1ihj3.items.Add(new hl74b9ns());
+			//sxc1ihj3.items.Add(new prl6zpf7());
+			sxc1ihj3.items.Add(new F4BPhantom());
+			sxc1ihj3.items.Add(new F4B65Phantom());
+			sxc1ihj3.items.Add(new F4B67Phantom());
+			sxc1ihj3.items.Add(new F4CAircraft());
+			sxc1ihj3.items.Add(new F4DAircraft());
+			sxc1ihj3.items.Add(new F4D67Aircraft());
+			sxc1ihj3.items.Add(new F4D75Aircraft());
+			sxc1ihj3.items.Add(new F4E());
+			sxc1ihj3.items.Add(new F4E72());
+			sxc1ihj3.items.Add(new F4E75());
+			sxc1ihj3.items.Add(new F4EJ());
 			sxc1ihj3.items.Add(new a3cr199e());
 			sxc1ihj3.items.Add(new xyt9303q());
 			sxc1ihj3.items.Add(new u7q71999());
 			sxc1ihj3.items.Add(new vw3w55w8());
 			sxc1ihj3.items.Add(new s16d2zu7());
-			sxc1ihj3.items.Add(new z79i0nps());
-			sxc1ihj3.items.Add(new t64qxgs2());
-			sxc1ihj3.items.Add(new njc140ey());
-			sxc1ihj3.items.Add(new j9h5em4s());
-			sxc1ihj3.items.Add(new h9085jzl());
-			sxc1ihj3.items.Add(new ve3i5811());
-			sxc1ihj3.items.Add(new b44818er());
-			sxc1ihj3.items.Add(new id5dtheo());
+			sxc1ihj3.items.Add(new F_4K_75());
+			sxc1ihj3.items.Add(new F_4M());
+			sxc1ihj3.items.Add(new F_4M_75());
+			sxc1ihj3.items.Add(new F_4M_80());
 			sxc1ihj3.items.Add(new bek1x81o());
-			sxc1ihj3.items.Add(new t3sd7bq7());
-			sxc1ihj3.items.Add(new ko048m4y());
-			sxc1ihj3.items.Add(new v5usc6h7());
-			sxc1ihj3.items.Add(new u2qr8l1s());
-			sxc1ihj3.items.Add(new nt64k3i5());
-			sxc1ihj3.items.Add(new o3o11k7u(34));
-			sxc1ihj3.items.Add(new v0x46e59(42));
-			sxc1ihj3.items.Add(new drmupu91());
+			//sxc1ihj3.items.Add(new t3sd7bq7());
+			//sxc1ihj3.items.Add(new ko048m4y());
+			//sxc1ihj3.items.Add(new v5usc6h7());
+			//sxc1ihj3.items.Add(new u2qr8l1s());
+			//sxc1ihj3.items.Add(new nt64k3i5());
+			//sxc1ihj3.items.Add(new o3o11k7u(34));
+			//sxc1ihj3.items.Add(new v0x46e59(42));
+			//sxc1ihj3.items.Add(new drmupu91());
 			sxc1ihj3.items.Add(new xp3zq46z());
 			sxc1ihj3.items.Add(new dg6iypei(28));
 			sxc1ihj3.items.Add(new ibcyqbkz(40));
 			sxc1ihj3.items.Add(new df356j18());
 			sxc1ihj3.items.Add(new i4pdht6h(20));
-			sxc1ihj3.items.Add(new z7c4g6m1(26));
-			sxc1ihj3.items.Add(new dr9dfvrt(39));
-			sxc1ihj3.items.Add(new j3f7s5zn(22));
-			sxc1ihj3.items.Add(new a7ioi483(32));
-			sxc1ihj3.items.Add(new ql6m62n4(41));
-			sxc1ihj3.items.Add(new s6onrtcc(56));
-			sxc1ihj3.items.Add(new xj17hqy7(72));
-			sxc1ihj3.items.Add(new kc988m5y(76));
-			sxc1ihj3.items.Add(new r4kc3y71());
-			sxc1ihj3.items.Add(new tuda99fo());
-			sxc1ihj3.items.Add(new b111ozwu());
-			sxc1ihj3.items.Add(new y887m59a());
-			sxc1ihj3.items.Add(new z896653d());
-			sxc1ihj3.items.Add(new fy3qpgto());
-			sxc1ihj3.items.Add(new yb01fsfz());
-			sxc1ihj3.items.Add(new w88v2t6h());
-			sxc1ihj3.items.Add(new f84x4ce8());
-			sxc1ihj3.items.Add(new h23p1954());
-			sxc1ihj3.items.Add(new bmtlp905());
-			sxc1ihj3.items.Add(new b8oaqxf8());
+			sxc1ihj3.items.Add(new F16C(26));
+			sxc1ihj3.items.Add(new F16C91Amraam(39));
+			sxc1ihj3.items.Add(new F18A(22));
+			sxc1ihj3.items.Add(new F18CHornet(32));
+			sxc1ihj3.items.Add(new F18C1992(41));
+			sxc1ihj3.items.Add(new F18ESuperHornet(56));
+			sxc1ihj3.items.Add(new F18EBlockII(72));
+			sxc1ihj3.items.Add(new F22ARaptor(76));
+			sxc1ihj3.items.Add(new HunterF1());
+			sxc1ihj3.items.Add(new HunterF2());
+			sxc1ihj3.items.Add(new HunterF4());
+			sxc1ihj3.items.Add(new HunterF5());
+			sxc1ihj3.items.Add(new HunterF6());
+			sxc1ihj3.items.Add(new HunterF6Sidewinder());
+			sxc1ihj3.items.Add(new HunterFGA9());
+			//sxc1ihj3.items.Add(new w88v2t6h());
+			//sxc1ihj3.items.Add(new f84x4ce8());
+			//sxc1ihj3.items.Add(new h23p1954());
+			//sxc1ihj3.items.Add(new bmtlp905());
+			//sxc1ihj3.items.Add(new b8oaqxf8());
 			sxc1ihj3.items.Add(new d394bw77());
-			sxc1ihj3.items.Add(new m9235xn2());
-			sxc1ihj3.items.Add(new y86ys0mi());
-			sxc1ihj3.items.Add(new ick58957());
-			sxc1ihj3.items.Add(new tg381sn7());
-			sxc1ihj3.items.Add(new xee2yu16());
-			sxc1ihj3.items.Add(new nrv7o01m(27));
-			sxc1ihj3.items.Add(new id9u139b(44));
+			//sxc1ihj3.items.Add(new m9235xn2());
+			//sxc1ihj3.items.Add(new y86ys0mi());
+			sxc1ihj3.items.Add(new HarrierAV8A());
+			//sxc1ihj3.items.Add(new tg381sn7());
+			//sxc1ihj3.items.Add(new xee2yu16());
+			sxc1ihj3.items.Add(new HarrierAV8B(27));
+			sxc1ihj3.items.Add(new HarrierAV8BPlus(44));
 			sxc1ihj3.items.Add(new ccv39z88(68));
 			sxc1ihj3.items.Add(new un5n7y2a(71));
 			sxc1ihj3.items.Add(new mz3v48cv(70));
-			sxc1ihj3.items.Add(new h39729u9(80));
-			sxc1ihj3.items.Add(new v30ya258());
-			sxc1ihj3.items.Add(new asfzn5o2());
-			sxc1ihj3.items.Add(new epv37h56());
+			//sxc1ihj3.items.Add(new h39729u9(80));
+			//sxc1ihj3.items.Add(new v30ya258());
+			//sxc1ihj3.items.Add(new asfzn5o2());
+			//sxc1ihj3.items.Add(new epv37h56());
 			sxc1ihj3.items.Add(new w6mb1175());
 			sxc1ihj3.items.Add(new fc5njb30());
 			sxc1ihj3.items.Add(new eymu5r39());
 			sxc1ihj3.items.Add(new ork0j8d7());
 			sxc1ihj3.items.Add(new xfu9046w());
-			sxc1ihj3.items.Add(new e3bn61dy());
-			sxc1ihj3.items.Add(new r83t54vd());
-			sxc1ihj3.items.Add(new zw7m6n69());
-			sxc1ihj3.items.Add(new jo3q9557(60));
-			sxc1ihj3.items.Add(new j07uy076(74));
-			sxc1ihj3.items.Add(new i86305o0(75));
+			//sxc1ihj3.items.Add(new e3bn61dy());
+			//sxc1ihj3.items.Add(new r83t54vd());
+			//sxc1ihj3.items.Add(new zw7m6n69());
+			//sxc1ihj3.items.Add(new jo3q9557(60));
+			//sxc1ihj3.items.Add(new j07uy076(74));
+			//sxc1ihj3.items.Add(new i86305o0(75));
 			sxc1ihj3.items.Add(new t5c3n17p());
 			sxc1ihj3.items.Add(new qce55805());
 			sxc1ihj3.items.Add(new i55z4n30());
 			sxc1ihj3.items.Add(new n8mmc30d());
-			sxc1ihj3.items.Add(new ro8x6p5j());
-			sxc1ihj3.items.Add(new c62tfs96());
-			sxc1ihj3.items.Add(new g26dga0n());
-			sxc1ihj3.items.Add(new k2e90u8o());
-			sxc1ihj3.items.Add(new y747y8aj());
-			sxc1ihj3.items.Add(new xofix3t0());
-			sxc1ihj3.items.Add(new bm1kwnh9());
-			sxc1ihj3.items.Add(new ehg320jt());
-			sxc1ihj3.items.Add(new h5u40ih2());
-			sxc1ihj3.items.Add(new qcr73053());
-			sxc1ihj3.items.Add(new y589s7t7());
-			sxc1ihj3.items.Add(new ph25wj3n());
-			sxc1ihj3.items.Add(new t85094m7());
-			sxc1ihj3.items.Add(new a67le02q());
-			sxc1ihj3.items.Add(new isb99i9o());
-			sxc1ihj3.items.Add(new oq2u42dx());
-			sxc1ihj3.items.Add(new u91jgv12());
-			sxc1ihj3.items.Add(new l561na98());
-			sxc1ihj3.items.Add(new r2a2p2g4());
-			sxc1ihj3.items.Add(new yre8mdrg());
-			sxc1ihj3.items.Add(new pf1s7k0s());
-			sxc1ihj3.items.Add(new n9yymvzg());
-			sxc1ihj3.items.Add(new lzuidsa4(24));
+			//sxc1ihj3.items.Add(new ro8x6p5j());
+			//sxc1ihj3.items.Add(new y747y8aj());
+			//sxc1ihj3.items.Add(new xofix3t0());
+			//sxc1ihj3.items.Add(new bm1kwnh9());
+			//sxc1ihj3.items.Add(new ehg320jt());
+			//sxc1ihj3.items.Add(new h5u40ih2());
+			//sxc1ihj3.items.Add(new qcr73053());
+			//sxc1ihj3.items.Add(new y589s7t7());
+			//sxc1ihj3.items.Add(new ph25wj3n());
+			//sxc1ihj3.items.Add(new t85094m7());
+			//sxc1ihj3.items.Add(new a67le02q());
+			//sxc1ihj3.items.Add(new isb99i9o());
+			//sxc1ihj3.items.Add(new oq2u42dx());
+			//sxc1ihj3.items.Add(new u91jgv12());
+			//sxc1ihj3.items.Add(new l561na98());
+			//sxc1ihj3.items.Add(new r2a2p2g4());
+			//sxc1ihj3.items.Add(new yre8mdrg());
+			//sxc1ihj3.items.Add(new pf1s7k0s());
+			//sxc1ihj3.items.Add(new n9yymvzg());
+			//sxc1ihj3.items.Add(new lzuidsa4(24));
 			sxc1ihj3.items.Add(new auiopm15(30));
 			sxc1ihj3.items.Add(new e018yfz2(45));
-			sxc1ihj3.items.Add(new a83qn532());
-			sxc1ihj3.items.Add(new jth716ug());
-			sxc1ihj3.items.Add(new v5ympv6b());
-			sxc1ihj3.items.Add(new y1f549lv());
-			sxc1ihj3.items.Add(new v941yx60());
-			sxc1ihj3.items.Add(new s61o575g(29));
-			sxc1ihj3.items.Add(new m61qc4xs(69));
-			sxc1ihj3.items.Add(new njc0r04w(90));
-			sxc1ihj3.items.Add(new e4240w0t());
-			sxc1ihj3.items.Add(new f0nj17xc());
-			sxc1ihj3.items.Add(new xle1k7gf());
-			sxc1ihj3.items.Add(new tu1965qf());
+			//sxc1ihj3.items.Add(new a83qn532());
+			//sxc1ihj3.items.Add(new v5ympv6b());
+			//sxc1ihj3.items.Add(new y1f549lv());
+			//sxc1ihj3.items.Add(new v941yx60());
+			sxc1ihj3.items.Add(new ph70t66v());
+			//sxc1ihj3.items.Add(new njc0r04w(90));
+			//sxc1ihj3.items.Add(new xle1k7gf());
 
 			sxc1ihj3.initialized = true;
+		}
+	}
+	//holder of the nation (user) enum and its display names:
+	public static class k3xs0is5
+	{
+		public enum vw7djewh
+		{
+			USAF, USAF_OLD, USN, USMC, RAF, ROYALNAVY,
+			WGERMANY, FRANCE, FRENCHNAVY, ITALY, CANADA, CANADA_OLD,
+			GREECE, TURKEY, BELGIUM, SWEDEN, FINLAND, TAIWAN,
+			JAPAN, SVIETNAM, SKOREA, ISRAEL, IRAN_OLD, PAKISTAN,
+			AUSTRALIA, NEWZEALAND, SPAIN, NETHERLANDS, NORWAY, DENMARK,
+			BRAZIL, THAILAND, SAUDIARABIA, KUWAIT, WGERMANNAVY, AUSTRALIANNAVY,
+			AUSTRIA, SWISS, SINGAPORE, SOUTHAFRICA, RHODESIA, ETHIOPIA,
+			CHAD, SYEMEN, OMAN, OMAN_OLD, PHILIPPINES, PORTUGAL,
+			UKRAINE, GEORGIA, AZERBAIJAN, MOLDOVA, COLOMBIA, PERU,
+			BOLIVIA, CHILE, PARAGUAY, URUGUAY, HONDURAS, MEXICO,
+			BRAZILIANNAVY, MOROCCO, BOTSWANA, TUNISIA, BAHRAIN, QATAR,
+			UAE, CROATIA, MACEDONIA, SLOVENIA, ESTONIA, LATVIA,
+			LITHUANIA, SPAINISHNAVY, ITALIANNAVY, THAINAVY, NETHERLANDSNAVY, LAOS,
+			LAOS_OLD, CAMEROON, GABON, GHANA, IVORYCOAST, KENYA,
+			TOGO, ZAIRE, ZAIRE_OLD71, ZAIRE_OLD, ZIMBABWE, DOMINICANREPUBLIC,
+			GERMANY_NEW, SOVIET, POLAND, EGERMANY, CZECHOSLOVAKIA, CZECH_OLD,
+			ROMANIA, BULGARIA, HUNGARY, RUSSIA_NEW, SOVIET_PVO, SOVIET_NAVY,
+			RUSSIAN_NAVY
+		}
+
+		//returns the display name of the given nation:
+		public static string kbo05y6o(vw7djewh user)
+		{
+			switch (user)
+			{
+				case vw7djewh.USAF: case vw7djewh.USAF_OLD: return "USAF";
+				case vw7djewh.USN: return "US Navy";
+				case vw7djewh.USMC: return "US Marine Corps";
+				case vw7djewh.RAF: return "RAF";
+				case vw7djewh.ROYALNAVY: return "Royal Navy";
+				case vw7djewh.WGERMANY: return "West Germany";
+				case vw7djewh.FRANCE: return "France";
+				case vw7djewh.FRENCHNAVY: return "French Navy";
+				case vw7djewh.ITALY: return "Italy";
+				case vw7djewh.CANADA: case vw7djewh.CANADA_OLD: return "Canada";
+				case vw7djewh.GREECE: return "Greece";
+				case vw7djewh.TURKEY: return "Turkey";
+				case vw7djewh.BELGIUM: return "Belgium";
+				case vw7djewh.SWEDEN: return "Sweden";
+				case vw7djewh.FINLAND: return "Finland";
+				case vw7djewh.TAIWAN: return "Taiwan";
+				case vw7djewh.JAPAN: return "Japan";
+				case vw7djewh.SVIETNAM: return "South Vietnam";
+				case vw7djewh.SKOREA: return "South Korea";
+				case vw7djewh.ISRAEL: return "Israel";
+				case vw7djewh.IRAN_OLD: return "Iran";
+				case vw7djewh.PAKISTAN: return "Pakistan";
+				case vw7djewh.AUSTRALIA: return "Australia";
+				case vw7djewh.NEWZEALAND: return "New Zealand";
+				case vw7djewh.SPAIN: return "Spain";
+				case vw7djewh.NETHERLANDS: return "Netherlands";
+				case vw7djewh.NORWAY: return "Norway";
+				case vw7djewh.DENMARK: return "Denmark";
+				case vw7djewh.BRAZIL: return "Brazil";
+				case vw7djewh.THAILAND: return "Thailand";
+				case vw7djewh.SAUDIARABIA: return "Saudi Arabia";
+				case vw7djewh.KUWAIT: return "Kuwait";
+				case vw7djewh.WGERMANNAVY: return "West German Navy";
+				case vw7djewh.AUSTRALIANNAVY: return "Australian Navy";
+				case vw7djewh.AUSTRIA: return "Austria";
+				case vw7djewh.SWISS: return "Switzerland";
+				case vw7djewh.SINGAPORE: return "Singapore";
+				case vw7djewh.SOUTHAFRICA: return "South Africa";
+				case vw7djewh.RHODESIA: return "Rhodesia";
+				case vw7djewh.ETHIOPIA: return "Ethiopia";
+				case vw7djewh.CHAD: return "Chad";
+				case vw7djewh.SYEMEN: return "South Yemen";
+				case vw7djewh.OMAN: case vw7djewh.OMAN_OLD: return "Oman";
+				case vw7djewh.PHILIPPINES: return "Philippines";
+				case vw7djewh.PORTUGAL: return "Portugal";
+				case vw7djewh.UKRAINE: return "Ukraine";
+				case vw7djewh.GEORGIA: return "Georgia";
+				case vw7djewh.AZERBAIJAN: return "Azerbaijan";
+				case vw7djewh.MOLDOVA: return "Moldova";
+				case vw7djewh.COLOMBIA: return "Colombia";
+				case vw7djewh.PERU: return "Peru";
+				case vw7djewh.BOLIVIA: return "Bolivia";
+				case vw7djewh.CHILE: return "Chile";
+				case vw7djewh.PARAGUAY: return "Paraguay";
+				case vw7djewh.URUGUAY: return "Uruguay";
+				case vw7djewh.HONDURAS: return "Honduras";
+				case vw7djewh.MEXICO: return "Mexico";
+				case vw7djewh.BRAZILIANNAVY: return "Brazilian Navy";
+				case vw7djewh.MOROCCO: return "Morocco";
+				case vw7djewh.BOTSWANA: return "Botswana";
+				case vw7djewh.TUNISIA: return "Tunisia";
+				case vw7djewh.BAHRAIN: return "Bahrain";
+				case vw7djewh.QATAR: return "Qatar";
+				case vw7djewh.UAE: return "United Arab Emirates";
+				case vw7djewh.CROATIA: return "Croatia";
+				case vw7djewh.MACEDONIA: return "Macedonia";
+				case vw7djewh.SLOVENIA: return "Slovenia";
+				case vw7djewh.ESTONIA: return "Estonia";
+				case vw7djewh.LATVIA: return "Latvia";
+				case vw7djewh.LITHUANIA: return "Lithuania";
+				case vw7djewh.SPAINISHNAVY: return "Spanish Navy";
+				case vw7djewh.ITALIANNAVY: return "Italian Navy";
+				case vw7djewh.THAINAVY: return "Thai Navy";
+				case vw7djewh.NETHERLANDSNAVY: return "Netherlands Navy";
+				case vw7djewh.LAOS: case vw7djewh.LAOS_OLD: return "Laos";
+				case vw7djewh.CAMEROON: return "Cameroon";
+				case vw7djewh.GABON: return "Gabon";
+				case vw7djewh.GHANA: return "Ghana";
+				case vw7djewh.IVORYCOAST: return "Ivory Coast";
+				case vw7djewh.KENYA: return "Kenya";
+				case vw7djewh.TOGO: return "Togo";
+				case vw7djewh.ZAIRE: return "Zaire";
+				case vw7djewh.ZAIRE_OLD71: case vw7djewh.ZAIRE_OLD: return "Congo";
+				case vw7djewh.ZIMBABWE: return "Zimbabwe";
+				case vw7djewh.DOMINICANREPUBLIC: return "Dominican Republic";
+				case vw7djewh.GERMANY_NEW: return "Germany";
+				case vw7djewh.SOVIET: return "Soviet Union";
+				case vw7djewh.POLAND: return "Poland";
+				case vw7djewh.EGERMANY: return "East Germany";
+				case vw7djewh.CZECHOSLOVAKIA: case vw7djewh.CZECH_OLD: return "Czechoslovakia";
+				case vw7djewh.ROMANIA: return "Romania";
+				case vw7djewh.BULGARIA: return "Bulgaria";
+				case vw7djewh.HUNGARY: return "Hungary";
+				case vw7djewh.RUSSIA_NEW: return "Russia";
+				case vw7djewh.SOVIET_PVO: return "Soviet Air Defence Forces";
+				case vw7djewh.SOVIET_NAVY: return "Soviet Navy";
+				case vw7djewh.RUSSIAN_NAVY: return "Russian Navy";
+				default: return user.ToString();
+			}
 		}
 	}
 }
