@@ -3,20 +3,21 @@ using Xunit;
 
 namespace ValleRa.Tests
 {
-	// The profile, settings and owned list are static: every test that touches them runs in this one collection.
+	// Forgets what the settings hold in memory, as a restart does, so the next read deciphers the stored text.
+	internal class Restart : nc7324g8
+	{
+		public static void Forget()
+		{
+			cachedCode1 = null;
+			cachedCode2 = null;
+			cachedCode3 = null;
+		}
+	}
+
+	// The profile, settings, campaign and owned list are static: every test that touches them runs in this one collection.
 	[Collection("Profile")]
 	public class ProfileTests
 	{
-		// Forgets what the settings hold in memory, as a restart does, so the next read deciphers the stored text.
-		private class Restart : nc7324g8
-		{
-			public static void Forget()
-			{
-				cachedCode1 = null;
-				cachedCode2 = null;
-				cachedCode3 = null;
-			}
-		}
 
 		[Fact]
 		public void ProfileSavedThroughTheSettingsReadsBackEqual()

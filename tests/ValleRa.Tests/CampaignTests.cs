@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+using UnityEngine;
+using Xunit;
+
+namespace ValleRa.Tests
+{
+	[Collection("Profile")]
+	public class CampaignTests
+	{
+		private static liqp5wia Named(string name)
+		{
+			return sxc1ihj3.cvsv677p(sxc1ihj3.c65dj7tj(name));
+		}
+
+		[Fact]
+		public void RequirementsAreTheOtherSideOfTheYear()
+		{
+			eqhxscf3 era = new eqhxscf3();
+			List<k3xs0is5.vw7djewh> forWest = era.qtoil4br(Named("F-4C"), 1965);
+			Assert.Contains(k3xs0is5.vw7djewh.SOVIET, forWest);
+			Assert.DoesNotContain(k3xs0is5.vw7djewh.USAF, forWest);
+			Assert.Contains(k3xs0is5.vw7djewh.FRANCE, era.qtoil4br(Named("MiG-17F"), 1966));
+			List<k3xs0is5.vw7djewh> late = era.qtoil4br(Named("MiG-17F"), 1967);
+			Assert.Contains(k3xs0is5.vw7djewh.USAF, late);
+			Assert.DoesNotContain(k3xs0is5.vw7djewh.FRANCE, late);
+		}
+
+		[Fact]
+		public void OpponentsArePickedForTheYearOrNoneFits()
+		{
+			eqhxscf3 era = new eqhxscf3();
+			liqp5wia player = Named("F-4C");
+			fyb60f0o.y39c1680(string.Empty);
+			fyb60f0o.x628j359 = 2;
+			Assert.Equal(sxc1ihj3.c65dj7tj("MiG-17F"), m7fz3230.r3w972q2(player, era.qtoil4br(player, 1965)));
+			Assert.Equal(-1, m7fz3230.m41w891v(Named("F-4E"), 1975, era.qtoil4br(player, 1975)));
+
+			List<k3xs0is5.vw7djewh> allies = era.qtoil4br(Named("MiG-17F"), 1963);
+			int self = sxc1ihj3.c65dj7tj("F-4C");
+			for (int n = 0; n < 40; n++)
+			{
+				int pick = m7fz3230.d8n9ne0e(player, allies, self);
+				liqp5wia ally = sxc1ihj3.cvsv677p(pick);
+				Assert.NotEqual(self, pick);
+				Assert.Contains(ally.t88om52o, allies);
+				Assert.InRange(1963, ally.pec09tgt, ally.uw0oe8z6);
+			}
+		}
+
+		[Fact]
+		public void StartingTheCampaignSetsTheProfileOnce()
+		{
+			fyb60f0o.y39c1680(string.Empty);
+			g3i2g4x1.m763c153("Europe1");
+			g3i2g4x1.x28lee07();
+			Assert.Equal(1954, fyb60f0o.r1q73t6d);
+			Assert.Equal("Europe1", fyb60f0o.anj05s6o);
+			Assert.Equal(1, fyb60f0o.quk6jzny);
+			Assert.True(fyb60f0o.c597486u);
+			g3i2g4x1.x28lee07();
+			Assert.Equal(1, fyb60f0o.quk6jzny);
+
+			fyb60f0o.r1q73t6d = 1950;
+			g3i2g4x1.k8mc6l70.b5cpd3ez();
+			Assert.Equal(1954, fyb60f0o.r1q73t6d);
+			fyb60f0o.r1q73t6d = 1965;
+			Assert.True(g3i2g4x1.c8lwi8tc(Named("F-4C")));
+			Assert.False(g3i2g4x1.c8lwi8tc(Named("F-15C")));
+			Assert.False(g3i2g4x1.wog71hi2());
+			fyb60f0o.r1q73t6d = 1980;
+			Assert.True(g3i2g4x1.wog71hi2());
+		}
+
+		[Fact]
+		public void EraTextsListTheAircraftOfTheYear()
+		{
+			g3i2g4x1.m763c153("Europe1");
+			sxc1ihj3.lzw6ml24(-1, true, 0);
+			Assert.Equal("----- Aircraft available in 1954: -----\nHunter F.1, Hunter F.2, MiG-17 'Fresco-A', MiG-17F 'Fresco-C', MiG-17PF 'Fresco-D'.", g3i2g4x1.e5qwdrpb(1954));
+			Assert.Equal("----- New aircraft available in 1975: -----\nNo new aircraft are available this year.\n\n----- Aircraft upgraded in 1975: -----\nF-4D Phantom II, F-4E Phantom II, F-4K Phantom FG.1, F-4M Phantom FGR.2, Mirage IIIC, Mirage IIIE.", g3i2g4x1.e5qwdrpb(1975));
+			Assert.Equal("----- New aircraft available in 1966: -----\nF-4D Phantom II, F-4J Phantom II, Lightning F.6.", g3i2g4x1.e5qwdrpb(1966));
+		}
+
+		[Fact]
+		public void OwnedListIsStoredAsCodesAndReadBack()
+		{
+			r2n56uca.z4p81vyt("F-4C\tMiG-17F\t", true);
+			Assert.Equal("k4\th4\t", nc7324g8.qfi0k9x2());
+			Assert.NotEqual("k4\th4\t", PlayerPrefs.GetString("Code3"));
+			Assert.True(r2n56uca.exx9p7v3("F-15C"));
+			Assert.False(r2n56uca.exx9p7v3("f-15c"));
+			Assert.False(r2n56uca.exx9p7v3("No such aircraft"));
+			Assert.Equal("k4\th4\tc7\t", r2n56uca.o8wuvx87());
+
+			r2n56uca.z4p81vyt("x", false);
+			Assert.Equal(3, r2n56uca.sv870644());
+			Restart.Forget();
+			r2n56uca.z4p81vyt(nc7324g8.qfi0k9x2(), false);
+			Assert.Equal(2, r2n56uca.sv870644());
+			Assert.True(r2n56uca.v7t8ty9g("mig-17f"));
+			Assert.False(r2n56uca.v7t8ty9g("F-15C"));
+		}
+	}
+}
