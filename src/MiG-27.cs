@@ -93,7 +93,7 @@ public class MiG27 : Aircraft
         gMaxRelAirDensityGraph = new TablePair(new double[,] { { 0.4, 1 }, { 0.41, 0.48 }, { 0.8, 0.48 }, { 0.81, 0 } }, false);
         velLAmax = 0.2;
 
-        exhaustPositions = new Vector3D[] { new Vector3D(0, -6, 0), null };
+        exhaustPositions = new Vector3D[] { new Vector3D(0, -6, 0), default };
 
         CreateTables();
         inletTable.Set(0.1, 0, machInlet, false);
