@@ -178,6 +178,11 @@ namespace ValleRa.F14
 			m_nFlightModelType = 1;
 			InitFlightModel();
 		}
+
+		public F_14D(int nVariant) : this()
+		{
+			m_nVariant = nVariant;
+		}
 	}
 
 	//F-14D, air-to-air loadout

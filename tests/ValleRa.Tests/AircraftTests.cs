@@ -23,7 +23,7 @@ namespace ValleRa.Tests
 				Assert.True(aircraft.x8y95l78 > 0 && aircraft.t7q7s6id > aircraft.x8y95l78 && aircraft.x6lq3n9r > 0, aircraft.w644g5m0);
 				Assert.True(aircraft.cl3v62d3 > 0 && aircraft.cl3v62d3 < 1 && aircraft.egxm6gao > 0, aircraft.w644g5m0);
 			}
-			Assert.Equal(listed.Count, sxc1ihj3.v26v1u62());
+			Assert.Equal(sxc1ihj3.c65dj7tj("MiG-27_aa"), sxc1ihj3.v26v1u62());
 			foreach (Type type in typeof(liqp5wia).Assembly.GetTypes())
 			{
 				if (type.IsSubclassOf(typeof(liqp5wia)) && !type.IsAbstract)

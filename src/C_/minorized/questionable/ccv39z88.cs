@@ -2,7 +2,7 @@ using System;
 using ValleRa;
 using ValleRa.Math;
 
-public class ccv39z88 : liqp5wia
+public class ccv39z88 : Aircraft
 {
 	public ccv39z88()
 	{

@@ -1,0 +1,5 @@
+using ValleRa;
+
+public class Typhoon : ccv39z88
+{
+}

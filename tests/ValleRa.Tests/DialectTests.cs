@@ -1,0 +1,73 @@
+using Xunit;
+
+namespace ValleRa.Tests
+{
+	public class DialectPart1Tests
+	{
+		[Theory]
+		// code name, span^2 / wing area as the dialect's data give them
+		[InlineData("F-14B", 19.54 * 19.54 / 52.49)]           // AircraftExt
+		[InlineData("F-104G", 6.69 * 6.69 / 18.22)]            // Aircraft, F-104 vocabulary
+		[InlineData("MiG-29A", 11.36 * 11.36 / 38)]            // Aircraft, MiG vocabulary
+		[InlineData("T-50", 14.0 * 14.0 / 78.8)]               // Aircraft, third vocabulary
+		[InlineData("Typhoon4", 10.95 * 10.95 / 51.2)]         // Typhoon: the Typhoon F.2's data
+		[InlineData("F-8J", 10.87 * 10.87 / 34.84)]            // AircraftBase
+		[InlineData("NF-5A", 7.86 * 7.86 / 15.79)]             // AircraftData
+		public void EachDialectIsListedWithItsDerivedValues(string code, double aspectRatio)
+		{
+			liqp5wia aircraft = sxc1ihj3.cvsv677p(sxc1ihj3.c65dj7tj(code));
+			Assert.Equal(code, aircraft.w644g5m0);
+			Assert.Equal(aspectRatio, aircraft.h8kceg15, 9);
+		}
+
+		[Fact]
+		public void NationsResolveToTheMasterNations()
+		{
+			Assert.Equal(k3xs0is5.vw7djewh.USN, sxc1ihj3.s1b6zns0("F-14B").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.WGERMANY, sxc1ihj3.s1b6zns0("F-104G").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.SOVIET_PVO, sxc1ihj3.s1b6zns0("MiG-25P").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.RUSSIA_NEW, sxc1ihj3.s1b6zns0("T-50").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.RAF, sxc1ihj3.s1b6zns0("Typhoon4").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.USN, sxc1ihj3.s1b6zns0("F-8J").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.NETHERLANDS, sxc1ihj3.s1b6zns0("NF-5A").t88om52o);
+		}
+
+		[Fact]
+		public void TheMiGVocabularyNamesTheAltitudesAndCornerSpeedItsOwnWay()
+		{
+			liqp5wia mig27 = sxc1ihj3.s1b6zns0("MiG-27");
+			Assert.Equal(16800, mig27.x5rg5839);
+			Assert.Equal(14630.4, mig27.uti9697r);
+			Assert.Equal(639, mig27.cewt4ou1);
+			liqp5wia su9 = sxc1ihj3.s1b6zns0("Su-9");
+			Assert.Equal(16760, su9.x5rg5839);
+			Assert.Equal(13411.2, su9.uti9697r);
+			Assert.Equal(177.12, su9.lk2762l7);
+			Assert.Equal(12192, sxc1ihj3.s1b6zns0("F-104G").uti9697r);
+		}
+
+		[Fact]
+		public void DialectTablesAreTheDefinitionsTables()
+		{
+			// afterburner thrust 162780 N times the factor 1.071 at Mach 0.5
+			Assert.Equal(162780 * 1.071, sxc1ihj3.s1b6zns0("MiG-29A").m67fu56b.Interpolate(0.5), 6);
+			// no afterburner: military thrust only; the altitude curve the data made itself
+			liqp5wia yak38 = sxc1ihj3.s1b6zns0("Yak38");
+			Assert.Null(yak38.m67fu56b);
+			Assert.Equal(59820.6 * 0.975, yak38.r7y7k55s.Interpolate(0.5), 6);
+			Assert.Equal(0.98, yak38.ue842w53.Interpolate(0), 6);
+		}
+
+		[Fact]
+		public void TheAntiAirMiG27IsAnAIOnlyFighterWithoutRocketPods()
+		{
+			liqp5wia mig27 = sxc1ihj3.s1b6zns0("MiG-27");
+			liqp5wia mig27aa = sxc1ihj3.s1b6zns0("MiG-27_aa");
+			Assert.False(mig27.c6729364 || mig27.s6r6p6tp);
+			Assert.Equal("Rocket_57mm", mig27.uct3z70m);
+			Assert.True(mig27aa.c6729364 && mig27aa.s6r6p6tp);
+			Assert.Null(mig27aa.uct3z70m);
+			Assert.Null(mig27aa.d341mh1m);
+		}
+	}
+}
