@@ -33,7 +33,7 @@ namespace ValleRa.Tests
 			fyb60f0o.y39c1680(string.Empty);
 			fyb60f0o.x628j359 = 2;
 			Assert.Equal(sxc1ihj3.c65dj7tj("MiG-17F"), m7fz3230.r3w972q2(player, era.qtoil4br(player, 1965)));
-			Assert.Equal(-1, m7fz3230.m41w891v(Named("F-4E"), 1975, era.qtoil4br(player, 1975)));
+			Assert.Equal(-1, m7fz3230.m41w891v(Named("F-4E"), 1975, new List<k3xs0is5.vw7djewh> { k3xs0is5.vw7djewh.CHAD }));
 
 			List<k3xs0is5.vw7djewh> allies = era.qtoil4br(Named("MiG-17F"), 1963);
 			int self = sxc1ihj3.c65dj7tj("F-4C");
@@ -77,8 +77,8 @@ namespace ValleRa.Tests
 			g3i2g4x1.m763c153("Europe1");
 			sxc1ihj3.lzw6ml24(-1, true, 0);
 			Assert.Equal("----- Aircraft available in 1954: -----\nHunter F.1, Hunter F.2, MiG-17 'Fresco-A', MiG-17F 'Fresco-C', MiG-17PF 'Fresco-D'.", g3i2g4x1.e5qwdrpb(1954));
-			Assert.Equal("----- New aircraft available in 1975: -----\nNo new aircraft are available this year.\n\n----- Aircraft upgraded in 1975: -----\nF-4D Phantom II, F-4E Phantom II, F-4K Phantom FG.1, F-4M Phantom FGR.2, Mirage IIIC, Mirage IIIE.", g3i2g4x1.e5qwdrpb(1975));
-			Assert.Equal("----- New aircraft available in 1966: -----\nF-4D Phantom II, F-4J Phantom II, Lightning F.6.", g3i2g4x1.e5qwdrpb(1966));
+			Assert.Equal("----- New aircraft available in 1975: -----\nMiG-27 'Flogger-D', Yak-36M 'Forger-A'.\n\n----- Aircraft upgraded in 1975: -----\nF-4D Phantom II, F-4E Phantom II, F-4K Phantom FG.1, F-4M Phantom FGR.2, Mirage IIIC, Mirage IIIE, Mirage 5F.", g3i2g4x1.e5qwdrpb(1975));
+			Assert.Equal("----- New aircraft available in 1966: -----\nF-4D Phantom II, F-4J Phantom II, Lightning F.6.\n\n----- Aircraft upgraded in 1966: -----\nF-104C Starfighter.", g3i2g4x1.e5qwdrpb(1966));
 		}
 
 		[Fact]
