@@ -8,5 +8,15 @@ namespace ValleRa
 			BELGIUM = (int)k3xs0is5.vw7djewh.BELGIUM,
 			NETHERLANDS = (int)k3xs0is5.vw7djewh.NETHERLANDS
 		}
+
+		public enum AirForce
+		{
+			RAF = (int)k3xs0is5.vw7djewh.RAF
+		}
+
+		public enum ServiceBranch
+		{
+			USN = (int)k3xs0is5.vw7djewh.USN
+		}
 	}
 }
