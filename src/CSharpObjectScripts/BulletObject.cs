@@ -12,7 +12,7 @@ public class BulletObject : MonoBehaviour
 
     //---- Class variables
     private jehkl86m m_World = null;
-    private wcc5q2dv m_Bullet = null;
+    private Projectile m_Bullet = null;
     private AircraftObject m_BulletSource = null;                 // Aircraft that fired Bullet (backtrace for hit detection)
     private k41h7698 m_Team = null;
     private bool m_bAirThreat;
@@ -31,7 +31,7 @@ public class BulletObject : MonoBehaviour
         m_BulletSource = source;
         m_bAirThreat = m_BulletSource.dm5r9427();
         m_Team = source.ybeym3ct;
-        m_Bullet = new wcc5q2dv(world, source.ed4m2ch1, _targetPos);
+        m_Bullet = new Projectile(world, source.ed4m2ch1, _targetPos);
         m_bSilent = source.f9743zw7();
     }
 
@@ -41,7 +41,7 @@ public class BulletObject : MonoBehaviour
         m_BulletSource = null;
         m_bAirThreat = false;
         m_Team = source.w80j6876;
-        m_Bullet = new wcc5q2dv(world, source.r3kld488(), _targetPos);
+        m_Bullet = new Projectile(world, source.r3kld488(), _targetPos);
         m_bSilent = source.i9e457ih();
     }
 
@@ -99,16 +99,16 @@ public class BulletObject : MonoBehaviour
                 if (m_bDestroyed) return;
 
                 // Move bullet
-                m_Bullet.t50x8en1(Time.deltaTime);
+                m_Bullet.Update(Time.deltaTime);
 
-                if (m_Bullet.g6cmi462)      // Check for timeout
+                if (m_Bullet.expired)      // Check for timeout
                 {
                     DestroyBullet();
                     return;
                 }
 
                 // Update TW engine object with new values
-                Vector3D twPosition = m_Bullet.h9kxn7md.position;
+                Vector3D twPosition = m_Bullet.pointMass.position;
                 m_BulletTransform.position = ValleRa.Coordinates.ValleRaEngine.toUnity(twPosition);
 
                 // Check for collisions
@@ -119,7 +119,7 @@ public class BulletObject : MonoBehaviour
                     {
                         if (!m_bSilent)
                         {
-                            m_Engine.n85dog9g(aircraft, m_World, m_Team, m_Bullet.h9kxn7md.velocity);
+                            m_Engine.n85dog9g(aircraft, m_World, m_Team, m_Bullet.pointMass.velocity);
                         }
                         DestroyBullet();
                         return;
@@ -131,7 +131,7 @@ public class BulletObject : MonoBehaviour
                         {
                             if (!m_bSilent)
                             {
-                                m_Engine.vu5976u6(tgt, m_World, m_Team, m_Bullet.h9kxn7md.velocity);
+                                m_Engine.vu5976u6(tgt, m_World, m_Team, m_Bullet.pointMass.velocity);
                             }
                             DestroyBullet();
                             return;
@@ -144,7 +144,7 @@ public class BulletObject : MonoBehaviour
                     {
                         if (!m_bSilent)
                         {
-                            m_Engine.n85dog9g(m_Engine.ph04qgfq, m_World, m_Team, m_Bullet.h9kxn7md.velocity);
+                            m_Engine.n85dog9g(m_Engine.ph04qgfq, m_World, m_Team, m_Bullet.pointMass.velocity);
                         }
                         DestroyBullet();
                         return;

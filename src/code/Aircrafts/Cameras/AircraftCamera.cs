@@ -151,16 +151,16 @@ public class AircraftCamera : MonoBehaviour
 
 		ptWorldCameraNext.x = 1.0 * aircraftBody.GetAngularVelocityY() - 0.8 * aircraftBody.GetOrientationVectorI().z - 8.0 * aircraftBody.GetAngularVelocityZ();
 
-		double pitchDamping = this.aircraft.controls.pitch.value;
+		double pitchDamping = this.aircraft.controls.v0793dcj.Current;
 		if (!this.aircraft.data.stableCamera)
 			pitchDamping *= 0.8;
 
 		ptWorldCameraNext.y = -4.0 * pitchDamping * pitchDamping;
 
-		if (this.aircraft.flightState.loadFactor > 1.0)
-			ptWorldCameraNext.y -= 2.0 * (aircraft.flightState.loadFactor - 1.0);
+		if (this.aircraft.flightState.LoadFactor > 1.0)
+			ptWorldCameraNext.y -= 2.0 * (aircraft.flightState.LoadFactor - 1.0);
 
-		ptWorldCameraNext.z = 2.0 * aircraft.flightState.normalizedSpeed - 1.5 * aircraft.controls.throttle.value;
+		ptWorldCameraNext.z = 2.0 * aircraft.flightState.Speed / aircraft.data.vib415n6 - 1.5 * aircraft.controls.vf9pm7a2.Current;
 
 		cameraWorldPosition = aircraftBody.GetWorldPosition(ptWorldCameraNext);
 
@@ -199,15 +199,15 @@ public class AircraftCamera : MonoBehaviour
 			Vector3D camPos = aircraftBody.position - cameraOrient.j * elacc;
 
 			Vector3 worldCameraNext = ValleRa.Coordinates.ValleRaEngine.toUnity(camPos);
-			Quaternion rOld = cameraTransform.rotation;
+			UnityEngine.Quaternion rOld = cameraTransform.rotation;
 
 			// slerp it along a bit - reduces shakiness.
 			cameraTransform.position = Vector3.Slerp(cameraTransform.position, worldCameraNext, deltaTime * gLookAtRotationResponse);
 			Vector3 target = this.aircraft.modelTransform.position;
 
-			cameraTransform.rotation = Quaternion.LookRotation(target - cameraTransform.position);
+			cameraTransform.rotation = UnityEngine.Quaternion.LookRotation(target - cameraTransform.position);
 			cameraTransform.position = target - cameraTransform.forward * (float)(elacc * 0.1);
-			cameraTransform.rotation = Quaternion.Slerp(rOld, cameraTransform.rotation, deltaTime * gTurnResponse);
+			cameraTransform.rotation = UnityEngine.Quaternion.Slerp(rOld, cameraTransform.rotation, deltaTime * gTurnResponse);
 		}
 	}
 

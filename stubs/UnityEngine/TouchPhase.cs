@@ -1,0 +1,12 @@
+// Stand-in for the Unity engine's UnityEngine.TouchPhase.
+namespace UnityEngine
+{
+	public enum TouchPhase
+	{
+		Began,
+		Moved,
+		Stationary,
+		Ended,
+		Canceled
+	}
+}
