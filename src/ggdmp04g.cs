@@ -19,7 +19,7 @@ namespace ValleRa
 
 		public static void ujh3na1b()
 		{
-			if (a7gwo3h4.y2q3662n())
+			if (PlayGamesService.IsConnected())
 			{
 				ReportScore();
 			}
@@ -46,9 +46,9 @@ namespace ValleRa
 		{
 			if (fyb60f0o.b7i9l2r7 < 1400000 && fyb60f0o.x628j359 <= 100 && tu01pcmf.q4elicbm.crb02n2g > 0)
 			{
-				if (fyb60f0o.b7i9l2r7 >= MinSubmitScore && q473csi7.e49z1396())
+				if (fyb60f0o.b7i9l2r7 >= MinSubmitScore && ScoreIntegrity.IsPlausible())
 				{
-					a7gwo3h4.kh914ai5(fyb60f0o.b7i9l2r7);
+					PlayGamesService.SubmitHighScore(fyb60f0o.b7i9l2r7);
 				}
 
 				if (fyb60f0o.b7i9l2r7 > 0 && tu01pcmf.q4elicbm.crb02n2g <= 5000)
@@ -67,7 +67,7 @@ namespace ValleRa
 							if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra1)
 							{
 								highScoreEra1 = tu01pcmf.q4elicbm.crb02n2g;
-								a7gwo3h4.m3ya8skq("high01", highScoreEra1);
+								PlayGamesService.SubmitScore("high01", highScoreEra1);
 								_nflag = true;
 							}
 						}
@@ -76,7 +76,7 @@ namespace ValleRa
 							if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra2)
 							{
 								highScoreEra2 = tu01pcmf.q4elicbm.crb02n2g;
-								a7gwo3h4.m3ya8skq("high02", highScoreEra2);
+								PlayGamesService.SubmitScore("high02", highScoreEra2);
 								_nflag = true;
 							}
 						}
@@ -85,14 +85,14 @@ namespace ValleRa
 							if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra3)
 							{
 								highScoreEra3 = tu01pcmf.q4elicbm.crb02n2g;
-								a7gwo3h4.m3ya8skq("high03", highScoreEra3);
+								PlayGamesService.SubmitScore("high03", highScoreEra3);
 								_nflag = true;
 							}
 						}
 						else if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra4)
 						{
 							highScoreEra4 = tu01pcmf.q4elicbm.crb02n2g;
-							a7gwo3h4.m3ya8skq("high04", highScoreEra4);
+							PlayGamesService.SubmitScore("high04", highScoreEra4);
 							_nflag = true;
 						}
 

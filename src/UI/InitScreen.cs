@@ -36,7 +36,7 @@ public class InitScreen : MonoBehaviour {
 		tu01pcmf.m4ovqcz7=Application.internetReachability!=NetworkReachability.NotReachable;
 		
 		ssp43133.jezdk34l();
-		pju9j5y5.g278298g();
+		GooglePlayStore.Initialize();
 		GPSConnecting=true
 	&& (Application.internetReachability!=NetworkReachability.NotReachable);
 		if(GPSConnecting){
@@ -64,7 +64,7 @@ public class InitScreen : MonoBehaviour {
 		
 		g3i2g4x1.m763c153(fyb60f0o.anj05s6o);
 		g3i2g4x1.k8mc6l70.b5cpd3ez();
-		cw92215m.uo186r40();
+		ScoreIntegrity.Initialise();
 		
 		if(nc7324g8.twtq9tn4){
 			g3i2g4x1.x28lee07();
@@ -99,7 +99,7 @@ public class InitScreen : MonoBehaviour {
 
 			WaitingForBackendConnect=true;
 			
-			a7gwo3h4.vf7e7o0i();
+			PlayGamesService.Connect();
 
 			if(nc7324g8.twtq9tn4 || Application.internetReachability!=NetworkReachability.ReachableViaLocalAreaNetwork){
 				f25818jr.mi91rwmt(4);
@@ -128,7 +128,7 @@ public class InitScreen : MonoBehaviour {
 	// Update is called once per frame
 	void Update() {
 		tu01pcmf.ycy12rqy();
-		a7gwo3h4.wi6x120b();
+		PlayGamesService.Poll();
 		
 		ohtw5a85.Update();
 		
@@ -147,22 +147,22 @@ public class InitScreen : MonoBehaviour {
 				
 				if(NetworkDownMessageInstance==null){
 					
-					done=pju9j5y5.x3r8207s();
+					done=GooglePlayStore.IsStoreReady();
 					
 					if(!done){
 						
 						if(!NetworkDownAnnounced){
-							if(pju9j5y5.ddgg7z1k()){
+							if(GooglePlayStore.IsConnected()){
 								NetworkDownAnnounced=true;
 							}else{
 								TimeWaitingForConnect+=Time.deltaTime;
 							}
 						}
 						
-						if(Application.internetReachability==NetworkReachability.NotReachable || pju9j5y5.ay52xq3b()
+						if(Application.internetReachability==NetworkReachability.NotReachable || GooglePlayStore.HasConnectionFailed()
 						 || ((NetworkDownAnnounced) ? (TimeWaitingToOpenSession>=MaxBackendConnectDelay) : (TimeWaitingForConnect>=MaxBackendConnectDelay)) ){
 							
-							pju9j5y5.f16546j4();
+							GooglePlayStore.Disable();
 							
 							// Either we lost network connectivity, or we have been waiting so
 							// long that maybe we should just tell the user and get on with it.
@@ -200,11 +200,11 @@ public class InitScreen : MonoBehaviour {
 						
 						done=false;
 						
-						NMsgDone=a7gwo3h4.x6720js0();
+						NMsgDone=PlayGamesService.IsSignedIn();
 						
 						if(!NMsgDone){
-							if(a7gwo3h4.yj4cnq09() || TimeWaitingForSignIn>=MaxSignInDelay){
-								a7gwo3h4.hpz551ov();
+							if(PlayGamesService.DidSignInFail() || TimeWaitingForSignIn>=MaxSignInDelay){
+								PlayGamesService.Disconnect();
 								nc7324g8.k9b4zzd7=false;
 								GPSLogginMessageInstance=new ValleRa.NetworkDownMessage("Unable to sign into Google Play Games!");
 								SessionMessage=null;
@@ -227,7 +227,7 @@ public class InitScreen : MonoBehaviour {
 				}
 				
 				if(NMsgDone){
-					done=d860cs32.dx9b9252();
+					done=CloudSave.Initialise();
 				}
 				
 				if(done){

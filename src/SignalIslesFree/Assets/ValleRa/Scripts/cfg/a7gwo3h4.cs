@@ -355,7 +355,7 @@ namespace ValleRa
 
 				if (syncPending)
 				{
-					ProgressSync.Submit();
+					v6e36uz1.ujh3na1b();
 				}
 			}
 			catch
@@ -565,7 +565,7 @@ namespace ValleRa
 
 			if (refreshSyncState)
 			{
-				progressSynced = GameState.SignedIn || GameSettings.PlayGamesEnabled;
+				progressSynced = GameState.SignedIn || nc7324g8.k9b4zzd7;
 			}
 
 			refreshSyncState = false;

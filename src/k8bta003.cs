@@ -1,0 +1,29 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+	/// <summary>The screens' layout: they are drawn in a 480x320 reference space scaled to the screen, less the ad banner
+	/// at the foot of the screen unless the layout is full screen.</summary>
+	public class k8bta003
+	{
+		public const float ReferenceWidth = 480f;
+		public const float ReferenceHeight = 320f;
+
+		private static bool fullScreen;
+
+		/// <summary>Lays the screens out on the whole screen, or above the ad banner.</summary>
+		public static void rl1u86vj(bool FullScreen)
+		{
+			fullScreen = FullScreen;
+		}
+
+		/// <summary>The screen rectangle of a rectangle in the reference space.</summary>
+		public static Rect dg2s90ss(Rect Reference)
+		{
+			float height = fullScreen ? Screen.height : Screen.height - ssp43133.e501z4tn();
+			float scaleX = Screen.width / ReferenceWidth;
+			float scaleY = height / ReferenceHeight;
+			return new Rect(Reference.x * scaleX, Reference.y * scaleY, Reference.width * scaleX, Reference.height * scaleY);
+		}
+	}
+}

@@ -1,0 +1,94 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+	/// <summary>The scene director: the theme, the quit dialog that holds the screens while it is up, and the saves of
+	/// the profile and of the purchases.</summary>
+	public class ohtw5a85
+	{
+		public static Texture2D tq5f82j4;	// white texture for untextured shapes
+		public static bool c94w1ut3;	// a dialog is up
+
+		/// <summary>Sets the GUI theme.</summary>
+		public static void unovapf7(GUISkin Skin)
+		{
+			GUI.skin = Skin;
+		}
+
+		/// <summary>Quits now, or asks the player first.</summary>
+		public static void QuitApplication(bool Immediately)
+		{
+			if (Immediately)
+			{
+				Application.Quit();
+			}
+			else if (!c94w1ut3)
+			{
+				c94w1ut3 = true;
+				UIViews.showMessage("Quit", "Quit the game?", "No", "Yes");
+			}
+		}
+
+		public static void Update()
+		{
+			if (c94w1ut3 && UIViews.isAlertClosed())
+			{
+				c94w1ut3 = false;
+				if (UIViews.getButtonPressed() == 1)
+				{
+					Application.Quit();
+				}
+			}
+		}
+
+		/// <summary>Dims the screen behind a dialog.</summary>
+		public static void OnGUI()
+		{
+			if (c94w1ut3 && tq5f82j4 != null)
+			{
+				Color color = GUI.color;
+				GUI.color = new Color(0f, 0f, 0f, 0.5f);
+				GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), tq5f82j4, ScaleMode.StretchToFill, true);
+				GUI.color = color;
+			}
+		}
+
+		/// <summary>Grants a product bought on the store: the aircraft joins the owned list, saved now or marked to save.</summary>
+		public static bool pj1h755d(string Id, bool SaveNow)
+		{
+			if (r2n56uca.v7t8ty9g(Id))
+			{
+				return true;
+			}
+			if (!r2n56uca.vdpfs610(Id))
+			{
+				return false;
+			}
+			r2n56uca.t2q84f86 = true;
+			if (SaveNow)
+			{
+				e2lx4488();
+			}
+			return true;
+		}
+
+		/// <summary>Takes back a product whose purchase did not go through.</summary>
+		public static bool sn992z75(string Id, bool SaveNow)
+		{
+			bool removed = r2n56uca.pm2t1a93(Id);
+			if (removed && SaveNow)
+			{
+				e2lx4488();
+			}
+			return removed;
+		}
+
+		/// <summary>Saves the owned list and its header.</summary>
+		public static void e2lx4488()
+		{
+			nc7324g8.fh071h6y(r2n56uca.x955puu9());
+			nc7324g8.n1tq9104(r2n56uca.o8wuvx87());
+			nc7324g8.wd717cay();
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+	/// <summary>The status text at the foot of the screen.</summary>
+	public class tf07j63k
+	{
+		private const float LineHeight = 20f;
+
+		/// <summary>Draws a message on the given line, counted upwards from the foot of the screen.</summary>
+		public static void gww3t0l5(string Message, int Line)
+		{
+			if (!string.IsNullOrEmpty(Message))
+			{
+				GUI.Label(k8bta003.dg2s90ss(new Rect(0f, k8bta003.ReferenceHeight - LineHeight * (Line + 1), k8bta003.ReferenceWidth, LineHeight)), Message);
+			}
+		}
+
+		/// <summary>Draws the loading text.</summary>
+		public static void hgx3f9ko(bool SceneChange)
+		{
+			gww3t0l5("Loading...", 0);
+		}
+	}
+}

@@ -1,0 +1,53 @@
+// Stand-in for the native Android dialogs of the Etcetera plugin (EtceteraAndroid): an alert or prompt stays up until the
+// user presses a button. Here the user presses the button that the host sets in `answer` (the positive button when the
+// dialog has no button of that name), on a later frame (NativeCallbacks); the answer comes back through
+// EtceteraAndroidManager's events.
+public static class EtceteraAndroid
+{
+	public static string answer;
+
+	public static void showAlert(string title, string message, string positiveButton)
+	{
+		showAlert(title, message, positiveButton, null);
+	}
+
+	public static void showAlert(string title, string message, string positiveButton, string negativeButton)
+	{
+		string pressed = Press("alert", title, message, positiveButton, negativeButton);
+		NativeCallbacks.Post(delegate { EtceteraAndroidManager.alertButtonClicked(pressed); });
+	}
+
+	public static void showAlertPrompt(string title, string message, string promptHint, string promptText, string positiveButton, string negativeButton)
+	{
+		if (Press("prompt", title, message, positiveButton, negativeButton) == positiveButton)
+		{
+			NativeCallbacks.Post(delegate { EtceteraAndroidManager.promptFinishedWithText(promptText); });
+		}
+		else
+		{
+			NativeCallbacks.Post(EtceteraAndroidManager.promptCancelled);
+		}
+	}
+
+	public static void resetAskForReview()
+	{
+	}
+
+	public static void askForReviewNow(string title, string message, bool isAmazonAppStore)
+	{
+		NativeCallbacks.log.Add("review asked: " + message);
+	}
+
+	public static void askForReview(int launchesUntilPrompt, int hoursUntilFirstPrompt, int hoursBetweenPrompts, string title, string message, bool isAmazonAppStore)
+	{
+		NativeCallbacks.log.Add("review asked after " + launchesUntilPrompt + " launches: " + message);
+	}
+
+	private static string Press(string kind, string title, string message, string positiveButton, string negativeButton)
+	{
+		string pressed = (negativeButton != null && answer == negativeButton) ? negativeButton : positiveButton;
+		NativeCallbacks.log.Add(kind + " \"" + title + "\": " + message.Replace('\n', ' ') + " [" + positiveButton
+			+ (negativeButton != null ? "|" + negativeButton : "") + "] -> " + pressed);
+		return pressed;
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the Google Play billing plugin's record of a product on sale (GoogleSkuInfo).
+public class GoogleSkuInfo
+{
+	public string productId;
+}

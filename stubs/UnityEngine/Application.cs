@@ -1,0 +1,25 @@
+// Stand-in for the Unity engine's UnityEngine.Application: the host sets the network reachability and reads the
+// scene load and the quit that the game asks for.
+namespace UnityEngine
+{
+	public static class Application
+	{
+		public static NetworkReachability internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+
+		public static string levelRequested;
+		public static AsyncOperation levelLoad;
+		public static bool quitRequested;
+
+		public static AsyncOperation LoadLevelAsync(string name)
+		{
+			levelRequested = name;
+			levelLoad = new AsyncOperation();
+			return levelLoad;
+		}
+
+		public static void Quit()
+		{
+			quitRequested = true;
+		}
+	}
+}

@@ -1,0 +1,39 @@
+// Stand-in for the Unity engine's UnityEngine.GameObject: holds its components; the live objects of the scene are listed in `all`.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+	public class GameObject : Object
+	{
+		public static readonly List<GameObject> all = new List<GameObject>();
+
+		public readonly List<Component> components = new List<Component>();
+
+		public GameObject(string name)
+		{
+			this.name = name;
+			all.Add(this);
+		}
+
+		public T AddComponent<T>() where T : Component, new()
+		{
+			T component = new T();
+			component.gameObject = this;
+			component.name = name;
+			components.Add(component);
+			return component;
+		}
+
+		public static GameObject Find(string name)
+		{
+			foreach (GameObject gameObject in all)
+			{
+				if (gameObject.name == name)
+				{
+					return gameObject;
+				}
+			}
+			return null;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine's UnityEngine.Resources: the game's assets are not here, so a load gives a blank
+// placeholder of the asked type with the asked name.
+using System;
+
+namespace UnityEngine
+{
+	public static class Resources
+	{
+		public static Object Load(string path, Type systemTypeInstance)
+		{
+			Object asset = (Object)Activator.CreateInstance(systemTypeInstance);
+			asset.name = path;
+			return asset;
+		}
+	}
+}
