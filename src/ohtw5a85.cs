@@ -53,6 +53,17 @@ namespace ValleRa
 			}
 		}
 
+		/// <summary>Saves the profile, and asks for a cloud save too.</summary>
+		public static void vn794754(bool Cloud)
+		{
+			fyb60f0o.Save();
+			nc7324g8.wd717cay();
+			if (Cloud)
+			{
+				PlayGamesService.RequestSave();
+			}
+		}
+
 		/// <summary>Grants a product bought on the store: the aircraft joins the owned list, saved now or marked to save.</summary>
 		public static bool pj1h755d(string Id, bool SaveNow)
 		{

@@ -36,7 +36,7 @@ static class Program
 		NativeCallbacks.latency = ServiceLatency;
 		if (prefsFile != null)
 		{
-			PlayerPrefs.Load(prefsFile);
+			PlayerPrefs.ReadFile(prefsFile);
 		}
 
 		while (scenes.ContainsKey(scene))
@@ -47,6 +47,11 @@ static class Program
 			Send("Awake");
 			Send("OnEnable");
 			Send("Start");
+			if (scene == "InitScreen")
+			{
+				Console.WriteLine("player: " + (ValleRa.nc7324g8.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.sxc1ihj3.se6x990v(ValleRa.nc7324g8.za65sd42)
+					+ "; campaign " + ValleRa.fyb60f0o.anj05s6o + ", year " + ValleRa.fyb60f0o.r1q73t6d + "; score " + ValleRa.fyb60f0o.b7i9l2r7);
+			}
 			PrintLog();
 
 			Application.levelRequested = null;
@@ -65,6 +70,7 @@ static class Program
 
 				NativeCallbacks.Deliver();
 				Send("Update");
+				PrintLog();
 				foreach (MonoBehaviour behaviour in Behaviours())
 				{
 					behaviour.ResumeCoroutines();
@@ -84,7 +90,7 @@ static class Program
 
 			if (Application.quitRequested)
 			{
-				Console.WriteLine("== the game quits");
+				Console.WriteLine(string.Format("== at {0:0.00} s the game quits", Time.time));
 				break;
 			}
 			if (Application.levelRequested == null)
@@ -93,13 +99,13 @@ static class Program
 				break;
 			}
 			scene = Application.levelRequested;
-			Console.WriteLine("== scene \"" + scene + "\" requested" + (scenes.ContainsKey(scene) ? "" : "; the project has no script for it: stop"));
+			Console.WriteLine(string.Format("== at {0:0.00} s scene \"{1}\" requested", Time.time, scene) + (scenes.ContainsKey(scene) ? "" : "; the project has no script for it: stop"));
 			Application.levelLoad.isDone = true;
 		}
 
 		if (prefsFile != null)
 		{
-			PlayerPrefs.Save(prefsFile);
+			PlayerPrefs.WriteFile(prefsFile);
 		}
 		return 0;
 	}

@@ -189,7 +189,7 @@ public class InitScreen : MonoBehaviour {
 			
 			if(NetworkCheckDone){
 				
-				bool done=true;
+				bool done=(GPSLogginMessageInstance==null);
 				bool NMsgDone=false;
 				
 				if(GPSLogginMessageInstance==null){

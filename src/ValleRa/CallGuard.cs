@@ -1,20 +1,18 @@
-using System.Threading;
-
 namespace ValleRa
 {
-	/// <summary>Lets one caller at a time into the Play Games service; the caller may enter again from a callback.</summary>
+	/// <summary>Lets one caller at a time into the Play Games service, through the game's lock; a caller may enter again from a callback.</summary>
 	public struct CallGuard
 	{
-		private static readonly object gate = new object();
+		private static readonly k6dgk1pl gate;
 
 		public void Enter()
 		{
-			Monitor.Enter(gate);
+			gate.u97cnn98();
 		}
 
 		public void Exit()
 		{
-			Monitor.Exit(gate);
+			gate.thp5l6j3();
 		}
 	}
 }

@@ -1,20 +1,18 @@
-using System.Threading;
-
 namespace ValleRa
 {
-	/// <summary>Lets one thread at a time at the state of the native dialogs, which their events change.</summary>
+	/// <summary>Lets one thread at a time at the state of the native dialogs, which their events change, through the game's lock.</summary>
 	public struct CriticalSection
 	{
-		private static readonly object gate = new object();
+		private static readonly k6dgk1pl gate;
 
 		public void Enter()
 		{
-			Monitor.Enter(gate);
+			gate.u97cnn98();
 		}
 
 		public void Leave()
 		{
-			Monitor.Exit(gate);
+			gate.thp5l6j3();
 		}
 	}
 }

@@ -13,20 +13,27 @@ public static class EtceteraAndroid
 
 	public static void showAlert(string title, string message, string positiveButton, string negativeButton)
 	{
-		string pressed = Press("alert", title, message, positiveButton, negativeButton);
-		NativeCallbacks.Post(delegate { EtceteraAndroidManager.alertButtonClicked(pressed); });
+		string pressed = Show("alert", title, message, positiveButton, negativeButton);
+		NativeCallbacks.Post(delegate {
+			NativeCallbacks.log.Add("\"" + pressed + "\" pressed");
+			EtceteraAndroidManager.alertButtonClicked(pressed);
+		});
 	}
 
 	public static void showAlertPrompt(string title, string message, string promptHint, string promptText, string positiveButton, string negativeButton)
 	{
-		if (Press("prompt", title, message, positiveButton, negativeButton) == positiveButton)
-		{
-			NativeCallbacks.Post(delegate { EtceteraAndroidManager.promptFinishedWithText(promptText); });
-		}
-		else
-		{
-			NativeCallbacks.Post(EtceteraAndroidManager.promptCancelled);
-		}
+		string pressed = Show("prompt", title, message, positiveButton, negativeButton);
+		NativeCallbacks.Post(delegate {
+			NativeCallbacks.log.Add("\"" + pressed + "\" pressed");
+			if (pressed == positiveButton)
+			{
+				EtceteraAndroidManager.promptFinishedWithText(promptText);
+			}
+			else
+			{
+				EtceteraAndroidManager.promptCancelled();
+			}
+		});
 	}
 
 	public static void resetAskForReview()
@@ -43,11 +50,11 @@ public static class EtceteraAndroid
 		NativeCallbacks.log.Add("review asked after " + launchesUntilPrompt + " launches: " + message);
 	}
 
-	private static string Press(string kind, string title, string message, string positiveButton, string negativeButton)
+	// Logs the dialog shown and gives the button that the player will press.
+	private static string Show(string kind, string title, string message, string positiveButton, string negativeButton)
 	{
-		string pressed = (negativeButton != null && answer == negativeButton) ? negativeButton : positiveButton;
 		NativeCallbacks.log.Add(kind + " \"" + title + "\": " + message.Replace('\n', ' ') + " [" + positiveButton
-			+ (negativeButton != null ? "|" + negativeButton : "") + "] -> " + pressed);
-		return pressed;
+			+ (negativeButton != null ? "|" + negativeButton : "") + "]");
+		return (negativeButton != null && answer == negativeButton) ? negativeButton : positiveButton;
 	}
 }
