@@ -24,6 +24,13 @@ namespace ValleRa
 
 		public static int iy5tz449 { get { return record.iy5tz449; } set { record.iy5tz449 = value; } }
 
+		//premium: no ads:
+		public static bool eab6m6a7 { get { return record.eab6m6a7; } set { record.eab6m6a7 = value; } }
+
+		//products bought on the store and still pending, as the store last counted them:
+		private static int purchasedCount;
+		private static int pendingCount;
+
 		//loads the profile from its stored text; a missing, short or tampered record gives a new profile:
 		public static void y39c1680(string text)
 		{
@@ -37,6 +44,31 @@ namespace ValleRa
 		{
 			nc7324g8.l31j61j5(record.zbc7o9x4());
 			c597486u = false;
+		}
+
+		//finishes loading: stores the changes that loading made:
+		public static void m50k77im()
+		{
+			if (c597486u)
+			{
+				Save();
+			}
+		}
+
+		//the store's product of the given index: the aircraft of that index in the master list:
+		public static string f040s5w7(int index)
+		{
+			return sxc1ihj3.se6x990v(index);
+		}
+
+		public static void sj09mq7f(int count)
+		{
+			purchasedCount = count;
+		}
+
+		public static void k6dje9tl(int count)
+		{
+			pendingCount = count;
 		}
 
 		//true if the named campaign was started before; otherwise records it as started:
