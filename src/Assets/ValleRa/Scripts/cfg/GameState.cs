@@ -5,6 +5,8 @@ namespace ValleRa
 	{
 		public static bool IsTampered;
 
+		public static bool SignedIn;
+
 		public static bool IsDirty { get { return fyb60f0o.c597486u; } set { fyb60f0o.c597486u = value; } }
 
 		public static int Score { get { return fyb60f0o.b7i9l2r7; } }
