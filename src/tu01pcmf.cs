@@ -5,6 +5,7 @@ namespace ValleRa {
 		public static bool m4ovqcz7;    // Online at launch
 		public static bool vo5411v4;    // Already set up: the title is shown again
 		public static t1gkv909 q4elicbm;    // Result of the last mission
+		public static bool hu973f17;    // In flight: the world is running
 
 		// Per-frame update of the session: finishes restoring the products found on the store.
 		public static void ycy12rqy() {

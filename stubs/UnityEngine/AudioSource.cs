@@ -6,6 +6,8 @@ namespace UnityEngine
 		public AudioClip clip;
 		public bool loop;
 		public bool isPlaying;
+		public bool playOnAwake = true;
+		public AudioVelocityUpdateMode velocityUpdateMode;
 
 		public void Play()
 		{

@@ -4,5 +4,15 @@ namespace UnityEngine
 	public class Component : Object
 	{
 		public GameObject gameObject;
+
+		public Transform transform
+		{
+			get { return gameObject.transform; }
+		}
+
+		public Renderer renderer
+		{
+			get { return (Renderer)gameObject.GetComponent("Renderer"); }
+		}
 	}
 }

@@ -8,11 +8,34 @@ namespace UnityEngine
 		public static readonly List<GameObject> all = new List<GameObject>();
 
 		public readonly List<Component> components = new List<Component>();
+		public readonly Transform transform;
 
 		public GameObject(string name)
 		{
 			this.name = name;
 			all.Add(this);
+			transform = AddComponent<Transform>();
+		}
+
+		public Collider collider
+		{
+			get { return (Collider)GetComponent("Collider"); }
+		}
+
+		// The first component of the named type or of a type derived from it.
+		public Component GetComponent(string type)
+		{
+			foreach (Component component in components)
+			{
+				for (System.Type t = component.GetType(); t != null; t = t.BaseType)
+				{
+					if (t.Name == type)
+					{
+						return component;
+					}
+				}
+			}
+			return null;
 		}
 
 		public T AddComponent<T>() where T : Component, new()

@@ -29,5 +29,34 @@ namespace UnityEngine
 			}
 			return found.ToArray();
 		}
+
+		public static Object Instantiate(Object original)
+		{
+			return Instantiate(original, ((GameObject)original).transform.position, ((GameObject)original).transform.rotation);
+		}
+
+		// A copy of the GameObject with copies of its components, placed at the position and rotation.
+		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
+		{
+			GameObject source = (GameObject)original;
+			GameObject copy = new GameObject(source.name + "(Clone)");
+			foreach (Component component in source.components)
+			{
+				if (!(component is Transform))
+				{
+					Component part = (Component)component.MemberwiseClone();
+					part.gameObject = copy;
+					copy.components.Add(part);
+				}
+			}
+			copy.transform.position = position;
+			copy.transform.rotation = rotation;
+			return copy;
+		}
+
+		public static void Destroy(Object obj)
+		{
+			GameObject.all.Remove(obj as GameObject);
+		}
 	}
 }

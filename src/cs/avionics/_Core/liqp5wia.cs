@@ -251,6 +251,12 @@ namespace ValleRa
         public Vector3D[] attachmentPoints;
         public Vector3D[] contactPoints;
 
+        public double cameraDistance = 16;      // chase camera behind the aircraft [m.]
+        public double cameraOffset = 4;         // chase camera above the aircraft [m.]
+        public bool stableCamera = false;       // the chase camera backs off further as the stick is pulled
+        public double bodyRadius { get { return ea2zvv71; } }
+        public double wingRadius { get { return 0.5 * wingSpan; } }
+
         // Secondary inits
         // ===============
         public int revision = 0;
