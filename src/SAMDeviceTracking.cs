@@ -457,7 +457,7 @@ namespace ValleRa
                         double velocity = ValleRa.Math.Misc.AdamsIntegration(deltaTime, railSpeed, vold);
 
                         // Increment positions
-                        launchOffset += launcherOrientation.j * velocity;
+                        launchOffset += (launcherRotated ? launcherOrientation.j : new ValleRa.Math.Vector3D(0, 1, 0)) * velocity;
 
                         // Adjust missile's motion
                         ValleRa.Math.Vector3D newVelocity = launcher.velocity + railSpeed * Body.GetOrientationVectorJ();
@@ -669,11 +669,11 @@ namespace ValleRa
                 // Distance
                 targetDistance = toTarget.GetMagnitude();
 
-                if (Missile.p0c8ck1f || iw7rs9bm.ss34r96w(Data) || IsWithinSamCone(target, targetInfo))
+                if (Missile.p0c8ck1f || !MissileGuidance.RequiresLaunchTrack(Data) || IsWithinSamCone(target, targetInfo))
                 {
                     if (Missile.p0c8ck1f || Missile.at8m1177 == cy1502br.z0j0xpux.j3tx73u1 || targetDistance <= Data.b89el98z)
                     {
-                        if (iw7rs9bm.r557r32x(Data))
+                        if (MissileGuidance.r557r32x(Data))
                         {
                             // Aim a little above the target
                             double offset = ValleRa.Math.Misc.Clamp<double>(1.0, 50.0, targetDistance / 60.0);
@@ -762,7 +762,7 @@ namespace ValleRa
             if (UpdateLineOfSight(targetBody, targetData))
             {
                 // Our enemy is valid
-                if (iw7rs9bm.r557r32x(Data))
+                if (MissileGuidance.r557r32x(Data))
                 {
                     // Redirect the missile
                     SteerTowards(deltaTime, lineOfSight);
@@ -863,7 +863,7 @@ namespace ValleRa
                 {
                     // Chance depends on the target's aspect and the lock quality
                     double aspect = targetBody.GetOrientationVectorJ() * lineOfSight;
-                    int chance = iw7rs9bm.u69ej23x(Data, targetData, aspect, lockQuality);
+                    int chance = MissileGuidance.ComputeGuidanceScore(Data, targetData, aspect, lockQuality);
                     if (ValleRa.Math.Random.CheckChance(chance))
                     {
                         Missile.e6g346cj = cy1502br.w56dp0mh.sui9020b;

@@ -76,7 +76,7 @@ namespace ValleRa {
 
 		public static string dt670x5k(liqp5wia model) {
 			if(model != null) {
-				fzb223xt n = pca4l7h5.bd558g13(model.uct3z70m);
+				fzb223xt n = (fzb223xt)MissileCatalog.FindByName(model.uct3z70m);
 				if(n != null) {
 					return (model.vm1vu162 * model.d341mh1m.Length).ToString("0", System.Globalization.CultureInfo.InvariantCulture) + "x " + n.x6z07926;
 				}
@@ -347,7 +347,7 @@ namespace ValleRa {
 		public void ed9jm311() {
 			if(fhg0yi68()) {
 				var weapon = ((fzb223xt)jr211x1p);
-				if(iw7rs9bm.x0zp12p9(weapon)) {
+				if(MissileGuidance.IsGuided(weapon)) {
 					f6d19441 = weapon.vs5y65yi;
 				}
 				oh16v3yy--;

@@ -21,9 +21,9 @@ namespace ValleRa {
 
 		public i593wd9q(tx15444k source, k41h7698 config)
 		    : base() {
-			gqu88286 = source.x6332rh1;
-			bo31zp4g = source.oi4j22o0;
-			c202m265 = source.ry87dc3w;
+			gqu88286 = source.data;
+			bo31zp4g = source.state;
+			c202m265 = source.rigidBody;
 
 			okt3cjlz.yaw = gqu88286.is3p76ny;
 			okt3cjlz.pitch = gqu88286.vnb33i87;

@@ -189,6 +189,11 @@ namespace ValleRa {
 				   missile.guidance == MissileType.GuidanceType.InfraredLockAfterLaunch || missile.guidance == MissileType.GuidanceType.TargetOfOpportunity;
 		}
 
+		// Command guided missiles are steered straight at a point a little above the target
+		public static bool r557r32x (MissileType missile) {
+			return missile.guidance == MissileType.GuidanceType.Command;
+		}
+
 		// For semi-active radar based missiles, account for energy lost in terrain return
 		public static double TerrainReturnFactor (MissileType missile, double range, ValleRa.liqp5wia environment) {
 			// No effect for IR and unactive AAM

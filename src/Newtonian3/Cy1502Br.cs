@@ -1,45 +1,45 @@
 using ValleRa.Physics;
 
 namespace ValleRa {
-    public class TrackingState {
-        public TrackingState.Mode mode;
-        public TrackingState.Phase phase;
-        public bool option1;
-        public bool option2;
-        public bool option3;
-        public bool option4;
+    public class cy1502br {
+        public cy1502br.w56dp0mh e6g346cj;
+        public cy1502br.z0j0xpux at8m1177;
+        public bool za8tw45d;
+        public bool gcv5csgx;
+        public bool p0c8ck1f;
+        public bool eaa3j221;
         public bool option5;
         public bool option6;
-        public TrackingState.Kind kind;
+        public cy1502br.ogzgkro4 rvpltvy4;
         public int counter;
-        public RigidBody body;
+        public RigidBody vv37s92h;
         public bool isActive;
-      	public TrackingState(){
+      	public cy1502br(){
 			isActive = false;
-			body = new RigidBody();
+			vv37s92h = new RigidBody();
 		}
 
-		public enum Kind : int {
-			None = 0,
-			Kind1 = 1,
-			Kind2 = 2,
-			Kind3 = 3,
-			Kind4 = 4,
+		public enum ogzgkro4 : int {
+			w9p3dnvo = 0,
+			qj9wcgik = 1,
+			lyq6b6pw = 2,
+			b407h655 = 3,
+			d90890ep = 4,
 		}
 
-		public enum Mode : int {
-			None = 0,
-			Mode1 = 1,
-			Mode2 = 2,
-			Mode3 = 3,
-			Mode4 = 4,
+		public enum w56dp0mh : int {
+			j31m39n4 = 0,
+			h726uf5c = 1,
+			m8t3859a = 2,
+			m1075w58 = 3,
+			sui9020b = 4,
 		}
 
-		public enum Phase : int {
+		public enum z0j0xpux : int {
 			None = 0,
-			Phase1 = 1,
-			Phase2 = 2,
-			Phase3 = 3,
+			j3tx73u1 = 1,
+			aybf2m3c = 2,
+			puq05o4t = 3,
 		}
     }
 }

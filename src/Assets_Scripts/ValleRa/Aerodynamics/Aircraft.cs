@@ -5,7 +5,7 @@ using ValleRa.Physics;
 namespace ValleRa
 {
 
-public class Aircraft
+public class tx15444k
 {
 	public readonly mju27m98	state;
 	
@@ -14,7 +14,7 @@ public class Aircraft
 	public readonly i593wd9q				flightModel;
 	public readonly Turret			turret;
 	
-	public Aircraft ( k41h7698 setup )
+	public tx15444k ( k41h7698 setup )
 	{
 		data		= setup.oua06kq2;
 		rigidBody		= setup.ks4npznl.dilfau6q;
@@ -64,7 +64,7 @@ public class Turret
 	RigidBody		rigidBody;
 	Vector3D		origin;
 	
-	public Turret(Aircraft aircraft)
+	public Turret(tx15444k aircraft)
 	{
 		data		= aircraft.data;
 		flightModel		= aircraft.flightModel;
