@@ -24,10 +24,13 @@ namespace ValleRa.Physics {
 			return angles;
 		}
 
+		/// <summary>Turns the body, and its velocity with it.</summary>
 		public void SetOrientation( Matrix3D Orientation ) {
+			Vector3D bodyVelocity = GetBodyVelocity();
 			orientation.i = Orientation.i;
 			orientation.j = Orientation.j;
 			orientation.k = Orientation.k;
+			velocity = orientation * bodyVelocity;
 		}
 
 		/// <summary>A copy of the orientation.</summary>
