@@ -23,6 +23,56 @@ namespace ValleRa
         private double decisionTimer;
         private h51bir6y currentAction;
 
+        public double s2heo97b
+        {
+            get { return this.DeltaTime; }
+        }
+
+        public liqp5wia i5eul7n5
+        {
+            get { return this.OwnAircraft; }
+        }
+
+        public ValleRa.Physics.RigidBody p1x3koz8
+        {
+            get { return this.OwnBody; }
+        }
+
+        public AIControls pd042278
+        {
+            get { return this.Controls; }
+        }
+
+        public AIFlightState e112551j
+        {
+            get { return this.OwnState; }
+        }
+
+        public h87890pk.p18e8469 bhfmr432
+        {
+            get { return this.SkillLevel; }
+        }
+
+        public h87890pk.u2yn643o rmj3x9rk
+        {
+            get { return this.SkillParams; }
+        }
+
+        public liqp5wia x4kdmj7v
+        {
+            get { return this.TargetAircraft; }
+        }
+
+        public ValleRa.Physics.RigidBody m0mvn6o8
+        {
+            get { return this.TargetBody; }
+        }
+
+        public AIFlightState ue1i0646
+        {
+            get { return this.TargetState; }
+        }
+
         public AICombatPilot(cim34964 data, k41h7698 settings)
         {
             this.OwnState = data.t4v79cv3;
@@ -96,6 +146,16 @@ namespace ValleRa
             {
                 this.SetManeuver(AICombatPilot.Maneuver.Default);
             }
+        }
+
+        public bool rsw83gqn()
+        {
+            return this.HasEnoughSpeed();
+        }
+
+        public bool v01896w7()
+        {
+            return this.IsTooLow();
         }
 
         public bool IsTooSlow()
@@ -193,7 +253,7 @@ namespace ValleRa
                         break;
 
                     case AICombatPilot.Maneuver.Extend:
-                        this.currentAction = new psft47ox();
+                        this.currentAction = new HeadingAutopilot();
                         started = this.currentAction.Start(this);
                         break;
 
@@ -208,19 +268,19 @@ namespace ValleRa
                         break;
 
                     case AICombatPilot.Maneuver.GainSpeed:
-                        this.currentAction = new j2h14e39();
+                        this.currentAction = new PitchAutopilot();
                         started = this.currentAction.Start(this);
                         break;
 
                     case AICombatPilot.Maneuver.PullUp:
-                        this.currentAction = new q56lepja();
+                        this.currentAction = new ClimbAutopilot();
                         started = this.currentAction.Start(this);
                         break;
                 }
                 this.CurrentManeuver = maneuver;
                 if (!started)
                 {
-                    this.currentAction = new b810irk5();
+                    this.currentAction = new AltitudeHoldAutopilot();
                     this.currentAction.Start(this);
                     this.CurrentManeuver = AICombatPilot.Maneuver.Default;
                     started = true;
@@ -726,6 +786,23 @@ namespace ValleRa
             GainSpeed = 14,
             PullUp = 15,
             Reserved = 16
+        }
+    }
+
+    public class m49ool7v : AICombatPilot
+    {
+        public m49ool7v(cim34964 data, k41h7698 settings) : base(data, settings)
+        {
+        }
+
+        public void m2184dti(double deltaTime)
+        {
+            this.UpdatePerformance(deltaTime);
+        }
+
+        public void o4bri43t(double deltaTime)
+        {
+            this.Update(deltaTime);
         }
     }
 }

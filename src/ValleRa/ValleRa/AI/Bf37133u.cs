@@ -6,26 +6,49 @@ namespace ValleRa
     {
         public bool Disabled;
         public bool Override;
-        public AIControls.ControlInput Pitch;
-        public AIControls.ControlInput Roll;
-        public AIControls.ControlInput Yaw;
-        public AIControls.ControlInput Throttle;
-        public AIControls.ControlInput Airbrake;
-        public AIControls.ControlInput Flaps;
+        public AIControls.ControlInput v0793dcj;
+        public AIControls.ControlInput n98w27f2;
+        public AIControls.ControlInput wl2e8f4j;
+        public AIControls.ControlInput vf9pm7a2;
+        public AIControls.ControlInput bi3xm0ns;
+        public AIControls.ControlInput d8i0w876;
         public int WeaponIndex;
         public bool FireWeapon;
         public bool OnTarget;
         public cy1502br.z0j0xpux FormationPosition;
         public bool Afterburner;
 
+        public bool u75sj1w8
+        {
+            get { return this.Disabled; }
+            set { this.Disabled = value; }
+        }
+
+        public bool nd566l47
+        {
+            get { return this.Override; }
+            set { this.Override = value; }
+        }
+
+        public bool pb04en74
+        {
+            get { return this.OnTarget; }
+            set { this.OnTarget = value; }
+        }
+
+        public void lqup6im3(double DeltaT)
+        {
+            this.UpdateInputs(DeltaT);
+        }
+
         public void UpdateInputs(double DeltaT)
         {
-            this.Pitch.Update(DeltaT);
-            this.Roll.Update(DeltaT);
-            this.Yaw.Update(DeltaT);
-            this.Throttle.Update(DeltaT);
-            this.Airbrake.Update(DeltaT);
-            this.Flaps.Update(DeltaT);
+            this.v0793dcj.Update(DeltaT);
+            this.n98w27f2.Update(DeltaT);
+            this.wl2e8f4j.Update(DeltaT);
+            this.vf9pm7a2.Update(DeltaT);
+            this.bi3xm0ns.Update(DeltaT);
+            this.d8i0w876.Update(DeltaT);
         }
 
         public struct ControlInput
@@ -33,6 +56,24 @@ namespace ValleRa
             public double Target;
             public double Current;
             public double Rate;
+
+            public double e1r6q888
+            {
+                get { return this.Target; }
+                set { this.Target = value; }
+            }
+
+            public double kxi9g32u
+            {
+                get { return this.Current; }
+                set { this.Current = value; }
+            }
+
+            public double fh9i14qj
+            {
+                get { return this.Rate; }
+                set { this.Rate = value; }
+            }
 
             public void Update(double deltaTime)
             {
@@ -62,5 +103,9 @@ namespace ValleRa
                 }
             }
         }
+    }
+
+    public class zd2x179p : AIControls
+    {
     }
 }

@@ -1,0 +1,18 @@
+namespace ValleRa
+{
+	/// <summary>How a unit is spawned: its type, its owner, its pose, who flies it, its fuel and its pilot's skill.</summary>
+	public class k41h7698
+	{
+		public liqp5wia uti8u5sg;
+		public m77eh4b9 ks4npznl;
+		public Physics.RigidBody a2i8pql7;
+		public bool isPlayer;
+		public double r0a0zfz5;
+		public h87890pk.p18e8469 unsr6ye4;
+
+		public bool n4hili41()
+		{
+			return this.isPlayer;
+		}
+	}
+}
