@@ -1,20 +1,20 @@
 using ValleRa.Physics;
 
 namespace ValleRa {
-    public class TrackingState {
-        public TrackingState.Mode mode;
-        public TrackingState.Phase phase;
+    public class cy1502br {
+        public cy1502br.Mode mode;
+        public cy1502br.z0j0xpux phase;
         public bool option1;
         public bool option2;
         public bool option3;
         public bool option4;
         public bool option5;
         public bool option6;
-        public TrackingState.Kind kind;
+        public cy1502br.Kind kind;
         public int counter;
         public RigidBody body;
         public bool isActive;
-      	public TrackingState(){
+      	public cy1502br(){
 			isActive = false;
 			body = new RigidBody();
 		}
@@ -35,7 +35,7 @@ namespace ValleRa {
 			Mode4 = 4,
 		}
 
-		public enum Phase : int {
+		public enum z0j0xpux : int {
 			None = 0,
 			Phase1 = 1,
 			Phase2 = 2,
