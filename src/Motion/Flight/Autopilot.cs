@@ -96,9 +96,9 @@ public class ClimbAutopilot : h51bir6y
 		this.x4fta419 = wn9ghwcv.i5eul7n5.vib415n6;
 		this.h0oac7vg = true;
 		
-		this.climbPitch = this.e207l7o4;
 		if( wn9ghwcv.p1x3koz8.velocity.z < 0 || wn9ghwcv.e112551j.g36bqfcg < 50.0 )
 			this.e207l7o4 = System.Math.Max( 0.7853981633974483, 0.2617993877991494 );
+		this.climbPitch = this.e207l7o4;
 			
 		return true;
 	}

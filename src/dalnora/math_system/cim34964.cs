@@ -320,7 +320,7 @@ namespace ValleRa
             t4v79cv3.d523yj8r = cas;
             t4v79cv3.q38c46o1 = mach_number;
             t4v79cv3.rrb92b7q = quc4mf99.position.z;
-            t4v79cv3.fjazye07 = force.z / weight;
+            t4v79cv3.fjazye07 = force.z / weight - down.z;
             t4v79cv3.yz42x1q8 = Math.SafeTrig.Atan2( -body_velocity.z, body_velocity.y );
             t4v79cv3.l539j3td = beta;
             t4v79cv3.abjt0lmi = quc4mf99.GetAngles().yaw;

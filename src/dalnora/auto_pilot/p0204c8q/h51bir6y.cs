@@ -67,7 +67,7 @@ namespace ValleRa
 
         protected void f10l059k( double pitch_up )
         {
-            k1jkx90j = Math.Misc.Clamp<double>( -1, 1, k1jkx90j + 0.5 * pitch_up * wn9ghwcv.s2heo97b );
+            k1jkx90j = Math.Misc.Clamp<double>( -1, 1, k1jkx90j + 0.2 * pitch_up * wn9ghwcv.s2heo97b );
             wn9ghwcv.pd042278.v0793dcj.e1r6q888 = Math.Misc.Clamp<double>( -1, 1, -(pitch_up + k1jkx90j) );
         }
 
@@ -82,8 +82,8 @@ namespace ValleRa
             Math.Vector3D velocity = wn9ghwcv.p1x3koz8.velocity;
             double speed = System.Math.Max( 1, velocity.GetMagnitude() );
             double max_climb = 0.25 * speed;
-            double desired_climb = Math.Misc.Clamp<double>( -max_climb, max_climb, 0.2 * altitude_error + climb_rate );
-            f10l059k( 2 * (desired_climb - velocity.z) / speed );
+            double desired_climb = Math.Misc.Clamp<double>( -max_climb, max_climb, 0.1 * altitude_error + climb_rate );
+            f10l059k( Math.Misc.Clamp<double>( -0.3, 0.3, 4 * (desired_climb - velocity.z) / speed ) );
         }
 
         protected void xe066o16( double speed_error, bool allow_brake )
@@ -125,8 +125,11 @@ namespace ValleRa
         protected void SteerTowards( Math.Vector3D direction )
         {
             Math.Vector3D local = direction * wn9ghwcv.p1x3koz8.GetOrientation();
-            m0205j51( emn89a9c( Math.SafeTrig.Atan2( local.x, local.z ) ) );
-            f10l059k( Math.SafeTrig.Atan2( local.z, local.y ) );
+            local.Normalize();
+            double blend = Math.Misc.Clamp<double>( 0, 1, 10 * (local.x * local.x + local.z * local.z) );
+            m0205j51( emn89a9c( blend * Math.SafeTrig.Atan2( local.x, local.z ) ) );
+            double pitch_error = 5 * Math.SafeTrig.Atan2( local.z, local.y );
+            wn9ghwcv.pd042278.v0793dcj.e1r6q888 = Math.Misc.Clamp<double>( -1, 1, 0.2 * wn9ghwcv.p1x3koz8.GetAngularVelocityX() - pitch_error );
         }
     }
 }

@@ -24,8 +24,7 @@ namespace ValleRa
                 Math.Vector3D range = wn9ghwcv.m0mvn6o8 - wn9ghwcv.p1x3koz8;
                 double speed = System.Math.Max( 100, wn9ghwcv.p1x3koz8.velocity.GetMagnitude() );
                 Math.Vector3D intercept = range + range.GetMagnitude() / speed * wn9ghwcv.m0mvn6o8.velocity;
-                q13s03rg( Math.SafeTrig.Atan2( intercept.x, intercept.y ) - wn9ghwcv.e112551j.abjt0lmi );
-                kj384oe0( wn9ghwcv.m0mvn6o8.position.z - wn9ghwcv.p1x3koz8.position.z, 0 );
+                SteerTowards( intercept );
                 xe066o16( x4fta419 - wn9ghwcv.e112551j.d523yj8r, false );
                 return true;
             }
