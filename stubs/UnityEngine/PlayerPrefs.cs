@@ -1,5 +1,9 @@
 // Stand-in for the Unity engine's UnityEngine.PlayerPrefs (the game's stored settings): kept in memory for the process; only what the project's code calls.
+// The host may read them from a file and write them back (ReadFile, WriteFile), as the device keeps them between runs.
+using System;
 using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
 
 namespace UnityEngine
 {
@@ -47,6 +51,32 @@ namespace UnityEngine
 
 		public static void Save()
 		{
+		}
+
+		public static void ReadFile(string path)
+		{
+			values.Clear();
+			if (File.Exists(path))
+			{
+				foreach (string line in File.ReadAllLines(path))
+				{
+					string[] fields = line.Split('\t');
+					string text = Uri.UnescapeDataString(fields[2]);
+					values[Uri.UnescapeDataString(fields[0])] = fields[1] == "int" ? int.Parse(text, CultureInfo.InvariantCulture)
+						: fields[1] == "float" ? (object)float.Parse(text, CultureInfo.InvariantCulture) : text;
+				}
+			}
+		}
+
+		public static void WriteFile(string path)
+		{
+			List<string> lines = new List<string>();
+			foreach (KeyValuePair<string, object> entry in values)
+			{
+				string type = entry.Value is int ? "int" : entry.Value is float ? "float" : "string";
+				lines.Add(Uri.EscapeDataString(entry.Key) + "\t" + type + "\t" + Uri.EscapeDataString(Convert.ToString(entry.Value, CultureInfo.InvariantCulture)));
+			}
+			File.WriteAllLines(path, lines);
 		}
 	}
 }

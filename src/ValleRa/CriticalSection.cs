@@ -1,0 +1,18 @@
+namespace ValleRa
+{
+	/// <summary>Lets one thread at a time at the state of the native dialogs, which their events change, through the game's lock.</summary>
+	public struct CriticalSection
+	{
+		private static readonly k6dgk1pl gate;
+
+		public void Enter()
+		{
+			gate.u97cnn98();
+		}
+
+		public void Leave()
+		{
+			gate.thp5l6j3();
+		}
+	}
+}
