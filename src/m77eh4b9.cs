@@ -10,5 +10,6 @@ namespace ValleRa {
 		public float kv0vfsre;          // Stored throttle
 		public bool p88vd5t0;           // Stored brake
 		public double f8n05oy1 = 1;     // Condition, 1 when intact
+		public bool g0a96d18;           // Laser-marked
 	}
 }

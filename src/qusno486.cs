@@ -25,7 +25,7 @@ namespace ValleRa {
 
 		public fzb223xt vb7736s9;       // Launcher's missile
 		public Vector3D[] a75jm9g9;     // Rails on the turret
-		public string pw34w630;         // Missiles carried on the rails, none when reloaded without end
+		public string pw34w630;         // Load on the rails; null when launches are not limited to the rails
 		public double sh6q9b83;         // Launch range
 		public double czq7470j;         // Minimum launch range
 		public double w59zzv54;         // Maximum target height above the unit
@@ -35,6 +35,6 @@ namespace ValleRa {
 		public double mf946j2q;         // Time until the launcher is ready
 
 		public double uhmo8b2d;         // Radar detection range
-		public double l0no03rn;         // Radar range below which detection weakens
+		public double l0no03rn;         // Below this the radar's reach shrinks in proportion
 	}
 }
