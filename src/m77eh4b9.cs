@@ -11,5 +11,6 @@ namespace ValleRa {
 		public bool p88vd5t0;           // Stored brake
 		public double f8n05oy1 = 1;     // Condition, 1 when intact
 		public bool g0a96d18;           // Laser-marked
+		public bool d8x53828;           // On the side opposing the player
 	}
 }

@@ -7,6 +7,11 @@ namespace ValleRa {
 		public static t1gkv909 q4elicbm;    // Result of the last mission
 		public static bool hu973f17;    // In flight: the world is running
 
+		// The world in flight
+		public static FlightEngine p19f46n8 {
+			get { return Globals.flightEngine; }
+		}
+
 		// Per-frame update of the session: finishes restoring the products found on the store.
 		public static void ycy12rqy() {
 			GooglePlayStore.FinishRestore();

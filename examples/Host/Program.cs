@@ -2,6 +2,7 @@
 // messages frame by frame, prints what they drew and what the stand-ins did, and follows the scene loads.
 //
 //   dotnet run --project examples/Host -- InitScreen [--offline] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE]
+//   dotnet run --project examples/Host -- Mission
 //
 // --offline        no network;
 // --sign-in-fails  Play Games refuses the sign-in;
@@ -13,19 +14,26 @@ using System.Collections.Generic;
 using System.Reflection;
 using GooglePlayGames;
 using UnityEngine;
+using ValleRa;
+using ValleRa.Math;
+using ValleRa.Physics;
 
 static class Program
 {
 	const float FrameTime = 1f / 30f;
 	const float MaxSceneTime = 600f;
+	const float MissionFrameTime = 0.01f;	// in flight a frame is one fixed step of the engine
+	const float MissionTime = 12f;
 	const float ServiceLatency = 2f;	// the store, Play Games and the player answer after two seconds
 	const int BackKeyFrame = 15;
 
 	static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
+	static readonly List<MonoBehaviour> started = new List<MonoBehaviour>();
 
 	static int Main(string[] args)
 	{
 		scenes["InitScreen"] = BuildInitScreen;
+		scenes["Mission"] = BuildMission;
 
 		string scene = args.Length > 0 && !args[0].StartsWith("--") ? args[0] : "InitScreen";
 		bool backKey = HasFlag(args, "--back");
@@ -44,23 +52,27 @@ static class Program
 			Console.WriteLine("== scene " + scene);
 			GameObject.all.RemoveAll(delegate(GameObject gameObject) { return !gameObject.keptOnLoad; });
 			scenes[scene]();
-			Send("Awake");
-			Send("OnEnable");
-			Send("Start");
+			StartNew();
 			if (scene == "InitScreen")
 			{
 				Console.WriteLine("player: " + (ValleRa.nc7324g8.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.sxc1ihj3.se6x990v(ValleRa.nc7324g8.za65sd42)
 					+ "; campaign " + ValleRa.fyb60f0o.anj05s6o + ", year " + ValleRa.fyb60f0o.r1q73t6d + "; score " + ValleRa.fyb60f0o.b7i9l2r7);
 			}
+			if (scene == "Mission")
+			{
+				chaseCamera.jump_to_position(Globals.flightEngine.player);
+			}
 			PrintLog();
 
 			Application.levelRequested = null;
-			string previous = null;
-			for (int frame = 1; Application.levelRequested == null && !Application.quitRequested && frame * FrameTime < MaxSceneTime; frame++)
+			string previous = "    ";
+			float frameTime = scene == "Mission" ? MissionFrameTime : FrameTime;
+			float sceneTime = scene == "Mission" ? MissionTime : MaxSceneTime;
+			for (int frame = 1; Application.levelRequested == null && !Application.quitRequested && frame * frameTime <= sceneTime + 0.001f; frame++)
 			{
 				Time.frameCount++;
-				Time.deltaTime = FrameTime;
-				Time.time += FrameTime;
+				Time.deltaTime = frameTime;
+				Time.time += frameTime;
 				Input.keysUp.Clear();
 				if (backKey && frame == BackKeyFrame)
 				{
@@ -68,12 +80,23 @@ static class Program
 					Input.keysUp.Add(KeyCode.Escape);
 				}
 
+				if (scene == "Mission")
+				{
+					MissionFrame(frame);
+				}
+				StartNew();
 				NativeCallbacks.Deliver();
+				Send("FixedUpdate");
 				Send("Update");
 				PrintLog();
 				foreach (MonoBehaviour behaviour in Behaviours())
 				{
 					behaviour.ResumeCoroutines();
+				}
+				Send("LateUpdate");
+				if (scene == "Mission" && frame % 50 == 0)
+				{
+					PrintMission();
 				}
 				GUI.drawn.Clear();
 				Send("OnGUI");
@@ -95,7 +118,7 @@ static class Program
 			}
 			if (Application.levelRequested == null)
 			{
-				Console.WriteLine("== no scene load after " + MaxSceneTime + " s");
+				Console.WriteLine("== no scene load after " + sceneTime + " s");
 				break;
 			}
 			scene = Application.levelRequested;
@@ -120,6 +143,92 @@ static class Program
 		screen.title = Blank<Texture2D>("title");
 		screen.title2 = Blank<Texture2D>("title2");
 		screen.whiteTexture = Blank<Texture2D>("whiteTexture");
+	}
+
+	static AircraftCamera chaseCamera;
+	static AircraftObject target;
+	static GameObject flare;
+	static int bursts;
+	static double targetCondition;
+
+	// Scene "Mission": a plain terrain, the world (FlightEngine on "GameManager") with the player's F-4E at 1000 m flying
+	// north and an enemy MiG-21F 300 m ahead of its nose, and the chase camera. The bullet prefab carries its script; its art,
+	// like the flare's, is blank.
+	static void BuildMission()
+	{
+		Mesh plain = new Mesh();
+		plain.vertices = new Vector3[] { new Vector3(-2000, 0, -2000), new Vector3(-2000, 0, 2000), new Vector3(2000, 0, -2000), new Vector3(2000, 0, 2000) };
+		plain.triangles = new int[] { 0, 1, 2, 2, 1, 3 };
+		new GameObject("TerrainMesh").AddComponent<MeshCollider>().sharedMesh = plain;
+		GameObject bullet = new GameObject("GameObject_Bullet");
+		bullet.AddComponent<BulletObject>();
+		GameObject.all.Remove(bullet);
+		Resources.folder["GameObject_Bullet"] = bullet;
+
+		FlightEngine engine = new GameObject("GameManager").AddComponent<FlightEngine>();
+		engine.player = Spawn(engine, "F-4E", new Vector3D(0, 0, 1000), true);
+		target = Spawn(engine, "MiG-21F", engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), false);
+		targetCondition = 1;
+		chaseCamera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
+		Input.acceleration = new Vector3(0f, -0.7f, -0.7f);	// the phone held at rest
+	}
+
+	static AircraftObject Spawn(FlightEngine engine, string type, Vector3D position, bool player)
+	{
+		k41h7698 setup = new k41h7698();
+		setup.uti8u5sg = sxc1ihj3.s1b6zns0(type);
+		setup.ks4npznl = new m77eh4b9();
+		setup.ks4npznl.d8x53828 = !player;
+		setup.a2i8pql7 = new RigidBody();
+		setup.a2i8pql7.position = position;
+		setup.isPlayer = player;
+		setup.r0a0zfz5 = 0.5;
+		setup.unsr6ye4 = h87890pk.p18e8469.Veteran;
+		AircraftObject aircraft = new GameObject(type).AddComponent<AircraftObject>();
+		aircraft.Init(setup);
+		engine.aircraft.Add(aircraft);
+		return aircraft;
+	}
+
+	// What the player does: a burst at 0.3 s, a flare at 1 s.
+	static void MissionFrame(int frame)
+	{
+		AircraftObject player = Globals.flightEngine.player;
+		jehkl86m gun = player.data.j0q9724d(0);
+		if (Time.time >= 0.3f + bursts * gun.mtkh0n42 && bursts < 12)
+		{
+			GameObject bullet = new GamePrefabsManager().Create("bBO", Vector3.zero, UnityEngine.Quaternion.identity);
+			((BulletObject)bullet.GetComponent("BulletObject")).Init(gun, player, player.rigidBody.GetWorldPosition(new Vector3D(0, 8, 0)));
+			bursts++;
+			if (bursts == 12)
+			{
+				Console.WriteLine(string.Format("{0:0.00} s: the F-4E fires a burst of 12 rounds ({1})", Time.time, gun.x6z07926));
+			}
+		}
+		if (frame == 100)
+		{
+			flare = new GameObject("Flare");
+			flare.AddComponent<DecoyObject>().Init(player.rigidBody.position, player.rigidBody.velocity);
+			Console.WriteLine(string.Format("{0:0.00} s: the F-4E drops a flare", Time.time));
+		}
+		double condition = target.ybeym3ct.ks4npznl.f8n05oy1;
+		if (condition != targetCondition)
+		{
+			Console.WriteLine(string.Format("{0:0.00} s: MiG-21F hit, condition {1:0.00}", Time.time, condition) + (target.flightState.rb2u441g ? ": destroyed" : ""));
+			targetCondition = condition;
+		}
+	}
+
+	// Where the player's aircraft, the chase camera, the target, the bullets and the flare are.
+	static void PrintMission()
+	{
+		RigidBody body = Globals.flightEngine.player.rigidBody;
+		Vector3D camera = body.ConvertToBodyVector(Coordinates.Unity.toValleRa(chaseCamera.transform.position) - body.position);
+		int bullets = GameObject.all.FindAll(delegate(GameObject o) { return o.name == "GameObject_Bullet(Clone)"; }).Count;
+		Console.WriteLine(string.Format("{0:0.00} s: F-4E at ({1:0}, {2:0}, {3:0}) m, {4:0} m/s; camera {5:0.0} m behind, {6:0.0} m above it; MiG-21F {7:0} m ahead; bullets in flight {8}",
+			Time.time, body.position.x, body.position.y, body.position.z, body.velocity.GetMagnitude(), -camera.y, camera.z,
+			body.ConvertToBodyVector(target.rigidBody - body).y, bullets)
+			+ (flare == null ? "" : GameObject.all.Contains(flare) ? string.Format("; flare at {0:0} m", Coordinates.Unity.toValleRa(flare.transform.position.y)) : "; flare burnt out"));
 	}
 
 	static T Blank<T>(string name) where T : UnityEngine.Object, new()
@@ -150,10 +259,29 @@ static class Program
 	{
 		foreach (MonoBehaviour behaviour in Behaviours())
 		{
-			MethodInfo method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-			if (method != null)
+			Send(behaviour, message);
+		}
+	}
+
+	static void Send(MonoBehaviour behaviour, string message)
+	{
+		MethodInfo method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+		if (method != null)
+		{
+			method.Invoke(behaviour, null);
+		}
+	}
+
+	// Behaviours new in the scene get Awake, OnEnable and Start before their first frame, as the engine does.
+	static void StartNew()
+	{
+		List<MonoBehaviour> fresh = Behaviours().FindAll(delegate(MonoBehaviour behaviour) { return !started.Contains(behaviour); });
+		started.AddRange(fresh);
+		foreach (string message in new string[] { "Awake", "OnEnable", "Start" })
+		{
+			foreach (MonoBehaviour behaviour in fresh)
 			{
-				method.Invoke(behaviour, null);
+				Send(behaviour, message);
 			}
 		}
 	}

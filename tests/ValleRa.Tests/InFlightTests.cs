@@ -1,12 +1,287 @@
 using System.Collections.Generic;
+using System.Reflection;
 using UnityEngine;
 using ValleRa.Math;
+using ValleRa.Physics;
 using Xunit;
 
 namespace ValleRa.Tests
 {
 	public class InFlightTests
 	{
+		private const float Step = 0.01f;
+		private static readonly List<MonoBehaviour> started = new List<MonoBehaviour>();
+
+		// The world as a mission scene holds it: the terrain, the engine, and the player's F-4E at 1000 m flying north.
+		private static FlightEngine BuildWorld()
+		{
+			BuildTerrain();
+			started.Clear();
+			Input.touches = new Touch[0];
+			Input.acceleration = new Vector3(0f, -0.7f, -0.7f);
+			FlightEngine engine = new GameObject("GameManager").AddComponent<FlightEngine>();
+			Run(0);
+			engine.player = Spawn("F-4E", new Vector3D(0, 0, 1000), true, false);
+			return engine;
+		}
+
+		private static AircraftObject Spawn(string type, Vector3D position, bool player, bool opposing)
+		{
+			k41h7698 setup = new k41h7698();
+			setup.uti8u5sg = sxc1ihj3.s1b6zns0(type);
+			setup.ks4npznl = new m77eh4b9();
+			setup.ks4npznl.d8x53828 = opposing;
+			setup.a2i8pql7 = new RigidBody();
+			setup.a2i8pql7.position = position;
+			setup.isPlayer = player;
+			setup.r0a0zfz5 = 0.5;
+			setup.unsr6ye4 = h87890pk.p18e8469.Expert;
+			AircraftObject aircraft = new GameObject(type).AddComponent<AircraftObject>();
+			aircraft.Init(setup);
+			Globals.flightEngine.aircraft.Add(aircraft);
+			return aircraft;
+		}
+
+		private static void Send(MonoBehaviour behaviour, string message)
+		{
+			MethodInfo method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+			if (method != null)
+			{
+				method.Invoke(behaviour, null);
+			}
+		}
+
+		// Fixed steps of the engine for the time given: new behaviours start first; then each behaviour steps, in the order made.
+		private static void Run(double seconds)
+		{
+			Time.deltaTime = Step;
+			for (int i = 0; i <= (int)(seconds / Step); i++)
+			{
+				List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+				foreach (GameObject gameObject in GameObject.all)
+				{
+					foreach (Component component in gameObject.components)
+					{
+						if (component is MonoBehaviour)
+						{
+							behaviours.Add((MonoBehaviour)component);
+						}
+					}
+				}
+				foreach (MonoBehaviour behaviour in behaviours)
+				{
+					if (!started.Contains(behaviour))
+					{
+						started.Add(behaviour);
+						Send(behaviour, "Awake");
+						Send(behaviour, "Start");
+					}
+				}
+				if (i == (int)(seconds / Step))
+				{
+					return;
+				}
+				foreach (MonoBehaviour behaviour in behaviours)
+				{
+					Send(behaviour, "FixedUpdate");
+				}
+				foreach (MonoBehaviour behaviour in behaviours)
+				{
+					Send(behaviour, "LateUpdate");
+				}
+			}
+		}
+
+		private static GameObject Fire(jehkl86m gun, AircraftObject shooter, Vector3D muzzle)
+		{
+			GameObject bullet = new GameObject("GameObject_Bullet");
+			bullet.AddComponent<BulletObject>().Init(gun, shooter, muzzle);
+			return bullet;
+		}
+
+		private static float Dot(Vector3 a, Vector3 b)
+		{
+			return a.x * b.x + a.y * b.y + a.z * b.z;
+		}
+
+		// Where the camera stands from the player's aircraft, in its axes: across, ahead, up.
+		private static Vector3D CameraFromPlayer(AircraftCamera camera, FlightEngine engine)
+		{
+			return engine.player.rigidBody.ConvertToBodyVector(Coordinates.Unity.toValleRa(camera.transform.position) - engine.player.rigidBody.position);
+		}
+
+		[Fact]
+		public void CameraChasesThePlayersAircraft()
+		{
+			FlightEngine engine = BuildWorld();
+			AircraftCamera camera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
+			Run(0);
+			camera.jump_to_position(engine.player);
+			Run(2);
+			Assert.True(engine.player.rigidBody.position.y > 300);
+			Vector3D from = CameraFromPlayer(camera, engine);
+			Assert.InRange(from.y, -25.0, -10.0);
+			Assert.InRange(from.z, 0.0, 8.0);
+			Assert.InRange(from.x, -2.0, 2.0);
+			Vector3 ahead = Coordinates.ValleRaEngine.toUnity(engine.player.rigidBody.velocity);
+			ahead.Normalize();
+			Assert.True(Dot(camera.transform.forward, ahead) > 0.98f);
+		}
+
+		[Fact]
+		public void HomingCameraLooksAroundTheAircraftAndReplayCameraWatchesItPass()
+		{
+			FlightEngine engine = BuildWorld();
+			AircraftCamera camera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
+			Run(0);
+			camera.jump_to_position(engine.player);
+			Run(0.5);
+			camera.SetHomingCamera();
+			Run(0.5);
+			Vector3 model = engine.player.modelTransform.position;
+			Assert.Equal(1.6f, (camera.transform.position - model).magnitude, 1);
+			Vector3D before = CameraFromPlayer(camera, engine);
+			Touch(new Vector2(Screen.width / 2, Screen.height / 2));
+			Run(0.1);
+			Touch(new Vector2(Screen.width / 2 + 100, Screen.height / 2));
+			Run(1);
+			Touch();
+			Vector3D after = CameraFromPlayer(camera, engine);
+			Assert.True(System.Math.Abs(after.x - before.x) > 2);
+
+			camera.UnsetHomingCamera();
+			camera.SetHomingReplayCamera();
+			Run(0.01);
+			Vector3 stand = camera.transform.position;
+			Run(1);
+			Assert.Equal(stand, camera.transform.position);
+			Vector3 toAircraft = engine.player.modelTransform.position - stand;
+			toAircraft.Normalize();
+			Assert.True(Dot(camera.transform.forward, toAircraft) > 0.99f);
+		}
+
+		[Fact]
+		public void PlayersBurstHitsTheTargetAheadAndTheBulletsAreGone()
+		{
+			FlightEngine engine = BuildWorld();
+			RigidBody player = engine.player.rigidBody;
+			AircraftObject target = Spawn("MiG-21F", player.GetWorldPosition(new Vector3D(0, 300, 0)), false, true);
+			jehkl86m gun = engine.player.data.j0q9724d(0);
+			List<GameObject> burst = new List<GameObject>();
+			for (int i = 0; i < 10; i++)
+			{
+				burst.Add(Fire(gun, engine.player, player.GetWorldPosition(new Vector3D(0, 8, 0))));
+				Run(gun.mtkh0n42);
+			}
+			Run(0.5);
+			foreach (GameObject bullet in burst)
+			{
+				Assert.DoesNotContain(bullet, GameObject.all);
+			}
+			Assert.Equal(0.0, target.ybeym3ct.ks4npznl.f8n05oy1);
+			Assert.True(target.flightState.rb2u441g);
+			Assert.Equal(1.0, engine.player.ybeym3ct.ks4npznl.f8n05oy1);
+		}
+
+		[Fact]
+		public void BulletsThatMissExpireOrStopAtTheGroundAndReplaysReportNothing()
+		{
+			FlightEngine engine = BuildWorld();
+			RigidBody player = engine.player.rigidBody;
+			AircraftObject target = Spawn("MiG-21F", player.GetWorldPosition(new Vector3D(0, 300, 0)), false, true);
+			jehkl86m gun = engine.player.data.j0q9724d(0);
+			GameObject wide = Fire(gun, engine.player, player.GetWorldPosition(new Vector3D(100, 8, 0)));
+			Run(gun.cf8o00hs - 0.1);
+			Assert.Contains(wide, GameObject.all);
+			Run(0.2);
+			Assert.DoesNotContain(wide, GameObject.all);
+
+			GameObject low = new GameObject("GameObject_Bullet");
+			low.AddComponent<BulletObject>().Init(gun, target, target.rigidBody.GetWorldPosition(new Vector3D(0, 8, -950)));
+			Run(0.02);
+			Assert.DoesNotContain(low, GameObject.all);
+
+			engine = BuildWorld();
+			engine.player.ybeym3ct.ks4npznl.y5a917jr = true;
+			target = Spawn("MiG-21F", engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), false, true);
+			GameObject replayed = Fire(gun, engine.player, engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 8, 0)));
+			Run(0.5);
+			Assert.DoesNotContain(replayed, GameObject.all);
+			Assert.Equal(1.0, target.ybeym3ct.ks4npznl.f8n05oy1);
+		}
+
+		[Fact]
+		public void GroundUnitsAndThePlayerHitEachOther()
+		{
+			FlightEngine engine = BuildWorld();
+			qusno486 data = new qusno486();
+			data.u6gg61o8 = 2000;
+			data.is3p76ny = System.Math.PI;
+			data.x58i2z63 = FighterPlanforms.GetPlanformByName("23MM_ZU23");
+			k41h7698 setup = new k41h7698();
+			setup.ks4npznl = new m77eh4b9();
+			setup.ks4npznl.d8x53828 = true;
+			setup.a2i8pql7 = new RigidBody();
+			setup.a2i8pql7.position = engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 400, 0));
+			setup.oua06kq2 = data;
+			GroundObject site = new GameObject("Site").AddComponent<GroundObject>();
+			site.Init(setup);
+			engine.groundUnits.Add(site);
+
+			GameObject shell = new GameObject("GameObject_Bullet");
+			shell.AddComponent<BulletObject>().Init(data.x58i2z63, site, site.unit.rigidBody.GetWorldPosition(new Vector3D(0, -10, 0)));
+			jehkl86m gun = engine.player.data.j0q9724d(0);
+			for (int i = 0; i < 10; i++)
+			{
+				Fire(gun, engine.player, engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 8, 0)));
+				Run(gun.mtkh0n42);
+			}
+			Run(0.5);
+			Assert.DoesNotContain(shell, GameObject.all);
+			Assert.True(engine.player.ybeym3ct.ks4npznl.f8n05oy1 < 1.0);
+			Assert.True(site.unit.state.ebkz5d69);
+		}
+
+		[Fact]
+		public void FlareFallsBehindAndBurnsOut()
+		{
+			BuildWorld();
+			GameObject flare = new GameObject("Flare");
+			flare.AddComponent<DecoyObject>().Init(new Vector3D(0, 0, 1000), new Vector3D(0, 200, 0));
+			Run(2);
+			Vector3D at = Coordinates.Unity.toValleRa(flare.transform.position);
+			Assert.InRange(at.z, 970.0, 985.0);
+			Assert.InRange(at.y, 350.0, 400.0);
+			Run(8.1);
+			Assert.DoesNotContain(flare, GameObject.all);
+		}
+
+		[Fact]
+		public void ObjectsAreBuiltFromPrefabsAndTeamsSorted()
+		{
+			FlightEngine engine = BuildWorld();
+			AircraftObject enemy = Spawn("MiG-21F", new Vector3D(0, 0, 500), false, true);
+			AircraftObject ally = Spawn("F-4E", new Vector3D(0, 0, 500), false, false);
+			Assert.Equal(GameObjectBuilder.PlayerCategory, GameObjectBuilder.GetCategory(engine.player.ybeym3ct));
+			Assert.Equal(GameObjectBuilder.OpposingCategory, GameObjectBuilder.GetCategory(enemy.ybeym3ct));
+			Assert.Equal(GameObjectBuilder.AlliedCategory, GameObjectBuilder.GetCategory(ally.ybeym3ct));
+
+			Resources.folder.Clear();
+			GameObject model = new GameObject("Model_F4");
+			model.AddComponent<Renderer>();
+			GameObject wing = new GameObject("Wing");
+			wing.AddComponent<Renderer>();
+			model.transform.children.Add(wing.transform);
+			Resources.folder["Model_F4"] = model;
+			Assert.Null(GameObjectBuilder.Load("Model_F5"));
+			GameObject built = GameObjectBuilder.LoadWithFallback("Model_F5", "Model_F4", new Vector3(0, 5, 0), UnityEngine.Quaternion.identity);
+			Assert.Equal(new Vector3(0, 5, 0), built.transform.position);
+			GameObjectBuilder.SetRenderersEnabled(model.transform, false);
+			Assert.False(model.transform.renderer.enabled);
+			Assert.False(wing.transform.renderer.enabled);
+			Assert.True(built.transform.renderer.enabled);
+		}
+
 		// A ridge along Unity's z axis: 10 high at x = 0, falling to 0 at x = -100 and x = 100.
 		private static GameObject BuildTerrain()
 		{
