@@ -129,6 +129,17 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
+		public void TiltingThePhoneRollsThePlayersAircraft()
+		{
+			FlightEngine engine = BuildWorld();
+			Input.acceleration = new Vector3(0.3f, -0.65f, -0.65f);
+			Run(1);
+			Assert.True(engine.player.controls.n98w27f2.Target > 0.3);
+			Assert.True(engine.player.rigidBody.GetAngles().roll > 0.2);
+			Assert.Equal(0.0, engine.player.controls.v0793dcj.Target, 1);
+		}
+
+		[Fact]
 		public void HomingCameraLooksAroundTheAircraftAndReplayCameraWatchesItPass()
 		{
 			FlightEngine engine = BuildWorld();
@@ -141,11 +152,11 @@ namespace ValleRa.Tests
 			Vector3 model = engine.player.modelTransform.position;
 			Assert.Equal(1.6f, (camera.transform.position - model).magnitude, 1);
 			Vector3D before = CameraFromPlayer(camera, engine);
-			Touch(new Vector2(Screen.width / 2, Screen.height / 2));
+			Fingers(new Vector2(Screen.width / 2, Screen.height / 2));
 			Run(0.1);
-			Touch(new Vector2(Screen.width / 2 + 100, Screen.height / 2));
+			Fingers(new Vector2(Screen.width / 2 + 100, Screen.height / 2));
 			Run(1);
-			Touch();
+			Fingers();
 			Vector3D after = CameraFromPlayer(camera, engine);
 			Assert.True(System.Math.Abs(after.x - before.x) > 2);
 
@@ -282,19 +293,24 @@ namespace ValleRa.Tests
 			Assert.True(built.transform.renderer.enabled);
 		}
 
-		// A ridge along Unity's z axis: 10 high at x = 0, falling to 0 at x = -100 and x = 100.
-		private static GameObject BuildTerrain()
+		// A new scene with a ridge along Unity's z axis: 10 high at x = 0, falling to 0 at x = -100 and x = 100.
+		private static void BuildTerrain()
 		{
-			GameObject.all.Clear();
+			NewScene();
 			GameObject terrain = new GameObject("TerrainMesh");
 			Mesh mesh = new Mesh();
 			mesh.vertices = new Vector3[] { new Vector3(-100, 0, -100), new Vector3(-100, 0, 100), new Vector3(0, 10, -100), new Vector3(0, 10, 100), new Vector3(100, 0, -100), new Vector3(100, 0, 100) };
 			mesh.triangles = new int[] { 0, 1, 2, 2, 1, 3, 2, 3, 4, 4, 3, 5 };
 			terrain.AddComponent<MeshCollider>().sharedMesh = mesh;
-			return terrain;
 		}
 
-		private static void Touch(params Vector2[] positions)
+		// What outlives a scene load stays, as when the engine loads a scene.
+		private static void NewScene()
+		{
+			GameObject.all.RemoveAll(delegate(GameObject gameObject) { return !gameObject.keptOnLoad; });
+		}
+
+		private static void Fingers(params Vector2[] positions)
 		{
 			Input.touches = new Touch[positions.Length];
 			for (int i = 0; i < positions.Length; i++)
@@ -305,7 +321,7 @@ namespace ValleRa.Tests
 			}
 		}
 
-		// The device is held at rest, then tilted as the acceleration says: the filter settles after some frames.
+		// The device tilted as the acceleration says, once its filter has settled.
 		private static InputDevice Tilt(InputDevice device, float x, float y, float z)
 		{
 			Input.acceleration = new Vector3(x, y, z);
@@ -363,7 +379,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void TerrainWithoutAMeshIsSeaLevelAndClear()
 		{
-			GameObject.all.Clear();
+			NewScene();
 			TerrainFollower terrain = new TerrainFollower();
 			Assert.Equal(0f, terrain.GetHeight(0, 0));
 			Assert.True(terrain.HasLineOfSight(new Vector3(50, -1, 0), new Vector3(-50, -1, 0)));
@@ -428,9 +444,9 @@ namespace ValleRa.Tests
 			RecenterTapDetector detector = new RecenterTapDetector(device);
 			Assert.True(Tilt(device, 0.3f, -0.65f, -0.65f).horizontal > 0.3f);
 
-			Touch(new Vector2(Screen.width / 2, Screen.height / 2));
+			Fingers(new Vector2(Screen.width / 2, Screen.height / 2));
 			Assert.False(detector.CheckTap(true));
-			Touch();
+			Fingers();
 			Assert.False(detector.CheckTap(true));
 			device.Poll();
 			Assert.Equal(0f, device.horizontal);
@@ -440,13 +456,13 @@ namespace ValleRa.Tests
 		public void OnlyATapInsideTheCentreCountsWhenAsked()
 		{
 			CenterTapDetector detector = new CenterTapDetector();
-			Touch(new Vector2(5, 5));
+			Fingers(new Vector2(5, 5));
 			Assert.False(detector.CheckTap(true));
-			Touch();
+			Fingers();
 			Assert.False(detector.CheckTap(true));
-			Touch(new Vector2(5, 5));
+			Fingers(new Vector2(5, 5));
 			detector.CheckTap(false);
-			Touch();
+			Fingers();
 			Assert.True(detector.CheckTap(false));
 			Assert.False(detector.CheckTap(false));
 		}
@@ -485,28 +501,28 @@ namespace ValleRa.Tests
 			Time.deltaTime = 0.02f;
 			WTHotRectB hotRect = new WTHotRectB(new Rect(69, 64, 342, 192));
 			hotRect.ConfigMove(0.5f, 3f);
-			Touch(new Vector2(480, 320));
+			Fingers(new Vector2(480, 320));
 			hotRect.BeginFrame(true);
-			Touch(new Vector2(580, 320));
+			Fingers(new Vector2(580, 320));
 			hotRect.BeginFrame(true);
 			Assert.True(hotRect.trimPanX > 0.5f);
 			Assert.False(hotRect.cameraTrimmed);
 
-			Touch(new Vector2(480, 320), new Vector2(580, 320));
+			Fingers(new Vector2(480, 320), new Vector2(580, 320));
 			hotRect.BeginFrame(true);
-			Touch(new Vector2(480, 320), new Vector2(530, 320));
+			Fingers(new Vector2(480, 320), new Vector2(530, 320));
 			for (int i = 0; i < 100; i++)
 			{
 				hotRect.BeginFrame(true);
 			}
 			Assert.True(hotRect.GetScale() > 1.5f);
 
-			Touch(new Vector2(5, 5));
+			Fingers(new Vector2(5, 5));
 			WTHotRectB outside = new WTHotRectB(new Rect(69, 64, 342, 192));
 			outside.BeginFrame(true);
 			Assert.Equal(0f, outside.trimPanX);
 			Assert.True(outside.cameraTrimmed);
-			Touch();
+			Fingers();
 			Screen.width = 800;
 			Screen.height = 480;
 		}
