@@ -3,6 +3,14 @@ namespace ValleRa
 	/// <summary>The player's profile in memory: a cfg6jc2m record, loaded from and saved to the settings, with its fields under the record's names.</summary>
 	public class fyb60f0o
 	{
+		//level n takes a total score of ScorePerLevel * n * n, up to MaxLevel (1,400,000 at level 100):
+		private const int ScorePerLevel = 140;
+
+		private const int MaxLevel = 100;
+
+		//campaign kills that advance the campaign by a year:
+		private const int KillsPerYear = 5;
+
 		private static cfg6jc2m record = new cfg6jc2m();
 
 		//set when the profile has changes to save:
@@ -23,6 +31,15 @@ namespace ValleRa
 		public static int quk6jzny { get { return record.quk6jzny; } set { record.quk6jzny = value; } }
 
 		public static int iy5tz449 { get { return record.iy5tz449; } set { record.iy5tz449 = value; } }
+
+		//premium: no ads
+		public static bool eab6m6a7 { get { return record.eab6m6a7; } set { record.eab6m6a7 = value; } }
+
+		//the player was asked to rate the game
+		public static bool vm7fzja7 { get { return record.vm7fzja7; } set { record.vm7fzja7 = value; } }
+
+		//interstitial ads shown
+		public static int f1mv3w0d { get { return record.f1mv3w0d; } set { record.f1mv3w0d = value; } }
 
 		//loads the profile from its stored text; a missing, short or tampered record gives a new profile:
 		public static void y39c1680(string text)
@@ -48,6 +65,43 @@ namespace ValleRa
 			}
 			record.k59n5sf5 = string.IsNullOrEmpty(record.k59n5sf5) ? campaign : record.k59n5sf5 + "," + campaign;
 			return false;
+		}
+
+		//adds a mission's score to the total and promotes by the levels reached, with a key for each; true if promoted:
+		public static bool r9kv3q51(int score)
+		{
+			record.b7i9l2r7 += score;
+			int level = record.x628j359;
+			while (level < MaxLevel && record.b7i9l2r7 >= ScorePerLevel * (level + 1) * (level + 1))
+			{
+				level++;
+			}
+			int levels = level - record.x628j359;
+			record.x628j359 = level;
+			n215244b(levels);
+			c597486u = true;
+			return levels > 0;
+		}
+
+		//records a flown mission:
+		public static void w9eo8u53(bool killed, int kills, int time)
+		{
+			record.r211ky64++;
+			c597486u = true;
+		}
+
+		//counts a campaign mission's kills in the campaign year; with enough, the campaign moves on a year; true if it did:
+		public static bool c74s2tyz(int kills)
+		{
+			record.tvm02qdl += kills;
+			c597486u = true;
+			if (record.tvm02qdl < KillsPerYear || g3i2g4x1.wog71hi2())
+			{
+				return false;
+			}
+			record.r1q73t6d++;
+			record.tvm02qdl = 0;
+			return true;
 		}
 
 		//grants keys: earned in total (iy5tz449) and owned (quk6jzny):

@@ -236,10 +236,10 @@ public class DebriefScreen : MonoBehaviour
 			fyb60f0o.w9eo8u53(curMission.fkse1294, curMission.feu2zw31, curMission.nvu627mb);
 			if(curMission.pwwg6893)
 			{
-				campaignAdvanced = fyb60f0o.c74s2tyz(starLevel);
+				campaignAdvanced = fyb60f0o.c74s2tyz(curMission.feu2zw31);
 			}
 
-			if(!a7gwo3h4.j65i5q0y)
+			if(!PlayGamesService.PendingAction)
 			{
 				_UpdateAchivements();
 			}
@@ -314,7 +314,7 @@ public class DebriefScreen : MonoBehaviour
 
 	bool _ShouldOfferReviewAfterGoldSuccess()
 	{
-		if(!reviewButtonPressed && !nc7324g8.twtq9tn4 && tu01pcmf.m4ovqcz7 && pju9j5y5.ddgg7z1k())
+		if(!reviewButtonPressed && !nc7324g8.twtq9tn4 && tu01pcmf.m4ovqcz7 && GooglePlayStore.IsConnected())
 		{
             if(!sfmt24f8.k5498961 || promoted)
             {
@@ -413,7 +413,7 @@ public class DebriefScreen : MonoBehaviour
 
 		tu01pcmf.ycy12rqy();
 
-		a7gwo3h4.wi6x120b();
+		PlayGamesService.Poll();
 
 		if(!viewStarted)
 		{

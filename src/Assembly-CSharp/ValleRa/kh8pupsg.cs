@@ -25,7 +25,7 @@ namespace ValleRa
 		public kh8pupsg(Texture2D icon, Texture2D iconHi, float width, float height, TextAnchor anchor, bsgyeg91.t4uh08f0 position) : base(icon, iconHi, width, height, anchor, position)
 		{
 			isEnabled = tu01pcmf.m4ovqcz7;
-			isAvailable = a7gwo3h4.y2q3662n();
+			isAvailable = PlayGamesService.IsConnected();
 			openPending = false;
 			showAchievements = false;
 			leaderboardId = null;
@@ -52,7 +52,7 @@ namespace ValleRa
 		{
 			if (isEnabled)
 			{
-				isAvailable = a7gwo3h4.y2q3662n();
+				isAvailable = PlayGamesService.IsConnected();
                 if (isAvailable)
                 {
 				    base.d8812s4m();
@@ -64,15 +64,15 @@ namespace ValleRa
 
 					    if (showAchievements)
 					    {
-						    a7gwo3h4.ldj0262o();
+						    PlayGamesService.ShowAchievements();
 					    }
 					    else if (string.IsNullOrEmpty(leaderboardId))
 					    {
-						    a7gwo3h4.sinb7c33();
+						    PlayGamesService.ShowHighScoreLeaderboard();
 					    }
 					    else
 					    {
-						    a7gwo3h4.mlktu980(leaderboardId);
+						    PlayGamesService.ShowLeaderboard(leaderboardId);
 					    }
 					    openPending = false;
 				    }

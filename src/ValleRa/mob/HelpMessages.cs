@@ -18,7 +18,7 @@ namespace ValleRa
 			public helpMessage(string OptionKey, string HelpMessage)
 			{
 				key = OptionKey;
-				show = !Option.ContainsKey(key);
+				show = !nc7324g8.yne0p64g(key);
 				if (show)
 				{
 					msg = HelpMessage;
@@ -32,7 +32,7 @@ namespace ValleRa
 			public void messageShown()
 			{
 				show = false;
-				Option.SetKeyVal(key, true);
+				nc7324g8.x3ssz2a8(key, true);
 			}
 		};
 
@@ -48,11 +48,11 @@ namespace ValleRa
 		/// <summary>
 		/// Check player eligibility for help message 1.
 		/// </summary>
-		public MessageInfo CheckHelpMessage1(FighterPlane player)
+		public MessageInfo CheckHelpMessage1(liqp5wia player)
 		{
 			if (!GameManager.IsQuickMissionRun())
 			{
-				if ((player != null) && (player.mYear > GameState.WorldStartYear))
+				if ((player != null) && (player.pec09tgt > GameState.WorldStartYear))
 				{
 					return ShowMessage(0);
 				}
@@ -98,7 +98,7 @@ namespace ValleRa
 		/// </summary>
 		public MessageInfo CheckHelpMessage4()
 		{
-			if (!GameState.CampaignComplete)
+			if (GameState.CampaignComplete)
 			{
 				return ShowMessage(3);
 			}

@@ -53,13 +53,13 @@ namespace ValleRa
 		/// Generate social media posts.
 		/// </summary>
 		/// <param name="results">Results.</param>
-		public static void FeedMessage(WorldManagerResults results)
+		public static void FeedMessage(t1gkv909 results)
 		{
-			string str = results.mTemplate.mName;
+			string str = results.f76qcvef.wnm1rm5c;
 			
-			if (results.kills > 1) 
+			if (results.feu2zw31 > 1) 
 			{
-				str += " scores " + results.kills + " victories";
+				str += " scores " + results.feu2zw31 + " victories";
 			} 
 			else 
 			{
@@ -71,9 +71,9 @@ namespace ValleRa
 			// facebook
 			string title = "[" + campaign + "] " + str;
 			string description = "Strike Fighters replay video! " + str + " Download the game from " + download_link + " for FREE!";
-      ReplayRecorder.RecordReplayMetadata(title, description, GameState.Level, results.crashTimeMS);
+      jopy7jv9.RecordReplayMetadata(title, description, GameState.Level, results.nvu627mb);
 
-      ReplayRecorder.SetCustomKey("Type", results.mTemplate.mName);
+      jopy7jv9.SetCustomKey("Type", results.f76qcvef.wnm1rm5c);
     }
 	}
 }

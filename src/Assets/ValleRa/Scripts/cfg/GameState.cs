@@ -1,6 +1,6 @@
 namespace ValleRa
 {
-	/// <summary>The game's state as the score check sees it: the profile's score (Score), level (Stage), keys owned (Bonus) and earned (MaxBonus), and missions flown.</summary>
+	/// <summary>The game's state as the score check, the help messages and the replay see it: the profile's score (Score), level (Stage), keys owned (Bonus) and earned (MaxBonus), missions flown, and the campaign's year and kills in it.</summary>
 	public static class GameState
 	{
 		public static bool IsTampered;
@@ -18,5 +18,25 @@ namespace ValleRa
 		public static int GamesPlayed { get { return fyb60f0o.r211ky64; } }
 
 		public static int StagesCleared { get { return fyb60f0o.r211ky64; } }
+
+		public static int MissionsPlayed { get { return fyb60f0o.r211ky64; } }
+
+		public static int TotalScore { get { return fyb60f0o.b7i9l2r7; } }
+
+		public static int Level { get { return fyb60f0o.x628j359; } }
+
+		public static int WorldStartYear { get { return fyb60f0o.r1q73t6d; } }
+
+		public static int YearKills { get { return fyb60f0o.tvm02qdl; } }
+
+		public static int CampaignKills { get { return fyb60f0o.tvm02qdl; } }
+
+		public static bool CampaignComplete { get { return g3i2g4x1.wog71hi2(); } }
+
+		//the game offers no fast-forward through the campaign:
+		public static bool CanFastForward { get { return false; } }
+
+		//an interstitial is wanted (set by the ad box):
+		public static bool shouldShowInter;
 	}
 }

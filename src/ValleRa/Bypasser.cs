@@ -1,0 +1,11 @@
+namespace ValleRa
+{
+	/// <summary>What the premium profile bypasses.</summary>
+	public class Bypasser
+	{
+		public static bool CanAdsRun()
+		{
+			return !fyb60f0o.eab6m6a7;
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace ValleRa
+{
+	/// <summary>The end of a session: the player is asked whether to quit.</summary>
+	public class Shutdown
+	{
+		/// <summary>The box shown at the end goes with the quit dialog.</summary>
+		public static bool ShouldShowEndingBox
+		{
+			get { return ohtw5a85.c94w1ut3; }
+		}
+	}
+}

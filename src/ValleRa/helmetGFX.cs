@@ -1,0 +1,18 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+	/// <summary>The helmet HUD's scale: the 480x320 reference space over the whole screen.</summary>
+	public class helmetGFX
+	{
+		public static float scaleCenter(float X)
+		{
+			return k8bta003.AdjustX(X);
+		}
+
+		public static float scaleCenterVertical(float Y)
+		{
+			return Y * Screen.height / k8bta003.ReferenceHeight;
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+	/// <summary>The review button: when offered it flies on with the others, and a tap asks the player to rate the game.</summary>
+	public class yc57k0el : js0a516a
+	{
+		private bool offered;
+
+		public yc57k0el(Texture2D icon, Texture2D iconHi, float width, float height, TextAnchor anchor, bsgyeg91.t4uh08f0 position) : base(icon, iconHi, width, height, anchor, position)
+		{
+		}
+
+		/// <summary>Offers the review, or not.</summary>
+		public void xo6318t9(bool Offered)
+		{
+			offered = Offered;
+		}
+
+		public new void pie3ifdq()
+		{
+			if (offered)
+			{
+				base.pie3ifdq();
+			}
+		}
+
+		/// <summary>Draws the button; when tapped, the review prompt opens over the game and the profile keeps that the
+		/// player was asked. True when tapped.</summary>
+		public bool e747y0s9()
+		{
+			if (offered && obbn4y82(true, false))
+			{
+				fyb60f0o.vm7fzja7 = true;
+				fyb60f0o.c597486u = true;
+				ohtw5a85.v0773mf4();
+				ohtw5a85.v04233eg = true;
+				UIViews.promptForReview(true);
+				return true;
+			}
+			return false;
+		}
+	}
+}

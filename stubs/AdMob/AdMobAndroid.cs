@@ -1,0 +1,41 @@
+// Stand-in for the AdMob plugin (AdMobAndroid): no network. A request loads an interstitial on a later frame
+// (NativeCallbacks), or fails when the host or a test sets `noFill`; a display records the interstitial in
+// NativeCallbacks.log, then the ad presents and is dismissed. The answers come back through AdMobAndroidManager's events.
+public static class AdMobAndroid
+{
+	public static bool noFill;
+
+	private static bool loaded;
+
+	public static void requestInterstital(string adUnitId)
+	{
+		NativeCallbacks.Post(delegate
+		{
+			loaded = !noFill;
+			if (loaded)
+			{
+				AdMobAndroidManager.interstitialReceivedAd();
+			}
+			else
+			{
+				AdMobAndroidManager.interstitialFailedToReceiveAd("no fill");
+			}
+		});
+	}
+
+	public static bool isInterstitalReady()
+	{
+		return loaded;
+	}
+
+	public static void displayInterstital()
+	{
+		if (loaded)
+		{
+			loaded = false;
+			NativeCallbacks.log.Add("AdMob: interstitial shown");
+			NativeCallbacks.Post(AdMobAndroidManager.interstitialPresentingScreen);
+			NativeCallbacks.Post(AdMobAndroidManager.interstitialDismissingScreen);
+		}
+	}
+}

@@ -1,0 +1,31 @@
+// Stand-in for the Amazon ads plugin (EasyAmazonAdsManager): no network. Caching loads an interstitial on a later frame
+// (NativeCallbacks); showing it records it in NativeCallbacks.log, then the ad is dismissed.
+using System;
+
+public static class EasyAmazonAdsManager
+{
+	public static event Action<string, string> onInterstitialFailedToLoad;
+	public static event Action<AmazonAdProperties> onInterstitialLoaded;
+	public static event Action onInterstitialDismissed;
+
+	private static bool cached;
+
+	public static void CacheInterstitial(bool isTesting)
+	{
+		NativeCallbacks.Post(delegate
+		{
+			cached = true;
+			if (onInterstitialLoaded != null) onInterstitialLoaded(new AmazonAdProperties());
+		});
+	}
+
+	public static void ShowInterstitial(bool isTesting)
+	{
+		if (cached)
+		{
+			cached = false;
+			NativeCallbacks.log.Add("Amazon: interstitial shown");
+			NativeCallbacks.Post(delegate { if (onInterstitialDismissed != null) onInterstitialDismissed(); });
+		}
+	}
+}
