@@ -17,6 +17,18 @@ namespace ValleRa
 			fullScreen = FullScreen;
 		}
 
+		/// <summary>The screen x of an x in the reference space.</summary>
+		public static float AdjustX(float X)
+		{
+			return X * Screen.width / ReferenceWidth;
+		}
+
+		/// <summary>The debrief's big image (success or failure) in the reference space: centred above the stars.</summary>
+		public static Rect qxj4dtwf()
+		{
+			return new Rect(80f, 4f, 320f, 64f);
+		}
+
 		/// <summary>The screen rectangle of a rectangle in the reference space.</summary>
 		public static Rect dg2s90ss(Rect Reference)
 		{

@@ -5,6 +5,18 @@ namespace ValleRa
 	/// <summary>The sound director.</summary>
 	public class mt2ziv7h
 	{
+		/// <summary>Stops the sounds of the flight: those that are not kept from scene to scene.</summary>
+		public static void k5b7372k()
+		{
+			foreach (AudioSource source in Object.FindObjectsOfType(typeof(AudioSource)))
+			{
+				if (!source.gameObject.keptOnLoad)
+				{
+					source.Stop();
+				}
+			}
+		}
+
 		/// <summary>Stops every sound that is playing.</summary>
 		public static void nlb73x0n()
 		{

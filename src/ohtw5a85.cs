@@ -8,6 +8,50 @@ namespace ValleRa
 	{
 		public static Texture2D tq5f82j4;	// white texture for untextured shapes
 		public static bool c94w1ut3;	// a dialog is up
+		public static bool a6595g59;	// a screen's own dialog is up: the screen takes no back key or tap
+		public static bool v04233eg;	// an outside screen (Play Games, the review, a replay) was opened over the game
+		public static string ReturnScreenLevel;	// the screen to come back to
+
+		private static bool leavingScreen;
+		private static float hudWidth;
+		private static float hudHeight;
+		private static float hudDistance;
+		private static float hudScale;
+		private static float hudLineWidth;
+
+		/// <summary>Sets up the scene's HUD plane: its size and distance, scale and line width.</summary>
+		public static void kcf08ijz(float Width, float Height, float Distance, float Scale, float LineWidth)
+		{
+			hudWidth = Width;
+			hudHeight = Height;
+			hudDistance = Distance;
+			hudScale = Scale;
+			hudLineWidth = LineWidth;
+		}
+
+		/// <summary>The screen is left, for another scene or an outside screen.</summary>
+		public static void v0773mf4()
+		{
+			leavingScreen = true;
+		}
+
+		/// <summary>Back to the screen's own state: no dialog, not leaving, the ad banner up again.</summary>
+		public static void oti56962()
+		{
+			leavingScreen = false;
+			a6595g59 = false;
+			ssp43133.cfv23a4k();
+		}
+
+		/// <summary>The game goes to the background: a mission in flight is paused, unless the game itself is leaving for an
+		/// outside screen.</summary>
+		public static void n4du8796()
+		{
+			if (tu01pcmf.hu973f17 && !leavingScreen)
+			{
+				tu01pcmf.r36n7b2p = true;
+			}
+		}
 
 		/// <summary>Sets the GUI theme.</summary>
 		public static void unovapf7(GUISkin Skin)
@@ -53,7 +97,7 @@ namespace ValleRa
 			}
 		}
 
-		/// <summary>Saves the profile, and asks for a cloud save too.</summary>
+		/// <summary>Saves the profile, and asks for a cloud save and sends the scores too.</summary>
 		public static void vn794754(bool Cloud)
 		{
 			fyb60f0o.Save();
@@ -61,6 +105,7 @@ namespace ValleRa
 			if (Cloud)
 			{
 				PlayGamesService.RequestSave();
+				v6e36uz1.ujh3na1b();
 			}
 		}
 

@@ -16,6 +16,12 @@ namespace ValleRa
 			}
 		}
 
+		/// <summary>Draws a message centred on the given height of the reference space.</summary>
+		public static void ckm9bf9q(string Message, float Y)
+		{
+			GUI.Label(k8bta003.dg2s90ss(new Rect(0f, Y - 0.5f * LineHeight, k8bta003.ReferenceWidth, LineHeight)), Message);
+		}
+
 		/// <summary>Draws the loading text.</summary>
 		public static void hgx3f9ko(bool SceneChange)
 		{

@@ -5,6 +5,15 @@ namespace ValleRa {
 		public static bool m4ovqcz7;    // Online at launch
 		public static bool vo5411v4;    // Already set up: the title is shown again
 		public static t1gkv909 q4elicbm;    // Result of the last mission
+		public static bool hu973f17;    // A mission is being flown
+		public static bool ShowDebriefScreen;    // The main screen opens on the debrief's background
+		public static UnityEngine.Texture2D h6qf9sxu;    // Background carried to the next screen
+
+		// The mission is over: the game is no longer in flight.
+		public static void ExitMission() {
+			hu973f17 = false;
+			r36n7b2p = false;
+		}
 
 		// Per-frame update of the session: finishes restoring the products found on the store.
 		public static void ycy12rqy() {

@@ -2,6 +2,17 @@
 // messages frame by frame, prints what they drew and what the stand-ins did, and follows the scene loads.
 //
 //   dotnet run --project examples/Host -- InitScreen [--offline] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE]
+//   dotnet run --project examples/Host -- DebriefScreen [--failed] [--premium] [--share-replay] [--tap NAME@SECONDS]... [options above]
+//
+// DebriefScreen: the game starts at InitScreen as always; where it asks for the main screen, which the project has no
+// script for, the host stands in for the main screen, the detail screen and the mission: it leaves the mission's result
+// as the mission scene does (a success with kills, or with --failed a failure) and loads scene "DebriefScreen".
+// --failed         the player is shot down without a kill;
+// --premium        the loaded profile is premium (as a purchase grants);
+// --share-replay   the "ShareReplay" setting is on, and the mission leaves a replay;
+// --tap NAME@S     S seconds into the debrief the player taps the button whose texture is NAME, or "screen", or "back"
+//                  (the back key), or "pause" (the game goes to the background and is back on the next frame); without
+//                  --tap, acceptIcon at 8 s.
 //
 // --offline        no network;
 // --sign-in-fails  Play Games refuses the sign-in;
@@ -26,8 +37,25 @@ static class Program
 	static int Main(string[] args)
 	{
 		scenes["InitScreen"] = BuildInitScreen;
+		scenes["DebriefScreen"] = BuildDebriefScreen;
 
 		string scene = args.Length > 0 && !args[0].StartsWith("--") ? args[0] : "InitScreen";
+		ValleRa.t1gkv909 mission = null;
+		bool resumeNext = false;
+		if (scene == "DebriefScreen")
+		{
+			mission = Mission(HasFlag(args, "--failed"));
+			scene = "InitScreen";
+		}
+		List<string> taps = Options(args, "--tap");
+		if (taps.Count == 0)
+		{
+			taps.Add("acceptIcon@8");
+		}
+		if (HasFlag(args, "--share-replay"))
+		{
+			PlayerPrefs.SetInt("ShareReplay", 1);
+		}
 		bool backKey = HasFlag(args, "--back");
 		string prefsFile = Option(args, "--prefs");
 		Application.internetReachability = HasFlag(args, "--offline") ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork;
@@ -47,6 +75,10 @@ static class Program
 			Send("Awake");
 			Send("OnEnable");
 			Send("Start");
+			if (scene == "InitScreen" && HasFlag(args, "--premium"))
+			{
+				ValleRa.fyb60f0o.eab6m6a7 = true;
+			}
 			if (scene == "InitScreen")
 			{
 				Console.WriteLine("player: " + (ValleRa.nc7324g8.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.sxc1ihj3.se6x990v(ValleRa.nc7324g8.za65sd42)
@@ -62,6 +94,31 @@ static class Program
 				Time.deltaTime = FrameTime;
 				Time.time += FrameTime;
 				Input.keysUp.Clear();
+				Input.touchCount = 0;
+				GUI.tapped = null;
+				if (resumeNext)
+				{
+					Send("OnApplicationPause", false);
+					Send("OnApplicationFocus", true);
+					resumeNext = false;
+				}
+				foreach (string tap in scene == "DebriefScreen" ? taps : new List<string>())
+				{
+					string[] parts = tap.Split('@');
+					if ((int)(float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture) / FrameTime) == frame)
+					{
+						Console.WriteLine("tap " + parts[0]);
+						if (parts[0] == "back") Input.keysUp.Add(KeyCode.Escape);
+						else if (parts[0] == "screen") Input.touchCount = 1;
+						else if (parts[0] == "pause")
+						{
+							Send("OnApplicationFocus", false);
+							Send("OnApplicationPause", true);
+							resumeNext = true;
+						}
+						else GUI.tapped = parts[0];
+					}
+				}
 				if (backKey && frame == BackKeyFrame)
 				{
 					Console.WriteLine("back key");
@@ -98,7 +155,27 @@ static class Program
 				Console.WriteLine("== no scene load after " + MaxSceneTime + " s");
 				break;
 			}
+			if (scene == "DebriefScreen")
+			{
+				PrintProfile("after the debrief");
+				if (ValleRa.jopy7jv9.Shared > 0)
+				{
+					Console.WriteLine("replay shared: \"" + ValleRa.jopy7jv9.Title + "\", \"" + ValleRa.jopy7jv9.Description + "\"");
+				}
+			}
 			scene = Application.levelRequested;
+			if (!scenes.ContainsKey(scene) && mission != null)
+			{
+				Console.WriteLine(string.Format("== at {0:0.00} s scene \"{1}\" requested: the host flies a mission in its place ({2}, {3} kills, score {4})", Time.time, scene,
+					mission.fkse1294 ? "shot down" : "returned", mission.feu2zw31, mission.crb02n2g));
+				ValleRa.tu01pcmf.q4elicbm = mission;
+				ValleRa.jopy7jv9.jo2a015z = HasFlag(args, "--share-replay");
+				mission = null;
+				PrintProfile("before the debrief");
+				Application.levelLoad.isDone = true;
+				scene = "DebriefScreen";
+				continue;
+			}
 			Console.WriteLine(string.Format("== at {0:0.00} s scene \"{1}\" requested", Time.time, scene) + (scenes.ContainsKey(scene) ? "" : "; the project has no script for it: stop"));
 			Application.levelLoad.isDone = true;
 		}
@@ -120,6 +197,63 @@ static class Program
 		screen.title = Blank<Texture2D>("title");
 		screen.title2 = Blank<Texture2D>("title2");
 		screen.whiteTexture = Blank<Texture2D>("whiteTexture");
+	}
+
+	// Scene "DebriefScreen": the debrief with its textures (blank here), and the star sound.
+	static void BuildDebriefScreen()
+	{
+		new GameObject("StarSound").AddComponent<AudioSource>().clip = Blank<AudioClip>("StarSound");
+		DebriefScreen screen = new GameObject("DebriefScreen").AddComponent<DebriefScreen>();
+		foreach (FieldInfo field in typeof(DebriefScreen).GetFields())
+		{
+			if (field.FieldType == typeof(Texture2D))
+			{
+				field.SetValue(screen, Blank<Texture2D>(field.Name));
+			}
+		}
+		screen.customSkin = Blank<GUISkin>("customSkin");
+	}
+
+	// A mission in the campaign's first year, flown in the F-100A, as the mission scene leaves its result.
+	static ValleRa.t1gkv909 Mission(bool failed)
+	{
+		ValleRa.t1gkv909 mission = new ValleRa.t1gkv909();
+		mission.f76qcvef = ValleRa.sxc1ihj3.s1b6zns0("F-100A");
+		mission.pwwg6893 = true;
+		mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.xvrco9o4, 41000, "MiG-17", null));
+		if (failed)
+		{
+			mission.fkse1294 = true;
+			mission.nvu627mb = 95000;
+			mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.n1756966, 88000, "MiG-17", ValleRa.FighterPlanforms.GetPlanformByName("37MM_N37D")));
+			mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.y146b53v, 95000, null, null));
+		}
+		else
+		{
+			mission.crb02n2g = 350;
+			mission.feu2zw31 = 2;
+			mission.nvu627mb = 185000;
+			mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.j0q5xxnc, 92000, "MiG-17", ValleRa.MissileCatalog.FindByName("AIM-9B")));
+			mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.mslko4l2, 170000, "MiG-17F", ValleRa.FighterPlanforms.GetPlanformByName("20MM_M39")));
+		}
+		return mission;
+	}
+
+	static ValleRa.f6e47232 Event(ValleRa.f6e47232.p18e8469 type, int timeMs, string aircraft, ValleRa.f13gimnr weapon)
+	{
+		ValleRa.f6e47232 missionEvent = new ValleRa.f6e47232();
+		missionEvent.ez59q959 = type;
+		missionEvent.n677d5gv = timeMs;
+		missionEvent.tzwd456w = aircraft != null ? ValleRa.sxc1ihj3.s1b6zns0(aircraft) : null;
+		missionEvent.fa98en54 = weapon;
+		return missionEvent;
+	}
+
+	static void PrintProfile(string when)
+	{
+		Console.WriteLine("profile " + when + ": score " + ValleRa.fyb60f0o.b7i9l2r7 + ", level " + ValleRa.fyb60f0o.x628j359 + ", keys " + ValleRa.fyb60f0o.quk6jzny
+			+ ", missions " + ValleRa.fyb60f0o.r211ky64 + ", campaign year " + ValleRa.fyb60f0o.r1q73t6d + " with " + ValleRa.fyb60f0o.tvm02qdl + " kills"
+			+ (ValleRa.fyb60f0o.eab6m6a7 ? ", premium" : "") + "; stored: " + (PlayerPrefs.GetString("Code1").Length > 0 ? "yes" : "no"));
 	}
 
 	static T Blank<T>(string name) where T : UnityEngine.Object, new()
@@ -158,6 +292,18 @@ static class Program
 		}
 	}
 
+	static void Send(string message, bool value)
+	{
+		foreach (MonoBehaviour behaviour in Behaviours())
+		{
+			MethodInfo method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null);
+			if (method != null)
+			{
+				method.Invoke(behaviour, new object[] { value });
+			}
+		}
+	}
+
 	static void PrintLog()
 	{
 		foreach (string line in NativeCallbacks.log)
@@ -170,6 +316,19 @@ static class Program
 	static bool HasFlag(string[] args, string flag)
 	{
 		return Array.IndexOf(args, flag) >= 0;
+	}
+
+	static List<string> Options(string[] args, string name)
+	{
+		List<string> values = new List<string>();
+		for (int index = 0; index + 1 < args.Length; index++)
+		{
+			if (args[index] == name)
+			{
+				values.Add(args[index + 1]);
+			}
+		}
+		return values;
 	}
 
 	static string Option(string[] args, string name)

@@ -207,7 +207,7 @@ public class DebriefScreen : MonoBehaviour
 		// want this button to the bottom left
 		replayButton = new js0a516a(replayIcon, replayIconHi, buttonSize, buttonSize, TextAnchor.LowerLeft, new bsgyeg91.t4uh08f0(pos2x, pos2y - buttonSize));
 
-		startingKeys = q473csi7.s88vz943();
+		startingKeys = GameState.Bonus;
 
 		flyOutTimer = 1.0f;
 
@@ -575,7 +575,7 @@ public class DebriefScreen : MonoBehaviour
 				GUI.skin = customSkin;
 			}
 
-			if(!viewStarted && !d860cs32.o3965yi5())
+			if(!viewStarted && !CloudSave.IsBusy())
 			{
 				if(startFrameCounter == 0)
 				{
@@ -736,7 +736,7 @@ public class DebriefScreen : MonoBehaviour
 	{
 		if(tu01pcmf.q4elicbm == null) return;
 
-		bonusKeysEarned = q473csi7.s88vz943() - startingKeys;
+		bonusKeysEarned = GameState.Bonus - startingKeys;
 
 		debriefText1 = string.Empty;
 

@@ -6,6 +6,8 @@ namespace UnityEngine
 		public AudioClip clip;
 		public bool loop;
 		public bool isPlaying;
+		public float volume = 1f;
+		public float time;
 
 		public void Play()
 		{

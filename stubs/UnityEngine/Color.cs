@@ -13,6 +13,11 @@ namespace UnityEngine
 			this.a = a;
 		}
 
+		public static Color black
+		{
+			get { return new Color(0f, 0f, 0f, 1f); }
+		}
+
 		public static Color white
 		{
 			get { return new Color(1f, 1f, 1f, 1f); }

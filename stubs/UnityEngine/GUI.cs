@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine.GUI: what is drawn is recorded as text lines in `drawn`, which the host
-// prints and clears once a frame.
+// prints and clears once a frame. A button answers a tap that the host names in `tapped` for the frame: the name of the
+// button's texture.
 using System.Collections.Generic;
 using System.Globalization;
 
@@ -11,6 +12,13 @@ namespace UnityEngine
 
 		public static GUISkin skin;
 		public static Color color = Color.white;
+		public static Color contentColor = Color.white;
+		public static string tapped;
+
+		public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode)
+		{
+			DrawTexture(position, image, scaleMode, true, 0f);
+		}
 
 		public static void DrawTexture(Rect position, Texture image, ScaleMode scaleMode, bool alphaBlend)
 		{
@@ -26,6 +34,23 @@ namespace UnityEngine
 		public static void Label(Rect position, string text)
 		{
 			drawn.Add("label \"" + text + "\" " + position);
+		}
+
+		public static void Label(Rect position, string text, GUIStyle style)
+		{
+			Label(position, text);
+		}
+
+		public static void Box(Rect position, string text)
+		{
+			drawn.Add("box " + position);
+		}
+
+		public static bool Button(Rect position, string text, GUIStyle style)
+		{
+			string name = style.normal.background != null ? style.normal.background.name : text;
+			drawn.Add("button " + name + " " + position);
+			return tapped == name;
 		}
 	}
 }

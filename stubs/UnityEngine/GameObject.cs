@@ -24,6 +24,21 @@ namespace UnityEngine
 			return component;
 		}
 
+		public AudioSource audio
+		{
+			get
+			{
+				foreach (Component component in components)
+				{
+					if (component is AudioSource)
+					{
+						return (AudioSource)component;
+					}
+				}
+				return null;
+			}
+		}
+
 		public static GameObject Find(string name)
 		{
 			foreach (GameObject gameObject in all)
