@@ -20,13 +20,13 @@ namespace ValleRa.Tests
 			Send(listener.AddComponent<IABAndroidEventListener>(), "OnEnable");
 		}
 
-		private static void Send(MonoBehaviour behaviour, string message)
+		internal static void Send(MonoBehaviour behaviour, string message)
 		{
 			behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(behaviour, null);
 		}
 
 		// A new device, or the same one started again: the process's memory of the settings is gone.
-		private static void StartAgain(bool keepSettings)
+		internal static void StartAgain(bool keepSettings)
 		{
 			if (!keepSettings)
 			{
@@ -39,7 +39,7 @@ namespace ValleRa.Tests
 		// Runs scene "InitScreen" as the engine does, with the services answering after the latency given, until it asks for
 		// a scene or the game quits; returns what was drawn. The back key is pressed on the frame given. The answers still due from
 		// before come back first.
-		private static List<string> RunInitScreen(int backKeyFrame, float latency)
+		internal static List<string> RunInitScreen(int backKeyFrame, float latency)
 		{
 			Time.time += 10000f;
 			NativeCallbacks.Deliver();
@@ -72,7 +72,7 @@ namespace ValleRa.Tests
 			return drawn;
 		}
 
-		private static bool Logged(string text)
+		internal static bool Logged(string text)
 		{
 			return NativeCallbacks.log.Exists(delegate(string line) { return line.Contains(text); });
 		}

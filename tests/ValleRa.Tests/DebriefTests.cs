@@ -1,0 +1,300 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+namespace ValleRa.Tests
+{
+	// The debrief runs on the static profile, settings and services: it shares the profile tests' collection.
+	[Collection("Profile")]
+	public class DebriefTests
+	{
+		// The game starts on a new device (InitScreen), then a campaign mission in the F-100A leaves its result. A new process
+		// has not disabled the store, as an earlier start without network does for the rest of the process.
+		internal static t1gkv909 Fly(int kills, int score, bool killed)
+		{
+			typeof(GooglePlayStore).GetField("isDisabled", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
+			StartTests.StartAgain(false);
+			StartTests.RunInitScreen(-1, 2f);
+			t1gkv909 result = new t1gkv909();
+			result.f76qcvef = sxc1ihj3.s1b6zns0("F-100A");
+			result.feu2zw31 = kills;
+			result.crb02n2g = score;
+			result.fkse1294 = killed;
+			result.nvu627mb = 185000;
+			result.pwwg6893 = true;
+			tu01pcmf.q4elicbm = result;
+			return result;
+		}
+
+		// Runs scene "DebriefScreen" as the engine does, ten frames a second, until it asks for a scene (at most 30 s). A tap
+		// "name@frame" taps on that frame the button whose texture is name, the screen ("screen"), the back key ("back"), or
+		// sends the game to the background and back ("pause"). Returns what each frame drew; the log holds what the stand-ins did.
+		internal static List<string> RunDebrief(params string[] taps)
+		{
+			GameObject.all.RemoveAll(delegate(GameObject gameObject) { return !gameObject.keptOnLoad; });
+			Application.levelRequested = null;
+			NativeCallbacks.log.Clear();
+			new GameObject("StarSound").AddComponent<AudioSource>().clip = new AudioClip();
+			DebriefScreen screen = new GameObject("DebriefScreen").AddComponent<DebriefScreen>();
+			foreach (FieldInfo field in typeof(DebriefScreen).GetFields())
+			{
+				if (field.FieldType == typeof(Texture2D))
+				{
+					Texture2D texture = new Texture2D();
+					texture.name = field.Name;
+					field.SetValue(screen, texture);
+				}
+			}
+			StartTests.Send(screen, "Awake");
+			StartTests.Send(screen, "Start");
+
+			List<string> frames = new List<string>();
+			for (int frame = 0; frame < 300 && Application.levelRequested == null; frame++)
+			{
+				Time.deltaTime = 0.1f;
+				Time.time += 0.1f;
+				Time.frameCount++;
+				Input.keysUp.Clear();
+				Input.touchCount = 0;
+				GUI.tapped = null;
+				foreach (string tap in taps)
+				{
+					string[] parts = tap.Split('@');
+					if (int.Parse(parts[1]) == frame)
+					{
+						if (parts[0] == "back") Input.keysUp.Add(KeyCode.Escape);
+						else if (parts[0] == "screen") Input.touchCount = 1;
+						else if (parts[0] == "pause") Lifecycle(screen);
+						else GUI.tapped = parts[0];
+					}
+				}
+				NativeCallbacks.Deliver();
+				StartTests.Send(screen, "Update");
+				screen.ResumeCoroutines();
+				GUI.drawn.Clear();
+				StartTests.Send(screen, "OnGUI");
+				frames.Add(string.Join("\n", GUI.drawn));
+			}
+			return frames;
+		}
+
+		private static void Lifecycle(DebriefScreen screen)
+		{
+			foreach (object[] message in new object[][] { new object[] { "OnApplicationFocus", false }, new object[] { "OnApplicationPause", true },
+				new object[] { "OnApplicationPause", false }, new object[] { "OnApplicationFocus", true } })
+			{
+				typeof(DebriefScreen).GetMethod((string)message[0], BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { message[1] });
+			}
+		}
+
+		private static int Occurrences(string frame, string text)
+		{
+			return frame.Split(new string[] { text }, StringSplitOptions.None).Length - 1;
+		}
+
+		private static f6e47232 Event(f6e47232.p18e8469 type, int timeMs, string aircraft, f13gimnr weapon)
+		{
+			f6e47232 missionEvent = new f6e47232();
+			missionEvent.ez59q959 = type;
+			missionEvent.n677d5gv = timeMs;
+			missionEvent.tzwd456w = aircraft != null ? sxc1ihj3.s1b6zns0(aircraft) : null;
+			missionEvent.fa98en54 = weapon;
+			return missionEvent;
+		}
+
+		[Fact]
+		public void SuccessShowsImageStarsAndTextsThenTheButtonsAndAcceptLoadsTheMainScreen()
+		{
+			Fly(2, 350, false);
+			List<string> frames = RunDebrief("acceptIcon@80");
+
+			Assert.Contains("Saving data, please wait...", frames[0]);
+			int image = frames.FindIndex(delegate(string frame) { return frame.Contains("successTex"); });
+			int stars = frames.FindIndex(delegate(string frame) { return frame.Contains("bigStarEmptyTex"); });
+			int texts = frames.FindIndex(delegate(string frame) { return frame.Contains("Mission score: 350\nMission kills: 2"); });
+			int buttons = frames.FindIndex(delegate(string frame) { return frame.Contains("button acceptIcon"); });
+			Assert.True(0 < image && image < stars && stars < texts && texts < buttons && buttons < 80);
+			Assert.Equal(3, Occurrences(frames[79], "texture bigStarTex "));
+			Assert.Equal(2, Occurrences(frames[79], "texture bigStarEmptyTex "));
+			Assert.Contains("You've been promoted to Level 1!\nNew keys earned: 1", frames[79]);
+			Assert.DoesNotContain("bg_red", frames[79]);
+			Assert.Equal("MainScreen", Application.levelRequested);
+			Assert.True(tu01pcmf.ShowDebriefScreen);
+			Assert.Equal("bg", tu01pcmf.h6qf9sxu.name);
+		}
+
+		[Fact]
+		public void FailureShowsTheRedScreenWithoutStarsAndBackAtTheEndLoadsTheMainScreen()
+		{
+			Fly(0, 0, true);
+			List<string> frames = RunDebrief("back@80");
+
+			Assert.Contains("texture bg_red", frames[79]);
+			Assert.Contains("failedTex", frames[79]);
+			Assert.Equal(5, Occurrences(frames[79], "texture bigStarEmptyTex "));
+			Assert.Contains("You were killed\nMission score: 0\nMission kills: 0", frames[79]);
+			Assert.Contains("New keys earned: 0", frames[79]);
+			Assert.Equal("MainScreen", Application.levelRequested);
+			Assert.Equal("bg_red", tu01pcmf.h6qf9sxu.name);
+		}
+
+		[Fact]
+		public void TapOrBackSkipsTheStagesToTheButtonsAtOnce()
+		{
+			Fly(1, 250, false);
+			List<string> frames = RunDebrief("screen@10", "back@40");
+
+			Assert.DoesNotContain("bigStarTex", frames[9]);
+			Assert.Equal(2, Occurrences(frames[10], "texture bigStarTex "));
+			Assert.Contains("Mission score: 250", frames[10]);
+			Assert.Contains("button acceptIcon", frames[12]);
+			Assert.Equal("MainScreen", Application.levelRequested);
+			Assert.True(frames.Count < 50);
+		}
+
+		[Fact]
+		public void DetailButtonShowsTheEventLogWithTimesAndReturnShowsTheResultsAgain()
+		{
+			t1gkv909 result = Fly(1, 150, false);
+			result.pvsh9y55.Add(Event(f6e47232.p18e8469.xvrco9o4, 41000, "MiG-17", null));
+			result.pvsh9y55.Add(Event(f6e47232.p18e8469.n1756966, 88000, "MiG-17", FighterPlanforms.GetPlanformByName("37MM_N37D")));
+			result.pvsh9y55.Add(Event(f6e47232.p18e8469.j0q5xxnc, 92000, "MiG-17", MissileCatalog.FindByName("AIM-9B")));
+			List<string> frames = RunDebrief("detailIcon@80", "returnIcon@90", "acceptIcon@100");
+
+			Assert.Contains("Mission Log:\n\n(0:41) Engaged enemy MiG-17 'Fresco-A'\n(1:28) Hit by 37mm N-37D cannon from MiG-17 'Fresco-A'"
+				+ "\n(1:32) MiG-17 'Fresco-A' killed with AIM-9B Sidewinder\"", frames[85]);
+			Assert.Contains("button returnIcon", frames[85]);
+			Assert.DoesNotContain("Mission score", frames[85]);
+			Assert.Contains("Mission score: 150", frames[95]);
+			Assert.DoesNotContain("Mission Log", frames[95]);
+		}
+
+		[Fact]
+		public void ResultsAreRecordedInTheProfileWithPromotionAndKeysAndSaved()
+		{
+			Fly(2, 600, false);
+			RunDebrief("acceptIcon@80");
+
+			Assert.Equal(600, fyb60f0o.b7i9l2r7);
+			Assert.Equal(2, fyb60f0o.x628j359);
+			Assert.Equal(3, fyb60f0o.quk6jzny);
+			Assert.Equal(1, fyb60f0o.r211ky64);
+			Assert.Equal(2, fyb60f0o.tvm02qdl);
+			Assert.Equal(600, sfmt24f8.nal6hj5s);
+
+			StartTests.StartAgain(true);
+			fyb60f0o.y39c1680(nc7324g8.vdu0wbf5());
+			Assert.Equal(600, fyb60f0o.b7i9l2r7);
+			Assert.Equal(2, fyb60f0o.x628j359);
+		}
+
+		[Fact]
+		public void CampaignAdvancesAYearAtFiveKillsNotOnStarsAndEndsAfterItsLastYear()
+		{
+			Fly(1, 500, false);
+			List<string> frames = RunDebrief("acceptIcon@80");
+			Assert.Equal(5, Occurrences(frames[79], "texture bigStarTex "));
+			Assert.Equal(1954, fyb60f0o.r1q73t6d);
+			Assert.DoesNotContain("Campaign is advancing", frames[79]);
+
+			Fly(2, 200, false);
+			fyb60f0o.tvm02qdl = 3;
+			frames = RunDebrief("acceptIcon@80");
+			Assert.Equal(1955, fyb60f0o.r1q73t6d);
+			Assert.Equal(0, fyb60f0o.tvm02qdl);
+			Assert.Contains("Campaign is advancing to year 1955!", frames[79]);
+
+			Fly(5, 200, false);
+			fyb60f0o.r1q73t6d = 1979;
+			frames = RunDebrief("acceptIcon@80");
+			Assert.Contains("You've finished the Cold War 1954-79 campaign!", frames[79]);
+			Assert.True(StartTests.Logged("achievement ACHIEVEMENT_ID_CAMP001 at 100%"));
+		}
+
+		[Fact]
+		public void PlayGamesButtonsOpenTheLeaderboardAndAchievementsOnlyWhenOnlineAndTheScoresAreSubmitted()
+		{
+			Fly(2, 700, false);
+			RunDebrief("gcLeaderboardIcon@70", "pause@80", "gcAchievementsIcon@90", "acceptIcon@110");
+			Assert.True(StartTests.Logged("Play Games: score 700 on LEADERBOARD_ID_HIGHSCORE"));
+			int leaderboard = NativeCallbacks.log.FindIndex(delegate(string line) { return line.Contains("leaderboard LEADERBOARD_ID_HIGHSCORE shown"); });
+			int achievements = NativeCallbacks.log.FindIndex(delegate(string line) { return line.Contains("achievements shown"); });
+			Assert.True(0 <= leaderboard && leaderboard < achievements);
+
+			Application.internetReachability = NetworkReachability.NotReachable;
+			try
+			{
+				Fly(2, 350, false);
+				List<string> frames = RunDebrief("acceptIcon@80");
+				Assert.DoesNotContain("gcLeaderboardIcon", string.Join("\n", frames));
+			}
+			finally
+			{
+				Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+			}
+		}
+
+		[Fact]
+		public void ComingBackFromAnOutsideScreenClearsItsOverlayAndTheSound()
+		{
+			Fly(2, 350, false);
+			List<string> frames = RunDebrief("gcLeaderboardIcon@70", "pause@85", "acceptIcon@100");
+
+			Assert.Contains("texture whiteTexture", frames[84]);
+			Assert.DoesNotContain("texture whiteTexture", frames[86]);
+			Assert.False(ohtw5a85.v04233eg);
+			Assert.Equal(1f, AudioListener.volume);
+		}
+
+		[Fact]
+		public void AfterAMissionAnInterstitialIsShownThroughTheMediatorButNeverForPremium()
+		{
+			Fly(0, 0, true);
+			RunDebrief("acceptIcon@80");
+			Assert.True(StartTests.Logged("AdMob: interstitial shown"));
+			Assert.Equal(1, fyb60f0o.f1mv3w0d);
+			Assert.Equal(1, sfmt24f8.w9slt9ve);
+
+			Fly(0, 0, true);
+			fyb60f0o.eab6m6a7 = true;
+			RunDebrief("acceptIcon@80");
+			Assert.False(StartTests.Logged("interstitial shown"));
+			Assert.Equal(0, fyb60f0o.f1mv3w0d);
+		}
+
+		[Fact]
+		public void AGoodMissionOfAReturningPlayerAsksForAReviewInstead()
+		{
+			Fly(2, 400, false);
+			nc7324g8.twtq9tn4 = false;
+			fyb60f0o.b7i9l2r7 = 2600;
+			fyb60f0o.x628j359 = 4;
+			sfmt24f8.nal6hj5s = 1200;
+			RunDebrief("acceptIcon@80");
+
+			Assert.True(StartTests.Logged("review asked after 0 launches"));
+			Assert.False(StartTests.Logged("interstitial shown"));
+			Assert.True(sfmt24f8.k5498961);
+		}
+
+		[Fact]
+		public void ReplayButtonNeedsTheSettingAReplayAndTheNetworkAndSharesTheMissionText()
+		{
+			Fly(2, 350, false);
+			jopy7jv9.jo2a015z = true;
+			Assert.DoesNotContain("replayIcon", string.Join("\n", RunDebrief("acceptIcon@80")));
+
+			Fly(2, 350, false);
+			nc7324g8.w35ko88e = true;
+			jopy7jv9.jo2a015z = true;
+			int shared = jopy7jv9.Shared;
+			RunDebrief("replayIcon@70", "acceptIcon@90");
+			Assert.Equal(shared + 1, jopy7jv9.Shared);
+			Assert.Equal("[Strike Fighters] F-100A Super Sabre scores 2 victories!", jopy7jv9.Title);
+			Assert.Equal("F-100A Super Sabre", jopy7jv9.CustomKeys["Type"]);
+			nc7324g8.w35ko88e = false;
+		}
+	}
+}
