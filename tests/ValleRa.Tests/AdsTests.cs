@@ -146,6 +146,22 @@ namespace ValleRa.Tests
 			Assert.Equal(0f, BackgroundHelper.BackgroundAlpha);
 			preFader.FinishOut();
 			Assert.False(Config.IsPreUnityFading);
+
+			Texture2D background = new Texture2D();
+			background.name = "loadingBackground";
+			Loading.audioHolder = new GameObject("LoadingSound");
+			Loading.audioHolder.AddComponent<AudioSource>().clip = new AudioClip();
+			nc7324g8.x550b51u = 0.5f;
+			Loading loading = new Loading(background, new Texture2D(), new Rect(0f, 0f, 480f, 320f), 0.25f, true);
+			for (int i = 0; i < 4; i++)
+			{
+				loading.Update(0.1f);
+			}
+			GUI.drawn.Clear();
+			loading.OnGUI();
+			Assert.Contains("loadingBackground", GUI.drawn[0]);
+			Assert.True(Loading.audioHolder.audio.isPlaying);
+			Assert.Equal(0.15f, Loading.audioHolder.audio.volume, 3);
 		}
 
 		[Fact]
