@@ -8,6 +8,8 @@ namespace UnityEngine
 		public bool isPlaying;
 		public bool playOnAwake = true;
 		public AudioVelocityUpdateMode velocityUpdateMode;
+		public float volume = 1f;
+		public float time;
 
 		public void Play()
 		{

@@ -1,6 +1,6 @@
-// Stand-in for the Unity engine's UnityEngine.Input: the host sets the fingers on the screen, the device's
-// acceleration, the axes, the buttons held and those pressed and released in the current frame, and the keys
-// released in the current frame.
+// Stand-in for the Unity engine's UnityEngine.Input: the host sets the fingers on the screen (or only how many there
+// are), the device's acceleration, the axes, the buttons held and those pressed and released in the current frame, and
+// lists the keys released in the current frame.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -18,6 +18,7 @@ namespace UnityEngine
 		public static int touchCount
 		{
 			get { return touches.Length; }
+			set { touches = new Touch[value]; }
 		}
 
 		public static bool GetKeyUp(KeyCode key)

@@ -10,17 +10,21 @@ namespace UnityEngine
 	{
 		public static readonly Dictionary<string, Object> folder = new Dictionary<string, Object>();
 
+		public static Object Load(string path)
+		{
+			Object asset;
+			return folder.TryGetValue(path, out asset) ? asset : null;
+		}
+
+		public static void UnloadUnusedAssets()
+		{
+		}
+
 		public static Object Load(string path, Type systemTypeInstance)
 		{
 			Object asset = (Object)Activator.CreateInstance(systemTypeInstance);
 			asset.name = path;
 			return asset;
-		}
-
-		public static Object Load(string path)
-		{
-			Object asset;
-			return folder.TryGetValue(path, out asset) ? asset : null;
 		}
 
 		// A placeholder holds no memory to give back.
