@@ -39,7 +39,7 @@ public class DetailScreen : MonoBehaviour {
   bool loading = false;
   bool pushedOldPlayerAircraftForMode;
   int currentAircraftIndex;
-  ValleRa.Aircraft currentAircraft;
+  liqp5wia currentAircraft;
   string currentAircraftId_forMode;
   bool buyMissileMode;
   GUIStyle dirStyle = null;
@@ -52,40 +52,40 @@ public class DetailScreen : MonoBehaviour {
   LoadingTransition loadingTransition;
   SimpleLuaDialog simple_lua_dialog;
   LuaMenuScreen lua_mod_menu_screen;
-  static FPSDisplay fps_display;
+  static k6dgk1pl fps_display;
   float flyOutTimer = 1.0f;
 
   void try_to_stop_unity_when_not_paused(bool b) {
     if (!b) return;
-    if (!SimpleMission.returnPending)
+    if (!ohtw5a85.v04233eg)
       return;
-    SimpleMission.ResetState();
-    SimpleMission.returnPending = false;
+    ohtw5a85.oti56962();
+    ohtw5a85.v04233eg = false;
     simple_lua_dialog = null;
-    SoundDirector.stop_all_ingame_sounds();
+    mt2ziv7h.k5b7372k();
     AudioListener.volume = 1.0f;
   }
 
   void OnApplicationPause(bool pause_val) {
-    fps_display.update_in_game_time();
+    fps_display.u97cnn98();
     if (pause_val) {
-      SimpleMission.pause_ingame_menu_check();
+      ohtw5a85.n4du8796();
       pop_old_plane_title();
     }
-    if (SimpleMission.inDialogMode && simple_lua_dialog != null)
+    if (ohtw5a85.a6595g59 && simple_lua_dialog != null)
       simple_lua_dialog.record_state_if_in_add_to_queue_mode();
-    fps_display.is_paused();
+    fps_display.thp5l6j3();
   }
 
   void OnApplicationFocus(bool focus_val) {
-    fps_display.update_in_game_time();
-    if (SimpleMission.inDialogMode) {
+    fps_display.u97cnn98();
+    if (ohtw5a85.a6595g59) {
       if (simple_lua_dialog != null)
         simple_lua_dialog.record_state_if_in_add_to_queue_mode();
     } else {
       try_to_stop_unity_when_not_paused(focus_val);
     }
-    fps_display.is_paused();
+    fps_display.thp5l6j3();
   }
 
   void Awake() {
@@ -93,15 +93,15 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void Start() {
-    fps_display.update_in_game_time();
+    fps_display.u97cnn98();
 
-    GameSession.update();
+    tu01pcmf.ycy12rqy();
     doDelayedLoading = true;
-    Common.ApplyLayout(GameConfig.isPremium);
+    k8bta003.rl1u86vj(fyb60f0o.eab6m6a7);
     float sceneParam1 = 36f;
     float sceneParam2 = 7.2f;
     float sceneParam3 = 1300f;
-    SimpleMission.SetupScene(sceneParam1, sceneParam2, sceneParam3, 1f, 10f);
+    ohtw5a85.kcf08ijz(sceneParam1, sceneParam2, sceneParam3, 1f, 10f);
 
     {
       float bg_w = 320.0f;
@@ -116,7 +116,7 @@ public class DetailScreen : MonoBehaviour {
 
       const float left_icon_dest_x = 0f;
       float left_icon_dest_y = pad;
-      float right_icon_dest_x = Common.ReferenceWidth();
+      float right_icon_dest_x = k8bta003.ReferenceWidth;
       float right_icon_dest_y = pad;
 
       start_button = new FlyingButton(
@@ -140,28 +140,28 @@ public class DetailScreen : MonoBehaviour {
         new Layout.Point(right_icon_dest_x, right_icon_dest_y)
       );
     }
-    bool displayFullList = PlayerProfile.GetBool("DisplayFullList");
-    bool disableYearLimit = PlayerProfile.GetBool("DisableYearLimit");
-    int yearLimit = GameConfig.yearLimit;
+    bool displayFullList = nc7324g8.yne0p64g("DisplayFullList");
+    bool disableYearLimit = nc7324g8.yne0p64g("DisableYearLimit");
+    int yearLimit = fyb60f0o.r1q73t6d;
     if (disableYearLimit || DebugOptions.isUnlimited()) {
       yearLimit = -1;
     }
-    AircraftList.Build(yearLimit, displayFullList, 0);
+    sxc1ihj3.lzw6ml24(yearLimit, displayFullList, 0);
     selectableAircraftIcon = new SelectableAircraftIcon(whiteTexture, levelIcon, keyIcon, null, null, true, null);
-    currentAircraftIndex = AircraftList.ClampIndex(PlayerProfile.last_used_aircraft);
+    currentAircraftIndex = sxc1ihj3.j590ycxk(nc7324g8.za65sd42);
     GoToAircraft();
-    buyMissileMode = GameConfig.IsCampaignMode() || CampaignAircraft.Contains(currentAircraft.id);
+    buyMissileMode = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
     FlyOnAllButtons();
 
     flyOutTimer = 1.0f;
 
-    SimpleMission.ResetState();
-    SimpleMission.ReturnScreenLevel = "DetailScreen";
+    ohtw5a85.oti56962();
+    ohtw5a85.ReturnScreenLevel = "DetailScreen";
 
-    if (!GameConfig.isPremium) {
+    if (!fyb60f0o.eab6m6a7) {
       lua_mod_menu_screen = new LuaMenuScreen();
     }
-    fps_display.is_paused();
+    fps_display.thp5l6j3();
   }
 
   void DelayedStart() {
@@ -188,7 +188,7 @@ public class DetailScreen : MonoBehaviour {
     buttonFlyOut = true;
     showLoadingText = true;
 
-    SimpleMission.SwitchToStartScreen();
+    ohtw5a85.v0773mf4();
   }
 
   void FlyInScrollButtons() {
@@ -211,28 +211,28 @@ public class DetailScreen : MonoBehaviour {
   void Update() {
     bool escapePressed = Input.GetKeyUp(KeyCode.Escape);
 
-    fps_display.update_in_game_time();
+    fps_display.u97cnn98();
 
-    GameSession.update();
-    PurchaseManager.update();
-    Notifications.update();
+    tu01pcmf.ycy12rqy();
+    GooglePlayStore.UpdateTransaction();
+    PlayGamesService.Poll();
     if (simple_lua_dialog != null)
       simple_lua_dialog.run_update();
     if (!PlayerRules.IsBusy()) {
       string error;
-      if (PlayerRules.confirmToBuy(out error)) {
-        SoundDirector.stop_all_ingame_sounds();
-        if (currentAircraft != null && CampaignAircraft.Contains(currentAircraft.id)) {
-          SimpleMission.SetInGameBoot(false);
+      if (GooglePlayStore.EndTransaction(out error)) {
+        mt2ziv7h.k5b7372k();
+        if (currentAircraft != null && g3i2g4x1.c8lwi8tc(currentAircraft)) {
+          ohtw5a85.SetInGameBoot(false);
           AircraftSelection.apply(currentAircraftIndex);
-          Common.ApplyLayout(true);
+          k8bta003.rl1u86vj(true);
           UpdateBuyMissileMode();
           SetInfoRect();
         } else {
-          MenuState.Restore();
+          ssp43133.cfv23a4k();
         }
-        SimpleMission.returnPending = true;
-        SimpleMission.inDialogMode = false;
+        ohtw5a85.v04233eg = true;
+        ohtw5a85.a6595g59 = false;
         try_to_stop_unity_when_not_paused(true);
         if (!String.IsNullOrEmpty(error)) {
           errorMessage = new ErrorMessage(error);
@@ -243,12 +243,12 @@ public class DetailScreen : MonoBehaviour {
         }
         LoadingText.reset();
       }
-      if (PurchaseManager.hasChanges && PlayerRules.HasPendingChanges()) {
-        MenuState.Refresh();
+      if (r2n56uca.t2q84f86 && GooglePlayStore.FinishRestore()) {
+        ssp43133.cfv23a4k();
         UpdateBuyMissileMode();
         SetInfoRect();
       }
-      MenuState.Refresh();
+      ssp43133.cfv23a4k();
 
       if (doDelayedLoading && start_button.fly_update_is_done()) {
         DelayedStart();
@@ -268,10 +268,10 @@ public class DetailScreen : MonoBehaviour {
           if (!loading) {
             loading = true;
             pop_old_plane_title();
-            SimpleMission.SetInGameBoot(false);
+            ohtw5a85.SetInGameBoot(false);
             if (fadeMusic)
               mx_audio.setMusicVolumeForLoading(0f);
-            SoundDirector.stop_all_sounds();
+            mt2ziv7h.nlb73x0n();
             StartCoroutine(LoadLevel());
           }
         } else if (fadeMusic) {
@@ -305,7 +305,7 @@ public class DetailScreen : MonoBehaviour {
           flyOutTimer -= Time.deltaTime;
       }
     }
-    fps_display.is_paused();
+    fps_display.thp5l6j3();
   }
 
   IEnumerator LoadLevel() {
@@ -314,12 +314,12 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void OnGUI() {
-    fps_display.update_in_game_time();
+    fps_display.u97cnn98();
 
     GUI.DrawTexture(bgRect, bg, ScaleMode.StretchToFill, false);
     if (!loading) {
       if (customSkin != null) {
-        SimpleMission.setTheme(customSkin);
+        ohtw5a85.unovapf7(customSkin);
         GUI.skin = customSkin;
       }
       if (dirStyle == null) {
@@ -331,12 +331,12 @@ public class DetailScreen : MonoBehaviour {
       if (currentAircraft != null) {
         DisplayDetailSheet();
         if (!buyMissileMode) {
-          if (AircraftUnlocks.IsUnlocked(currentAircraft)) {
+          if (r2n56uca.v7t8ty9g(currentAircraft.id)) {
             if (start_button.is_button(unlockIcon, unlockIconHi, true, false)) {
               StartMission();
             }
           }
-          else if (GameSession.can_unlock_with_cash_generically && PlayerRules.fightCanBeUnlockedWithCash()) {
+          else if (GooglePlayStore.IsStoreReady() && PlayerRules.fightCanBeUnlockedWithCash()) {
             if (PlayerRules.unlockCashPrice() == 0) {
               if (start_button.is_button(buyIcon, buyIconHi, true, false)) {
                 BuyAndStartMission();
@@ -356,9 +356,9 @@ public class DetailScreen : MonoBehaviour {
           loadingTransition = new LoadingTransition();
           currentAircraft = null;
           nextLevel = CampaignScreens.NextLevel();
-          MenuState.Suspend();
+          ssp43133.pmjkof2h();
           fadeMusic = true;
-          if (PlayerProfile.musicVolume <= 0f)
+          if (nc7324g8.j0i292z7 <= 0f)
             mx_audio.stopMusic();
         }
       }
@@ -384,20 +384,20 @@ public class DetailScreen : MonoBehaviour {
     if (closeSlide != null)
       closeSlide.OnGUI();
     if (showLoadingText) {
-      LoadingText.show(true);
+      tf07j63k.hgx3f9ko(true);
       if (loadingTransition != null && closeSlide != null && closeSlide.Closed)
         loadingTransition.begin();
     }
     if (lua_mod_menu_screen != null)
       lua_mod_menu_screen.show();
 
-    SimpleMission.OnGUI();
-    fps_display.is_paused();
+    ohtw5a85.OnGUI();
+    fps_display.thp5l6j3();
   }
 
   void CreateOutroScreen() {
-    GameSession.loadingScreenTexture = LoadingScreen.GetLoadingScreenTexture(currentAircraft);
-    closeSlide = new MenuScreenCloseSlide(GameSession.loadingScreenTexture, true);
+    tu01pcmf.h6qf9sxu = LoadingScreen.GetLoadingScreenTexture(currentAircraft);
+    closeSlide = new MenuScreenCloseSlide(tu01pcmf.h6qf9sxu, true);
   }
 
   void DisplayDetailSheet() {
@@ -419,7 +419,7 @@ public class DetailScreen : MonoBehaviour {
       r1.y += infoRowHeight;
       GUI.Label(r1, "Empty weight:");
       r2.y = r1.y;
-      GUI.Label(r2, ParseWeightString(currentAircraft.emptyWeight() * 2.204623) + " lb");
+      GUI.Label(r2, ParseWeightString(currentAircraft.emptyWeight * 2.204623) + " lb");
       r1.y += infoRowHeight;
       GUI.Label(r1, "Loaded weight:");
       double poundsLoadedWeight = currentAircraft.maxLoadedWeight * 2.204623;
@@ -430,14 +430,14 @@ public class DetailScreen : MonoBehaviour {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Total engine thrust:");
         r2.y = r1.y;
-        if (currentAircraft.hasAfterBurner)
+        if (currentAircraft.hasAfterburner)
           GUI.Label(r2, ParseWeightString(currentAircraft.maxThrust * 0.224808924) + " lbf dry, " + ParseWeightString(currentAircraft.afterburnerThrust * 0.224808924) + " lbf AB");
         else
           GUI.Label(r2, ParseWeightString(currentAircraft.maxThrust * 0.224808924) + " lbf");
         r1.y += infoRowHeight;
         GUI.Label(r1, "Thrust-to-weight ratio:");
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.thrustToWeight(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " at loaded weight");
+        GUI.Label(r2, hm6e70do.h5rt8h9v(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " at loaded weight");
       } else {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Total engine power:");
@@ -446,7 +446,7 @@ public class DetailScreen : MonoBehaviour {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Power-to-weight ratio:");
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.powerToWeight(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " hp/lb at loaded weight");
+        GUI.Label(r2, hm6e70do.qr6u8gt8(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " hp/lb at loaded weight");
       }
       r1.y += infoRowHeight;
       GUI.Label(r1, "Max speed");
@@ -475,11 +475,11 @@ public class DetailScreen : MonoBehaviour {
       r1.y += infoRowHeight;
       GUI.Label(r1, "Guns:");
       r2.y = r1.y;
-      GUI.Label(r2, AircraftStats.gunName(currentAircraft, 0));
+      GUI.Label(r2, hm6e70do.w71e5o08(currentAircraft, 0));
       if (currentAircraft.gunCount() > 1) {
         r1.y += infoRowHeight;
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.gunName(currentAircraft, 1));
+        GUI.Label(r2, hm6e70do.w71e5o08(currentAircraft, 1));
       }
 
       // MISSILES.
@@ -490,18 +490,18 @@ public class DetailScreen : MonoBehaviour {
         GUI.Label(r1, "Heat-seeking missiles:");
         r2.y = r1.y;
         if (AircraftHelpers.hasHeatSeekingMissiles(currentAircraft)) {
-          GUI.Label(r2, AircraftStats.missileName(currentAircraft, ri)); ++ri;
+          GUI.Label(r2, hm6e70do.s7i0or34(currentAircraft, ri)); ++ri;
         } else {
-          GUI.Label(r2, AircraftStats.missileName(null, 0));
+          GUI.Label(r2, hm6e70do.s7i0or34(null, 0));
         }
         r1.y += infoRowHeight;
         GUI.Label(r1, "Radar-guided missiles:");
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.missileName(currentAircraft, ri)); ++ri;
+        GUI.Label(r2, hm6e70do.s7i0or34(currentAircraft, ri)); ++ri;
         if (missileWeaponsCount > 2) {
           r1.y += infoRowHeight;
           r2.y = r1.y;
-          GUI.Label(r2, AircraftStats.weaponName(currentAircraft, ri));
+          GUI.Label(r2, hm6e70do.ygl29669(currentAircraft, ri));
         }
       } else {
         bool rocketDisplayed = false;
@@ -514,11 +514,11 @@ public class DetailScreen : MonoBehaviour {
           GUI.Label(r1, "Unguided rockets:");
           r2.y = r1.y;
           if (unguided) {
-            GUI.Label(r2, AircraftStats.missileName(currentAircraft, 0) + "s");
+            GUI.Label(r2, hm6e70do.s7i0or34(currentAircraft, 0) + "s");
           } else if (currentAircraft.rocketSalvo != null) {
-            GUI.Label(r2, AircraftStats.rocketName(currentAircraft) + "s");
+            GUI.Label(r2, hm6e70do.dt670x5k(currentAircraft) + "s");
           } else {
-            GUI.Label(r2, AircraftStats.noneText);
+            GUI.Label(r2, hm6e70do.i9vk09u6);
           }
         }
 
@@ -527,17 +527,17 @@ public class DetailScreen : MonoBehaviour {
           // Just using displayedMissiles to index here.
           int displayedMissiles = 0;
           foreach (string missileId in currentAircraft.missileIds) {
-            Missile missile = DataHelpers.atMaybe(missileId);
-            if (missile != null && Missiles.isTrueMissile(missile)) {
+            MissileType missile = MissileCatalog.FindByName(missileId);
+            if (missile != null && MissileGuidance.IsGuided(missile)) {
               r1.y += infoRowHeight;
-              if (Missiles.hasHarmSeek(missile))
+              if (MissileGuidance.IsTargetOfOpportunity(missile))
                 GUI.Label(r1, "Anti-radiation missiles:");
-              else if (Missiles.isAirToGround(missile))
+              else if (MissileGuidance.IsAirToGround(missile))
                 GUI.Label(r1, "Air-to-ground missiles:");
               else
                 GUI.Label(r1, "Air-to-air missiles:");
               r2.y = r1.y;
-              GUI.Label(r2, AircraftStats.weaponName(currentAircraft, displayedMissiles));
+              GUI.Label(r2, hm6e70do.ygl29669(currentAircraft, displayedMissiles));
               missileShown = true;
             }
             ++displayedMissiles;
@@ -548,14 +548,14 @@ public class DetailScreen : MonoBehaviour {
           r1.y += infoRowHeight;
           GUI.Label(r1, "Air-to-ground missiles:");
           r2.y = r1.y;
-          GUI.Label(r2, AircraftStats.noneText);
+          GUI.Label(r2, hm6e70do.i9vk09u6);
         }
       }
 
       r1.y += infoRowHeight;
       GUI.Label(r1, "Countermeasures:");
       r2.y = r1.y;
-      GUI.Label(r2, AircraftStats.countermeasures(currentAircraft));
+      GUI.Label(r2, hm6e70do.xv9tk259(currentAircraft));
 
       r1.y += infoRowHeight;
       GUI.Label(r1, "Mission Time:");
@@ -575,9 +575,9 @@ public class DetailScreen : MonoBehaviour {
     float infoRect1_left = pad; float infoRect1_WidthPx = widthPx * .42f;
     float infoRect2_left = pad + infoRect1_WidthPx; float infoRect2_widthPx = widthPx - infoRect1_WidthPx;
     // Map resolutions.
-    infoRect = Common.rectFromReferenceResolution(new Rect(pad, topPx, widthPx, textBoxHeightPx));
-    infoRect1 = Common.rectFromReferenceResolution(new Rect(infoRect1_left, topPx, infoRect1_WidthPx, textBoxHeightPx));
-    infoRect2 = Common.rectFromReferenceResolution(new Rect(infoRect2_left, topPx, infoRect2_widthPx, textBoxHeightPx));
+    infoRect = k8bta003.dg2s90ss(new Rect(pad, topPx, widthPx, textBoxHeightPx));
+    infoRect1 = k8bta003.dg2s90ss(new Rect(infoRect1_left, topPx, infoRect1_WidthPx, textBoxHeightPx));
+    infoRect2 = k8bta003.dg2s90ss(new Rect(infoRect2_left, topPx, infoRect2_widthPx, textBoxHeightPx));
   }
 
   string ParseWeightString(double pounds) {
@@ -609,10 +609,10 @@ public class DetailScreen : MonoBehaviour {
     recordAircraft();
   }
   void NextShip() {
-    SelectAircraft(AircraftList.NextIndex(currentAircraftIndex));
+    SelectAircraft(sxc1ihj3.l188onuz(currentAircraftIndex));
   }
   void PreviousShip() {
-    SelectAircraft(AircraftList.PreviousIndex(currentAircraftIndex));
+    SelectAircraft(sxc1ihj3.uduracpb(currentAircraftIndex));
   }
   void recordAircraft() {
     if (currentAircraft != null) {
@@ -625,37 +625,37 @@ public class DetailScreen : MonoBehaviour {
   }
   void pop_old_plane_title() {
     if (pushedOldPlayerAircraftForMode && !String.IsNullOrEmpty(currentAircraftId_forMode)) {
-      PlayerProfile.SetString("PlayerAircraft", currentAircraftId_forMode);
-      PlayerProfile.trySavingProfile();
+      nc7324g8.vdu0821m("PlayerAircraft", currentAircraftId_forMode);
+      nc7324g8.wd717cay();
     }
     currentAircraftId_forMode = null;
     pushedOldPlayerAircraftForMode = false;
   }
   void GoToAircraft() {
     if (currentAircraftIndex != -1) {
-      currentAircraft = AircraftList.AtIndex(currentAircraftIndex);
-      PlayerProfile.last_used_aircraft = currentAircraftIndex;
+      currentAircraft = sxc1ihj3.cvsv677p(currentAircraftIndex);
+      nc7324g8.za65sd42 = currentAircraftIndex;
     }
   }
   void StartMission() {
-    SimpleMission.SwitchToNextScreen(currentAircraft.id);
+    ohtw5a85.SwitchToNextScreen(currentAircraft.id);
     UpdateBuyMissileMode();
   }
   void BuyAndStartMission() {
-    SimpleMission.SwitchToStartScreen();
-    SimpleMission.returnPending = false;
-    SimpleMission.inDialogMode = true;
-    SoundDirector.stop_all_sounds();
+    ohtw5a85.v0773mf4();
+    ohtw5a85.v04233eg = false;
+    ohtw5a85.a6595g59 = true;
+    mt2ziv7h.nlb73x0n();
     if (simple_lua_dialog == null) {
       simple_lua_dialog = new SimpleLuaDialog();
     }
-    MenuState.Suspend();
-    PlayerRules.attemptToBuy(currentAircraft.id);
+    ssp43133.pmjkof2h();
+    GooglePlayStore.StartTransaction(currentAircraft.id);
   }
   void UpdateBuyMissileMode() {
       bool val = false;
       if (currentAircraft != null) {
-        val = GameConfig.IsCampaignMode() || CampaignAircraft.Contains(currentAircraft.id);
+        val = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
         start_button.ResetTextures();
         back_button.ResetTextures();
       }
@@ -663,11 +663,11 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void DrawLevelRequirementBox() {
-    if (currentAircraft != null && !buyMissileMode && GameConfig.playerLevel < currentAircraft.requiredLevel) {
+    if (currentAircraft != null && !buyMissileMode && fyb60f0o.x628j359 < currentAircraft.requiredLevel) {
       Color oldColor = GUI.color;
       float boxWidth = 59f;
       float boxHeight = 24f;
-      Rect box = Common.rectFromReferenceResolution(new Rect(475f - boxWidth, 251f - boxHeight - 2f, boxWidth, boxHeight));
+      Rect box = k8bta003.dg2s90ss(new Rect(475f - boxWidth, 251f - boxHeight - 2f, boxWidth, boxHeight));
       GUI.color = Color.yellow;
       GUI.DrawTexture(box, whiteTexture, ScaleMode.StretchToFill);
       GUI.color = oldColor;

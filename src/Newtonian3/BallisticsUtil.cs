@@ -183,6 +183,11 @@ namespace ValleRa {
 		public static bool IsTargetOfOpportunity (MissileType missile) {
 			return missile.guidance == MissileType.GuidanceType.TargetOfOpportunity;
 		}
+
+		// Command, lock-on-after-launch and target-of-opportunity guidance steer the air-to-ground missiles
+		public static bool IsAirToGround (MissileType missile) {
+			return missile.guidance == MissileType.GuidanceType.Command || IsLockOnAfterLaunch(missile) || IsTargetOfOpportunity(missile);
+		}
 		
 		public static bool IsPassive (MissileType missile) {
 			return missile.guidance == MissileType.GuidanceType.None || missile.guidance == MissileType.GuidanceType.Infrared ||

@@ -403,6 +403,22 @@ namespace ValleRa
         public Vector3D[] r5urwj9y { get { return contactPoints; } set { contactPoints = value; } }
         public int c29za9hj { get { return variant; } set { variant = value; } }
 
+        public string id { get { return w644g5m0; } }
+        public int crewSeats { get { return crewCount; } }
+        public double maxLoadedWeight { get { return grossWeight; } }
+        public PropellerSpec engineSpec { get { return propeller; } }
+        public double maxThrust { get { return militaryThrust; } }
+        public double machLimitAtAlt { get { return hgm65956; } }
+        public double maxSLSpeed { get { return topSpeed; } }
+        public double maxGameAltitude { get { return serviceCeiling; } }
+        public double maxGForce { get { return maxLoadFactor; } }
+        public int gunCount() { return GetStationCount(); }
+        public int missilesCount() { return GetEngineSlotCount(); }
+        public string rocketSalvo { get { return cargoType; } }
+        public string[] missileIds { get { return engineIds; } }
+        public double missionTime { get { return cewt4ou1; } }
+        public int requiredLevel { get { return b14l5e81; } }
+
         protected liqp5wia() : base(u1197ex3.u13v0x2a.ltdq7312)
         {
         }
@@ -1514,6 +1530,7 @@ namespace ValleRa
             public double staticThrust;
             public double o7029511 { get { return power; } set { power = value; } }
             public double wi561m4o { get { return staticThrust; } set { staticThrust = value; } }
+            public double power_watts { get { return power; } }
         }
     }
 }

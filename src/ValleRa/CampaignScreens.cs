@@ -1,0 +1,11 @@
+namespace ValleRa
+{
+	/// <summary>The screens of the campaign: its missions fly in the scene of the campaign's theatre.</summary>
+	public static class CampaignScreens
+	{
+		public static string NextLevel()
+		{
+			return fyb60f0o.anj05s6o;
+		}
+	}
+}

@@ -1,0 +1,58 @@
+using UnityEngine;
+
+namespace ValleRa
+{
+	/// <summary>The dialog that unlocks an aircraft for keys, drawn over the detail screen until the player answers or backs out.</summary>
+	public class UnlockWithCashDialog
+	{
+		private readonly string aircraftId;
+		private readonly int price;
+		private readonly string message;
+		private readonly bool canUnlock;
+		private bool done;
+
+		public UnlockWithCashDialog(string AircraftId, int Price, string Message, bool CanUnlock)
+		{
+			aircraftId = AircraftId;
+			price = Price;
+			message = Message;
+			canUnlock = CanUnlock;
+		}
+
+		public void Cancel()
+		{
+			done = true;
+		}
+
+		public bool IsDone()
+		{
+			return done;
+		}
+
+		public void Show()
+		{
+			if (done)
+			{
+				return;
+			}
+			GUI.Box(k8bta003.dg2s90ss(new Rect(90f, 100f, 300f, 120f)), message);
+			if (!canUnlock)
+			{
+				done = GUI.Button(k8bta003.dg2s90ss(new Rect(180f, 170f, 120f, 40f)), "OK");
+			}
+			else if (GUI.Button(k8bta003.dg2s90ss(new Rect(110f, 170f, 120f, 40f)), "Unlock"))
+			{
+				if (ohtw5a85.pj1h755d(aircraftId, true))
+				{
+					fyb60f0o.SpendKeys(price);
+					fyb60f0o.Save();
+				}
+				done = true;
+			}
+			else
+			{
+				done = GUI.Button(k8bta003.dg2s90ss(new Rect(250f, 170f, 120f, 40f)), "Cancel");
+			}
+		}
+	}
+}
