@@ -24,14 +24,6 @@ namespace ValleRa
 
 		public static int iy5tz449 { get { return record.iy5tz449; } set { record.iy5tz449 = value; } }
 
-		public static bool eab6m6a7 { get { return record.eab6m6a7; } set { record.eab6m6a7 = value; } }
-
-		//the campaign's year limit holds unless the player lifts it: the listed aircraft then all fly in the campaign:
-		public static bool IsCampaignMode()
-		{
-			return !nc7324g8.yne0p64g(nc7324g8.ppve354m);
-		}
-
 		//loads the profile from its stored text; a missing, short or tampered record gives a new profile:
 		public static void y39c1680(string text)
 		{
@@ -70,6 +62,12 @@ namespace ValleRa
 		{
 			record.j82om0zd += keys;
 			record.quk6jzny -= keys;
+		}
+
+		//the campaign's year limit holds unless the player lifts it: the listed aircraft then all fly in the campaign:
+		public static bool IsCampaignMode()
+		{
+			return !nc7324g8.yne0p64g(nc7324g8.ppve354m);
 		}
 	}
 }

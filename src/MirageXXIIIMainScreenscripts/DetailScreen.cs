@@ -25,10 +25,10 @@ public class DetailScreen : MonoBehaviour {
   public Texture2D levelIcon;
   public Texture2D keyIcon;
   public Texture2D lockedIcon2;
-  FlyingButton start_button;
-  FlyingButton back_button;
-  FlyingButton left_button;
-  FlyingButton right_button;
+  js0a516a start_button;
+  js0a516a back_button;
+  js0a516a left_button;
+  js0a516a right_button;
   Rect bgRect;
   Rect infoRect;
   Rect infoRect1;
@@ -50,8 +50,8 @@ public class DetailScreen : MonoBehaviour {
   UnlockWithCashDialog unlockDialog;
   ErrorMessage errorMessage;
   LoadingTransition loadingTransition;
-  SimpleLuaDialog simple_lua_dialog;
-  LuaMenuScreen lua_mod_menu_screen;
+  nwpxiu24 simple_lua_dialog;
+  m652k0p9 lua_mod_menu_screen;
   static k6dgk1pl fps_display;
   float flyOutTimer = 1.0f;
 
@@ -119,25 +119,25 @@ public class DetailScreen : MonoBehaviour {
       float right_icon_dest_x = k8bta003.ReferenceWidth;
       float right_icon_dest_y = pad;
 
-      start_button = new FlyingButton(
+      start_button = new js0a516a(
         startIcon,          startIconHi,     bg_h, bg_h,
         TextAnchor.LowerRight,
-        new Layout.Point(backIcon_startX, backIcon_startY)
+        new bsgyeg91.t4uh08f0(backIcon_startX, backIcon_startY)
       );
-      back_button = new FlyingButton(
+      back_button = new js0a516a(
         backIcon,           backIconHi,      bg_h, bg_h,
         TextAnchor.LowerLeft,
-        new Layout.Point(icon_pad, backIcon_destY)
+        new bsgyeg91.t4uh08f0(icon_pad, backIcon_destY)
       );
-      left_button = new FlyingButton(
+      left_button = new js0a516a(
         leftIcon,           leftIconHi,      bg_h, bg_h,
         TextAnchor.MiddleLeft,
-        new Layout.Point(left_icon_dest_x, left_icon_dest_y)
+        new bsgyeg91.t4uh08f0(left_icon_dest_x, left_icon_dest_y)
       );
-      right_button = new FlyingButton(
+      right_button = new js0a516a(
         rightIcon,          rightIconHi,     bg_h, bg_h,
         TextAnchor.MiddleRight,
-        new Layout.Point(right_icon_dest_x, right_icon_dest_y)
+        new bsgyeg91.t4uh08f0(right_icon_dest_x, right_icon_dest_y)
       );
     }
     bool displayFullList = nc7324g8.yne0p64g("DisplayFullList");
@@ -159,30 +159,30 @@ public class DetailScreen : MonoBehaviour {
     ohtw5a85.ReturnScreenLevel = "DetailScreen";
 
     if (!fyb60f0o.eab6m6a7) {
-      lua_mod_menu_screen = new LuaMenuScreen();
+      lua_mod_menu_screen = new m652k0p9();
     }
     fps_display.thp5l6j3();
   }
 
   void DelayedStart() {
     doDelayedLoading = false;
-    mx_audio.crossFade("MenuMusic");
+    ledrkh9r.avd09tz8("MenuMusic");
     Resources.UnloadUnusedAssets();
   }
 
   void FlyOnAllButtons() {
-    start_button.fly_on();
-    back_button.fly_on();
-    left_button.fly_on();
-    right_button.fly_on();
+    start_button.pie3ifdq();
+    back_button.pie3ifdq();
+    left_button.pie3ifdq();
+    right_button.pie3ifdq();
     selectableAircraftIcon.fly_on();
   }
 
   void FlyOutAllButtons() {
-    start_button.fly_off();
-    back_button.fly_off();
-    left_button.fly_off();
-    right_button.fly_off();
+    start_button.loi5z589();
+    back_button.loi5z589();
+    left_button.loi5z589();
+    right_button.loi5z589();
     selectableAircraftIcon.fly_off();
 
     buttonFlyOut = true;
@@ -194,17 +194,17 @@ public class DetailScreen : MonoBehaviour {
   void FlyInScrollButtons() {
     // These scroll buttons fly from off-screen.
     left_button.putOffScreen();
-    left_button.fly_on();
+    left_button.pie3ifdq();
     right_button.putOffScreen();
-    right_button.fly_on();
+    right_button.pie3ifdq();
   }
 
   bool AllButtonsOffScreen() {
     return
-      start_button.isOffScreen() &&
-      left_button.isOffScreen() &&
-      right_button.isOffScreen() &&
-      back_button.isOffScreen()
+      start_button.b5669665() &&
+      left_button.b5669665() &&
+      right_button.b5669665() &&
+      back_button.b5669665()
     ;
   }
 
@@ -217,7 +217,7 @@ public class DetailScreen : MonoBehaviour {
     GooglePlayStore.UpdateTransaction();
     PlayGamesService.Poll();
     if (simple_lua_dialog != null)
-      simple_lua_dialog.run_update();
+      simple_lua_dialog.vzh79k6x();
     if (!PlayerRules.IsBusy()) {
       string error;
       if (GooglePlayStore.EndTransaction(out error)) {
@@ -237,7 +237,7 @@ public class DetailScreen : MonoBehaviour {
         if (!String.IsNullOrEmpty(error)) {
           errorMessage = new ErrorMessage(error);
           if (simple_lua_dialog == null) {
-            simple_lua_dialog = new SimpleLuaDialog();
+            simple_lua_dialog = new nwpxiu24();
             simple_lua_dialog.record_state_if_in_add_to_queue_mode();
           }
         }
@@ -250,7 +250,7 @@ public class DetailScreen : MonoBehaviour {
       }
       ssp43133.cfv23a4k();
 
-      if (doDelayedLoading && start_button.fly_update_is_done()) {
+      if (doDelayedLoading && start_button.pbu4s97r()) {
         DelayedStart();
       }
 
@@ -270,13 +270,13 @@ public class DetailScreen : MonoBehaviour {
             pop_old_plane_title();
             ohtw5a85.SetInGameBoot(false);
             if (fadeMusic)
-              mx_audio.setMusicVolumeForLoading(0f);
+              ledrkh9r.j2a9b504(0f);
             mt2ziv7h.nlb73x0n();
             StartCoroutine(LoadLevel());
           }
         } else if (fadeMusic) {
           // The music fades out while the buttons fly away.
-          mx_audio.setMusicVolumeForLoading(flyOutTimer);
+          ledrkh9r.j2a9b504(flyOutTimer);
         }
       }
 
@@ -293,10 +293,10 @@ public class DetailScreen : MonoBehaviour {
         }
 
         // These get updated all of the time.
-        start_button.update();
-        back_button.update();
-        left_button.update();
-        right_button.update();
+        start_button.d8812s4m();
+        back_button.d8812s4m();
+        left_button.d8812s4m();
+        right_button.d8812s4m();
         selectableAircraftIcon.update();
         if (closeSlide != null)
           closeSlide.Update(Time.deltaTime);
@@ -332,25 +332,25 @@ public class DetailScreen : MonoBehaviour {
         DisplayDetailSheet();
         if (!buyMissileMode) {
           if (r2n56uca.v7t8ty9g(currentAircraft.id)) {
-            if (start_button.is_button(unlockIcon, unlockIconHi, true, false)) {
+            if (start_button.gpt4ba7u(unlockIcon, unlockIconHi, true, false)) {
               StartMission();
             }
           }
           else if (GooglePlayStore.IsStoreReady() && PlayerRules.fightCanBeUnlockedWithCash()) {
             if (PlayerRules.unlockCashPrice() == 0) {
-              if (start_button.is_button(buyIcon, buyIconHi, true, false)) {
+              if (start_button.gpt4ba7u(buyIcon, buyIconHi, true, false)) {
                 BuyAndStartMission();
               }
             } else {
-              start_button.is_button(lockIcon, null, false, false);
+              start_button.gpt4ba7u(lockIcon, null, false, false);
             }
           }
-          else if (start_button.is_button(lockIcon, lockIcon, true == true/*no unneeded warn*/ && unlockDialog == null, false)) {
+          else if (start_button.gpt4ba7u(lockIcon, lockIcon, true == true/*no unneeded warn*/ && unlockDialog == null, false)) {
             UnlockWithCash.Prepare(currentAircraft);
             unlockDialog = UnlockWithCash.CreateDialog(currentAircraft);
           }
           DrawLevelRequirementBox();
-        } else if (start_button.is_button(true, false)) {
+        } else if (start_button.obbn4y82(true, false)) {
           FlyOutAllButtons();
           CreateOutroScreen();
           loadingTransition = new LoadingTransition();
@@ -359,7 +359,7 @@ public class DetailScreen : MonoBehaviour {
           ssp43133.pmjkof2h();
           fadeMusic = true;
           if (nc7324g8.j0i292z7 <= 0f)
-            mx_audio.stopMusic();
+            ledrkh9r.v0g8981s();
         }
       }
 
@@ -371,13 +371,13 @@ public class DetailScreen : MonoBehaviour {
       if (right_button.is_button(dirStyle, true, false)) {
         NextShip();
       }
-      if (back_button.is_button(true, false)) {
+      if (back_button.obbn4y82(true, false)) {
         FlyOutAllButtons();
         nextLevel = "MainScreen";
       }
       selectableAircraftIcon.render(currentAircraft);
       if (simple_lua_dialog != null)
-        simple_lua_dialog.show();
+        simple_lua_dialog.hks6857f();
       if (unlockDialog != null)
         unlockDialog.Show();
     }
@@ -389,7 +389,7 @@ public class DetailScreen : MonoBehaviour {
         loadingTransition.begin();
     }
     if (lua_mod_menu_screen != null)
-      lua_mod_menu_screen.show();
+      lua_mod_menu_screen.b58dp7iz();
 
     ohtw5a85.OnGUI();
     fps_display.thp5l6j3();
@@ -560,7 +560,7 @@ public class DetailScreen : MonoBehaviour {
       r1.y += infoRowHeight;
       GUI.Label(r1, "Mission Time:");
       r2.y = r1.y;
-      GUI.Label(r2, DateTimeUtils.formatDuration(currentAircraft.missionTime));
+      GUI.Label(r2, wvij2qz2.on252611(currentAircraft.missionTime));
     }
   }
 
@@ -647,7 +647,7 @@ public class DetailScreen : MonoBehaviour {
     ohtw5a85.a6595g59 = true;
     mt2ziv7h.nlb73x0n();
     if (simple_lua_dialog == null) {
-      simple_lua_dialog = new SimpleLuaDialog();
+      simple_lua_dialog = new nwpxiu24();
     }
     ssp43133.pmjkof2h();
     GooglePlayStore.StartTransaction(currentAircraft.id);
@@ -656,8 +656,8 @@ public class DetailScreen : MonoBehaviour {
       bool val = false;
       if (currentAircraft != null) {
         val = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
-        start_button.ResetTextures();
-        back_button.ResetTextures();
+        start_button.dq8b297j();
+        back_button.dq8b297j();
       }
       buyMissileMode = val;
   }
