@@ -21,5 +21,10 @@ namespace ValleRa
 		{
 			gww3t0l5("Loading...", 0);
 		}
+
+		/// <summary>Starts the loading text over: it is drawn afresh each frame and keeps nothing from one to the next.</summary>
+		public static void reset()
+		{
+		}
 	}
 }

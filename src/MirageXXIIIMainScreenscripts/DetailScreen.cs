@@ -241,7 +241,7 @@ public class DetailScreen : MonoBehaviour {
             simple_lua_dialog.record_state_if_in_add_to_queue_mode();
           }
         }
-        LoadingText.reset();
+        tf07j63k.reset();
       }
       if (r2n56uca.t2q84f86 && GooglePlayStore.FinishRestore()) {
         ssp43133.cfv23a4k();
@@ -403,8 +403,8 @@ public class DetailScreen : MonoBehaviour {
   void DisplayDetailSheet() {
     if (currentAircraft != null) {
       GUI.Box(infoRect, AircraftHelpers.getAircraftDescription(currentAircraft)); // box
-      float infoRowHeight = Common.height_from_reference_resolution_11_16_scale(15);
-      float halfWidth = Common.width_from_reference_resolution_11_16_scale(5);
+      float infoRowHeight = k8bta003.dg2s90ss(new Rect(0f, 0f, 0f, 15f)).height;
+      float halfWidth = k8bta003.AdjustX(5f);
       Rect r1 = new Rect(infoRect1.x, infoRect1.y,
         infoRect1.width, infoRect1.height);
       Rect r2 = new Rect(infoRect2.x, infoRect2.y,
