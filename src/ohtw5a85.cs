@@ -101,18 +101,5 @@ namespace ValleRa
 			nc7324g8.n1tq9104(r2n56uca.o8wuvx87());
 			nc7324g8.wd717cay();
 		}
-
-		/// <summary>Flies a mission outside the campaign: the aircraft named becomes the player's, and the mission's scene loads.</summary>
-		public static void SwitchToNextScreen(string Id)
-		{
-			AircraftSelection.apply(sxc1ihj3.c65dj7tj(Id));
-			Application.LoadLevelAsync(CampaignScreens.NextLevel());
-		}
-
-		/// <summary>Sets whether the next scene boots into a mission in flight; the menus load theirs from outside one.</summary>
-		public static void SetInGameBoot(bool InGame)
-		{
-			tu01pcmf.hu973f17 = InGame;
-		}
 	}
 }
