@@ -186,7 +186,7 @@ namespace ValleRa {
 
 		// Command, lock-on-after-launch and target-of-opportunity guidance steer the air-to-ground missiles
 		public static bool IsAirToGround (MissileType missile) {
-			return missile.guidance == MissileType.GuidanceType.Command || IsLockOnAfterLaunch(missile) || IsTargetOfOpportunity(missile);
+			return r557r32x(missile) || IsLockOnAfterLaunch(missile) || IsTargetOfOpportunity(missile);
 		}
 		
 		public static bool IsPassive (MissileType missile) {
