@@ -13,9 +13,19 @@ namespace UnityEngine
 			this.a = a;
 		}
 
+		public static Color black
+		{
+			get { return new Color(0f, 0f, 0f, 1f); }
+		}
+
 		public static Color white
 		{
 			get { return new Color(1f, 1f, 1f, 1f); }
+		}
+
+		public static Color yellow
+		{
+			get { return new Color(1f, 0.92f, 0.016f, 1f); }
 		}
 	}
 }
