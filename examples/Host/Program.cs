@@ -3,6 +3,7 @@
 //
 //   dotnet run --project examples/Host -- InitScreen [--offline] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE]
 //   dotnet run --project examples/Host -- DebriefScreen [--failed] [--premium] [--share-replay] [--tap NAME@SECONDS]... [options above]
+//   dotnet run --project examples/Host -- DetailScreen [--all-years] [--level N] [--keys N] [--tap NAME@SECONDS]... [options above]
 //
 // DebriefScreen: the game starts at InitScreen as always; where it asks for the main screen, which the project has no
 // script for, the host stands in for the main screen, the detail screen and the mission: it leaves the mission's result
@@ -13,6 +14,13 @@
 // --tap NAME@S     S seconds into the debrief the player taps the button whose texture is NAME, or "screen", or "back"
 //                  (the back key), or "pause" (the game goes to the background and is back on the next frame); without
 //                  --tap, acceptIcon at 8 s.
+//
+// DetailScreen: the game starts at InitScreen as always; where it asks for the main screen, the host stands in for the
+// main screen and opens the detail screen. --tap works as above (without it: rightIcon at 2 s, leftIcon at 3 s, startIcon
+// at 4 s); the dialog's buttons are named by their text.
+// --all-years      the "DisableYearLimit" setting is on: the list holds the aircraft of every year;
+// --level N        the loaded profile has reached level N, and
+// --keys N         holds N keys, as earlier missions leave it.
 //
 // --offline        no network;
 // --sign-in-fails  Play Games refuses the sign-in;
@@ -38,6 +46,7 @@ static class Program
 	{
 		scenes["InitScreen"] = BuildInitScreen;
 		scenes["DebriefScreen"] = BuildDebriefScreen;
+		scenes["DetailScreen"] = BuildDetailScreen;
 
 		string scene = args.Length > 0 && !args[0].StartsWith("--") ? args[0] : "InitScreen";
 		ValleRa.t1gkv909 mission = null;
@@ -47,10 +56,16 @@ static class Program
 			mission = Mission(HasFlag(args, "--failed"));
 			scene = "InitScreen";
 		}
+		string standIn = null;
+		if (scene == "DetailScreen")
+		{
+			standIn = scene;
+			scene = "InitScreen";
+		}
 		List<string> taps = Options(args, "--tap");
 		if (taps.Count == 0)
 		{
-			taps.Add("acceptIcon@8");
+			taps.AddRange(standIn != null ? new string[] { "rightIcon@2", "leftIcon@3", "startIcon@4" } : new string[] { "acceptIcon@8" });
 		}
 		if (HasFlag(args, "--share-replay"))
 		{
@@ -79,6 +94,22 @@ static class Program
 			{
 				ValleRa.fyb60f0o.eab6m6a7 = true;
 			}
+			if (scene == "InitScreen" && standIn != null)
+			{
+				ValleRa.nc7324g8.x3ssz2a8("DisableYearLimit", HasFlag(args, "--all-years"));
+				ValleRa.fyb60f0o.x628j359 = int.Parse(Option(args, "--level") ?? "0");
+				ValleRa.fyb60f0o.quk6jzny = int.Parse(Option(args, "--keys") ?? "1");
+			}
+			if (scene == "DetailScreen")
+			{
+				List<string> listed = new List<string>();
+				for (int index = 0; index < ValleRa.sxc1ihj3.g435vh08(); index++)
+				{
+					listed.Add(ValleRa.sxc1ihj3.se6x990v(ValleRa.sxc1ihj3.mmxuavk0(index)));
+				}
+				Console.WriteLine("aircraft listed (campaign year " + ValleRa.fyb60f0o.r1q73t6d + "): " + string.Join(", ", listed));
+				PrintProfile("on the detail screen");
+			}
 			if (scene == "InitScreen")
 			{
 				Console.WriteLine("player: " + (ValleRa.nc7324g8.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.sxc1ihj3.se6x990v(ValleRa.nc7324g8.za65sd42)
@@ -102,7 +133,7 @@ static class Program
 					Send("OnApplicationFocus", true);
 					resumeNext = false;
 				}
-				foreach (string tap in scene == "DebriefScreen" ? taps : new List<string>())
+				foreach (string tap in scene != "InitScreen" ? taps : new List<string>())
 				{
 					string[] parts = tap.Split('@');
 					if ((int)(float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture) / FrameTime) == frame)
@@ -163,7 +194,28 @@ static class Program
 					Console.WriteLine("replay shared: \"" + ValleRa.jopy7jv9.Title + "\", \"" + ValleRa.jopy7jv9.Description + "\"");
 				}
 			}
+			if (scene == "DetailScreen")
+			{
+				PrintProfile("after the detail screen");
+				List<string> owned = new List<string>();
+				for (int index = 0; index < ValleRa.sxc1ihj3.f7200dak(); index++)
+				{
+					if (ValleRa.r2n56uca.sd6lls1q(index))
+					{
+						owned.Add(ValleRa.sxc1ihj3.se6x990v(index));
+					}
+				}
+				Console.WriteLine("owned: " + string.Join(", ", owned) + "; \"PlayerAircraft\": " + PlayerPrefs.GetString("PlayerAircraft"));
+			}
 			scene = Application.levelRequested;
+			if (scene == "MainScreen" && standIn != null)
+			{
+				Console.WriteLine(string.Format("== at {0:0.00} s scene \"MainScreen\" requested: the host opens the {1} in its place", Time.time, standIn));
+				Application.levelLoad.isDone = true;
+				scene = standIn;
+				standIn = null;
+				continue;
+			}
 			if (!scenes.ContainsKey(scene) && mission != null)
 			{
 				Console.WriteLine(string.Format("== at {0:0.00} s scene \"{1}\" requested: the host flies a mission in its place ({2}, {3} kills, score {4})", Time.time, scene,
@@ -203,15 +255,29 @@ static class Program
 	static void BuildDebriefScreen()
 	{
 		new GameObject("StarSound").AddComponent<AudioSource>().clip = Blank<AudioClip>("StarSound");
-		DebriefScreen screen = new GameObject("DebriefScreen").AddComponent<DebriefScreen>();
-		foreach (FieldInfo field in typeof(DebriefScreen).GetFields())
+		Blanks(new GameObject("DebriefScreen").AddComponent<DebriefScreen>());
+	}
+
+	// Scene "DetailScreen": the aircraft detail screen with its textures (blank here).
+	static void BuildDetailScreen()
+	{
+		Blanks(new GameObject("DetailScreen").AddComponent<DetailScreen>());
+	}
+
+	// Gives a screen its textures and skin, blank, under the names of its fields.
+	static void Blanks(MonoBehaviour screen)
+	{
+		foreach (FieldInfo field in screen.GetType().GetFields())
 		{
 			if (field.FieldType == typeof(Texture2D))
 			{
 				field.SetValue(screen, Blank<Texture2D>(field.Name));
 			}
+			else if (field.FieldType == typeof(GUISkin))
+			{
+				field.SetValue(screen, Blank<GUISkin>(field.Name));
+			}
 		}
-		screen.customSkin = Blank<GUISkin>("customSkin");
 	}
 
 	// A mission in the campaign's first year, flown in the F-100A, as the mission scene leaves its result.

@@ -10,13 +10,19 @@ namespace ValleRa.Tests
 	[Collection("Profile")]
 	public class DebriefTests
 	{
-		// The game starts on a new device (InitScreen), then a campaign mission in the F-100A leaves its result. A new process
-		// has not disabled the store, as an earlier start without network does for the rest of the process.
-		internal static t1gkv909 Fly(int kills, int score, bool killed)
+		// The game starts on a new device (InitScreen). A new process has not disabled the store, as an earlier start without
+		// network does for the rest of the process.
+		internal static void StartNewDevice()
 		{
 			typeof(GooglePlayStore).GetField("isDisabled", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, false);
 			StartTests.StartAgain(false);
 			StartTests.RunInitScreen(-1, 2f);
+		}
+
+		// The game starts on a new device, then a campaign mission in the F-100A leaves its result.
+		internal static t1gkv909 Fly(int kills, int score, bool killed)
+		{
+			StartNewDevice();
 			t1gkv909 result = new t1gkv909();
 			result.f76qcvef = sxc1ihj3.s1b6zns0("F-100A");
 			result.feu2zw31 = kills;
@@ -28,17 +34,23 @@ namespace ValleRa.Tests
 			return result;
 		}
 
-		// Runs scene "DebriefScreen" as the engine does, ten frames a second, until it asks for a scene (at most 30 s). A tap
-		// "name@frame" taps on that frame the button whose texture is name, the screen ("screen"), the back key ("back"), or
-		// sends the game to the background and back ("pause"). Returns what each frame drew; the log holds what the stand-ins did.
+		// Runs scene "DebriefScreen" as Run does.
 		internal static List<string> RunDebrief(params string[] taps)
 		{
 			GameObject.all.RemoveAll(delegate(GameObject gameObject) { return !gameObject.keptOnLoad; });
 			Application.levelRequested = null;
 			NativeCallbacks.log.Clear();
 			new GameObject("StarSound").AddComponent<AudioSource>().clip = new AudioClip();
-			DebriefScreen screen = new GameObject("DebriefScreen").AddComponent<DebriefScreen>();
-			foreach (FieldInfo field in typeof(DebriefScreen).GetFields())
+			return Run(new GameObject("DebriefScreen").AddComponent<DebriefScreen>(), taps);
+		}
+
+		// Runs a scene's screen, its textures blank, as the engine does, ten frames a second, until it asks for a scene (at most
+		// 30 s). A tap "name@frame" taps on that frame the button whose texture is name, the screen ("screen"), the back key
+		// ("back"), or sends the game to the background and back ("pause"). Returns what each frame drew; the log holds what the
+		// stand-ins did.
+		internal static List<string> Run(MonoBehaviour screen, params string[] taps)
+		{
+			foreach (FieldInfo field in screen.GetType().GetFields())
 			{
 				if (field.FieldType == typeof(Texture2D))
 				{
@@ -80,12 +92,12 @@ namespace ValleRa.Tests
 			return frames;
 		}
 
-		private static void Lifecycle(DebriefScreen screen)
+		private static void Lifecycle(MonoBehaviour screen)
 		{
 			foreach (object[] message in new object[][] { new object[] { "OnApplicationFocus", false }, new object[] { "OnApplicationPause", true },
 				new object[] { "OnApplicationPause", false }, new object[] { "OnApplicationFocus", true } })
 			{
-				typeof(DebriefScreen).GetMethod((string)message[0], BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { message[1] });
+				screen.GetType().GetMethod((string)message[0], BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, new object[] { message[1] });
 			}
 		}
 

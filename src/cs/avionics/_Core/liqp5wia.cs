@@ -416,7 +416,7 @@ namespace ValleRa
         public int missilesCount() { return GetEngineSlotCount(); }
         public string rocketSalvo { get { return cargoType; } }
         public string[] missileIds { get { return engineIds; } }
-        public int missionTime { get { return (int)(cewt4ou1 * 1000.0); } }
+        public int missionTime { get { return (int)(l5oxt2u5 * 60000.0); } }
         public int requiredLevel { get { return b14l5e81; } }
 
         protected liqp5wia() : base(u1197ex3.u13v0x2a.ltdq7312)
