@@ -94,11 +94,17 @@ static class Program
 			{
 				ValleRa.fyb60f0o.eab6m6a7 = true;
 			}
-			if (scene == "InitScreen" && standIn != null)
+			if (scene == "InitScreen" && HasFlag(args, "--all-years"))
 			{
-				ValleRa.nc7324g8.x3ssz2a8("DisableYearLimit", HasFlag(args, "--all-years"));
-				ValleRa.fyb60f0o.x628j359 = int.Parse(Option(args, "--level") ?? "0");
-				ValleRa.fyb60f0o.quk6jzny = int.Parse(Option(args, "--keys") ?? "1");
+				ValleRa.nc7324g8.x3ssz2a8("DisableYearLimit", true);
+			}
+			if (scene == "InitScreen" && Option(args, "--level") != null)
+			{
+				ValleRa.fyb60f0o.x628j359 = int.Parse(Option(args, "--level"));
+			}
+			if (scene == "InitScreen" && Option(args, "--keys") != null)
+			{
+				ValleRa.fyb60f0o.quk6jzny = int.Parse(Option(args, "--keys"));
 			}
 			if (scene == "DetailScreen")
 			{
