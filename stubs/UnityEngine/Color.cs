@@ -25,7 +25,7 @@ namespace UnityEngine
 
 		public static Color yellow
 		{
-			get { return new Color(1f, 0.92f, 0.016f, 1f); }
+			get { return new Color(1f, 1f, 0f, 1f); }
 		}
 	}
 }

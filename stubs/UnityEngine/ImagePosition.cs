@@ -3,9 +3,6 @@ namespace UnityEngine
 {
 	public enum ImagePosition
 	{
-		ImageLeft,
-		ImageAbove,
-		ImageOnly,
-		TextOnly
+		ImageOnly
 	}
 }

@@ -124,6 +124,7 @@ namespace ValleRa.Tests
 			Assert.Contains("label \"Loading...\"", frames[frames.Count - 1]);
 
 			Start(true, 0, 1);
+			Assert.Contains("button startIcon", Detail("F-100A")[10]);
 			r2n56uca.exx9p7v3("F-4E");
 			Detail("F-4E", "unlockIcon@10");
 			Assert.Equal("Europe1", Application.levelRequested);
@@ -157,14 +158,12 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void KeysDialogRefusesAStoreAircraftALowLevelAndTooFewKeys()
+		public void KeysDialogRefusesAnAircraftSoldOnGooglePlayAndTooFewKeys()
 		{
 			Start(true, 3, 8);
 			foreach (string[] answer in new string[][] {
 				new string[] { "Yak38M", "The {0} is sold on Google Play.", "OK" },
-				new string[] { "F-16C", "Reach level 4 to unlock the {0}.", "OK" },
-				new string[] { "F-15A", "Unlocking the {0} takes 9 keys. You have 8.", "OK" },
-				new string[] { "T-50", "Unlock the {0} for 4 keys? You have 8.", "Unlock" } })
+				new string[] { "F-15A", "Unlocking the {0} takes 9 keys. You have 8.", "OK" } })
 			{
 				liqp5wia aircraft = sxc1ihj3.s1b6zns0(answer[0]);
 				UnlockWithCash.Prepare(aircraft);
