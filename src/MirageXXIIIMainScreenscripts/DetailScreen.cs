@@ -25,10 +25,10 @@ public class DetailScreen : MonoBehaviour {
   public Texture2D levelIcon;
   public Texture2D keyIcon;
   public Texture2D lockedIcon2;
-  FlyingButton start_button;
-  FlyingButton back_button;
-  FlyingButton left_button;
-  FlyingButton right_button;
+  js0a516a start_button;
+  js0a516a back_button;
+  js0a516a left_button;
+  js0a516a right_button;
   Rect bgRect;
   Rect infoRect;
   Rect infoRect1;
@@ -39,7 +39,7 @@ public class DetailScreen : MonoBehaviour {
   bool loading = false;
   bool pushedOldPlayerAircraftForMode;
   int currentAircraftIndex;
-  ValleRa.Aircraft currentAircraft;
+  liqp5wia currentAircraft;
   string currentAircraftId_forMode;
   bool buyMissileMode;
   GUIStyle dirStyle = null;
@@ -50,42 +50,42 @@ public class DetailScreen : MonoBehaviour {
   UnlockWithCashDialog unlockDialog;
   ErrorMessage errorMessage;
   LoadingTransition loadingTransition;
-  SimpleLuaDialog simple_lua_dialog;
-  LuaMenuScreen lua_mod_menu_screen;
-  static FPSDisplay fps_display;
+  nwpxiu24 simple_lua_dialog;
+  m652k0p9 lua_mod_menu_screen;
+  static k6dgk1pl fps_display;
   float flyOutTimer = 1.0f;
 
   void try_to_stop_unity_when_not_paused(bool b) {
     if (!b) return;
-    if (!SimpleMission.returnPending)
+    if (!ohtw5a85.v04233eg)
       return;
-    SimpleMission.ResetState();
-    SimpleMission.returnPending = false;
+    ohtw5a85.oti56962();
+    ohtw5a85.v04233eg = false;
     simple_lua_dialog = null;
-    SoundDirector.stop_all_ingame_sounds();
+    mt2ziv7h.k5b7372k();
     AudioListener.volume = 1.0f;
   }
 
   void OnApplicationPause(bool pause_val) {
-    fps_display.update_in_game_time();
+    fps_display.u97cnn98();
     if (pause_val) {
-      SimpleMission.pause_ingame_menu_check();
+      ohtw5a85.n4du8796();
       pop_old_plane_title();
     }
-    if (SimpleMission.inDialogMode && simple_lua_dialog != null)
+    if (ohtw5a85.a6595g59 && simple_lua_dialog != null)
       simple_lua_dialog.record_state_if_in_add_to_queue_mode();
-    fps_display.is_paused();
+    fps_display.thp5l6j3();
   }
 
   void OnApplicationFocus(bool focus_val) {
-    fps_display.update_in_game_time();
-    if (SimpleMission.inDialogMode) {
+    fps_display.u97cnn98();
+    if (ohtw5a85.a6595g59) {
       if (simple_lua_dialog != null)
         simple_lua_dialog.record_state_if_in_add_to_queue_mode();
     } else {
       try_to_stop_unity_when_not_paused(focus_val);
     }
-    fps_display.is_paused();
+    fps_display.thp5l6j3();
   }
 
   void Awake() {
@@ -93,15 +93,15 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void Start() {
-    fps_display.update_in_game_time();
+    fps_display.u97cnn98();
 
-    GameSession.update();
+    tu01pcmf.ycy12rqy();
     doDelayedLoading = true;
-    Common.ApplyLayout(GameConfig.isPremium);
+    k8bta003.rl1u86vj(fyb60f0o.eab6m6a7);
     float sceneParam1 = 36f;
     float sceneParam2 = 7.2f;
     float sceneParam3 = 1300f;
-    SimpleMission.SetupScene(sceneParam1, sceneParam2, sceneParam3, 1f, 10f);
+    ohtw5a85.kcf08ijz(sceneParam1, sceneParam2, sceneParam3, 1f, 10f);
 
     {
       float bg_w = 320.0f;
@@ -116,141 +116,141 @@ public class DetailScreen : MonoBehaviour {
 
       const float left_icon_dest_x = 0f;
       float left_icon_dest_y = pad;
-      float right_icon_dest_x = Common.ReferenceWidth();
+      float right_icon_dest_x = k8bta003.ReferenceWidth;
       float right_icon_dest_y = pad;
 
-      start_button = new FlyingButton(
+      start_button = new js0a516a(
         startIcon,          startIconHi,     bg_h, bg_h,
         TextAnchor.LowerRight,
-        new Layout.Point(backIcon_startX, backIcon_startY)
+        new bsgyeg91.t4uh08f0(backIcon_startX, backIcon_startY)
       );
-      back_button = new FlyingButton(
+      back_button = new js0a516a(
         backIcon,           backIconHi,      bg_h, bg_h,
         TextAnchor.LowerLeft,
-        new Layout.Point(icon_pad, backIcon_destY)
+        new bsgyeg91.t4uh08f0(icon_pad, backIcon_destY)
       );
-      left_button = new FlyingButton(
+      left_button = new js0a516a(
         leftIcon,           leftIconHi,      bg_h, bg_h,
         TextAnchor.MiddleLeft,
-        new Layout.Point(left_icon_dest_x, left_icon_dest_y)
+        new bsgyeg91.t4uh08f0(left_icon_dest_x, left_icon_dest_y)
       );
-      right_button = new FlyingButton(
+      right_button = new js0a516a(
         rightIcon,          rightIconHi,     bg_h, bg_h,
         TextAnchor.MiddleRight,
-        new Layout.Point(right_icon_dest_x, right_icon_dest_y)
+        new bsgyeg91.t4uh08f0(right_icon_dest_x, right_icon_dest_y)
       );
     }
-    bool displayFullList = PlayerProfile.GetBool("DisplayFullList");
-    bool disableYearLimit = PlayerProfile.GetBool("DisableYearLimit");
-    int yearLimit = GameConfig.yearLimit;
+    bool displayFullList = nc7324g8.yne0p64g("DisplayFullList");
+    bool disableYearLimit = nc7324g8.yne0p64g("DisableYearLimit");
+    int yearLimit = fyb60f0o.r1q73t6d;
     if (disableYearLimit || DebugOptions.isUnlimited()) {
       yearLimit = -1;
     }
-    AircraftList.Build(yearLimit, displayFullList, 0);
+    sxc1ihj3.lzw6ml24(yearLimit, displayFullList, 0);
     selectableAircraftIcon = new SelectableAircraftIcon(whiteTexture, levelIcon, keyIcon, null, null, true, null);
-    currentAircraftIndex = AircraftList.ClampIndex(PlayerProfile.last_used_aircraft);
+    currentAircraftIndex = sxc1ihj3.j590ycxk(nc7324g8.za65sd42);
     GoToAircraft();
-    buyMissileMode = GameConfig.IsCampaignMode() || CampaignAircraft.Contains(currentAircraft.id);
+    buyMissileMode = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
     FlyOnAllButtons();
 
     flyOutTimer = 1.0f;
 
-    SimpleMission.ResetState();
-    SimpleMission.ReturnScreenLevel = "DetailScreen";
+    ohtw5a85.oti56962();
+    ohtw5a85.ReturnScreenLevel = "DetailScreen";
 
-    if (!GameConfig.isPremium) {
-      lua_mod_menu_screen = new LuaMenuScreen();
+    if (!fyb60f0o.eab6m6a7) {
+      lua_mod_menu_screen = new m652k0p9();
     }
-    fps_display.is_paused();
+    fps_display.thp5l6j3();
   }
 
   void DelayedStart() {
     doDelayedLoading = false;
-    mx_audio.crossFade("MenuMusic");
+    ledrkh9r.avd09tz8("MenuMusic");
     Resources.UnloadUnusedAssets();
   }
 
   void FlyOnAllButtons() {
-    start_button.fly_on();
-    back_button.fly_on();
-    left_button.fly_on();
-    right_button.fly_on();
+    start_button.pie3ifdq();
+    back_button.pie3ifdq();
+    left_button.pie3ifdq();
+    right_button.pie3ifdq();
     selectableAircraftIcon.fly_on();
   }
 
   void FlyOutAllButtons() {
-    start_button.fly_off();
-    back_button.fly_off();
-    left_button.fly_off();
-    right_button.fly_off();
+    start_button.loi5z589();
+    back_button.loi5z589();
+    left_button.loi5z589();
+    right_button.loi5z589();
     selectableAircraftIcon.fly_off();
 
     buttonFlyOut = true;
     showLoadingText = true;
 
-    SimpleMission.SwitchToStartScreen();
+    ohtw5a85.v0773mf4();
   }
 
   void FlyInScrollButtons() {
     // These scroll buttons fly from off-screen.
     left_button.putOffScreen();
-    left_button.fly_on();
+    left_button.pie3ifdq();
     right_button.putOffScreen();
-    right_button.fly_on();
+    right_button.pie3ifdq();
   }
 
   bool AllButtonsOffScreen() {
     return
-      start_button.isOffScreen() &&
-      left_button.isOffScreen() &&
-      right_button.isOffScreen() &&
-      back_button.isOffScreen()
+      start_button.b5669665() &&
+      left_button.b5669665() &&
+      right_button.b5669665() &&
+      back_button.b5669665()
     ;
   }
 
   void Update() {
     bool escapePressed = Input.GetKeyUp(KeyCode.Escape);
 
-    fps_display.update_in_game_time();
+    fps_display.u97cnn98();
 
-    GameSession.update();
-    PurchaseManager.update();
-    Notifications.update();
+    tu01pcmf.ycy12rqy();
+    GooglePlayStore.UpdateTransaction();
+    PlayGamesService.Poll();
     if (simple_lua_dialog != null)
-      simple_lua_dialog.run_update();
+      simple_lua_dialog.vzh79k6x();
     if (!PlayerRules.IsBusy()) {
       string error;
-      if (PlayerRules.confirmToBuy(out error)) {
-        SoundDirector.stop_all_ingame_sounds();
-        if (currentAircraft != null && CampaignAircraft.Contains(currentAircraft.id)) {
-          SimpleMission.SetInGameBoot(false);
+      if (GooglePlayStore.EndTransaction(out error)) {
+        mt2ziv7h.k5b7372k();
+        if (currentAircraft != null && g3i2g4x1.c8lwi8tc(currentAircraft)) {
+          ohtw5a85.SetInGameBoot(false);
           AircraftSelection.apply(currentAircraftIndex);
-          Common.ApplyLayout(true);
+          k8bta003.rl1u86vj(true);
           UpdateBuyMissileMode();
           SetInfoRect();
         } else {
-          MenuState.Restore();
+          ssp43133.cfv23a4k();
         }
-        SimpleMission.returnPending = true;
-        SimpleMission.inDialogMode = false;
+        ohtw5a85.v04233eg = true;
+        ohtw5a85.a6595g59 = false;
         try_to_stop_unity_when_not_paused(true);
         if (!String.IsNullOrEmpty(error)) {
           errorMessage = new ErrorMessage(error);
           if (simple_lua_dialog == null) {
-            simple_lua_dialog = new SimpleLuaDialog();
+            simple_lua_dialog = new nwpxiu24();
             simple_lua_dialog.record_state_if_in_add_to_queue_mode();
           }
         }
-        LoadingText.reset();
+        tf07j63k.reset();
       }
-      if (PurchaseManager.hasChanges && PlayerRules.HasPendingChanges()) {
-        MenuState.Refresh();
+      if (r2n56uca.t2q84f86 && GooglePlayStore.FinishRestore()) {
+        ssp43133.cfv23a4k();
         UpdateBuyMissileMode();
         SetInfoRect();
       }
-      MenuState.Refresh();
+      ssp43133.cfv23a4k();
 
-      if (doDelayedLoading && start_button.fly_update_is_done()) {
+      if (doDelayedLoading && start_button.pbu4s97r()) {
         DelayedStart();
       }
 
@@ -268,15 +268,15 @@ public class DetailScreen : MonoBehaviour {
           if (!loading) {
             loading = true;
             pop_old_plane_title();
-            SimpleMission.SetInGameBoot(false);
+            ohtw5a85.SetInGameBoot(false);
             if (fadeMusic)
-              mx_audio.setMusicVolumeForLoading(0f);
-            SoundDirector.stop_all_sounds();
+              ledrkh9r.j2a9b504(0f);
+            mt2ziv7h.nlb73x0n();
             StartCoroutine(LoadLevel());
           }
         } else if (fadeMusic) {
           // The music fades out while the buttons fly away.
-          mx_audio.setMusicVolumeForLoading(flyOutTimer);
+          ledrkh9r.j2a9b504(flyOutTimer);
         }
       }
 
@@ -293,10 +293,10 @@ public class DetailScreen : MonoBehaviour {
         }
 
         // These get updated all of the time.
-        start_button.update();
-        back_button.update();
-        left_button.update();
-        right_button.update();
+        start_button.d8812s4m();
+        back_button.d8812s4m();
+        left_button.d8812s4m();
+        right_button.d8812s4m();
         selectableAircraftIcon.update();
         if (closeSlide != null)
           closeSlide.Update(Time.deltaTime);
@@ -305,7 +305,7 @@ public class DetailScreen : MonoBehaviour {
           flyOutTimer -= Time.deltaTime;
       }
     }
-    fps_display.is_paused();
+    fps_display.thp5l6j3();
   }
 
   IEnumerator LoadLevel() {
@@ -314,12 +314,12 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void OnGUI() {
-    fps_display.update_in_game_time();
+    fps_display.u97cnn98();
 
     GUI.DrawTexture(bgRect, bg, ScaleMode.StretchToFill, false);
     if (!loading) {
       if (customSkin != null) {
-        SimpleMission.setTheme(customSkin);
+        ohtw5a85.unovapf7(customSkin);
         GUI.skin = customSkin;
       }
       if (dirStyle == null) {
@@ -331,35 +331,35 @@ public class DetailScreen : MonoBehaviour {
       if (currentAircraft != null) {
         DisplayDetailSheet();
         if (!buyMissileMode) {
-          if (AircraftUnlocks.IsUnlocked(currentAircraft)) {
-            if (start_button.is_button(unlockIcon, unlockIconHi, true, false)) {
+          if (r2n56uca.v7t8ty9g(currentAircraft.id)) {
+            if (start_button.gpt4ba7u(unlockIcon, unlockIconHi, true, false)) {
               StartMission();
             }
           }
-          else if (GameSession.can_unlock_with_cash_generically && PlayerRules.fightCanBeUnlockedWithCash()) {
+          else if (GooglePlayStore.IsStoreReady() && PlayerRules.fightCanBeUnlockedWithCash()) {
             if (PlayerRules.unlockCashPrice() == 0) {
-              if (start_button.is_button(buyIcon, buyIconHi, true, false)) {
+              if (start_button.gpt4ba7u(buyIcon, buyIconHi, true, false)) {
                 BuyAndStartMission();
               }
             } else {
-              start_button.is_button(lockIcon, null, false, false);
+              start_button.gpt4ba7u(lockIcon, null, false, false);
             }
           }
-          else if (start_button.is_button(lockIcon, lockIcon, true == true/*no unneeded warn*/ && unlockDialog == null, false)) {
+          else if (start_button.gpt4ba7u(lockIcon, lockIcon, true == true/*no unneeded warn*/ && unlockDialog == null, false)) {
             UnlockWithCash.Prepare(currentAircraft);
             unlockDialog = UnlockWithCash.CreateDialog(currentAircraft);
           }
           DrawLevelRequirementBox();
-        } else if (start_button.is_button(true, false)) {
+        } else if (start_button.obbn4y82(true, false)) {
           FlyOutAllButtons();
           CreateOutroScreen();
           loadingTransition = new LoadingTransition();
           currentAircraft = null;
           nextLevel = CampaignScreens.NextLevel();
-          MenuState.Suspend();
+          ssp43133.pmjkof2h();
           fadeMusic = true;
-          if (PlayerProfile.musicVolume <= 0f)
-            mx_audio.stopMusic();
+          if (nc7324g8.j0i292z7 <= 0f)
+            ledrkh9r.v0g8981s();
         }
       }
 
@@ -371,40 +371,40 @@ public class DetailScreen : MonoBehaviour {
       if (right_button.is_button(dirStyle, true, false)) {
         NextShip();
       }
-      if (back_button.is_button(true, false)) {
+      if (back_button.obbn4y82(true, false)) {
         FlyOutAllButtons();
         nextLevel = "MainScreen";
       }
       selectableAircraftIcon.render(currentAircraft);
       if (simple_lua_dialog != null)
-        simple_lua_dialog.show();
+        simple_lua_dialog.hks6857f();
       if (unlockDialog != null)
         unlockDialog.Show();
     }
     if (closeSlide != null)
       closeSlide.OnGUI();
     if (showLoadingText) {
-      LoadingText.show(true);
+      tf07j63k.hgx3f9ko(true);
       if (loadingTransition != null && closeSlide != null && closeSlide.Closed)
         loadingTransition.begin();
     }
     if (lua_mod_menu_screen != null)
-      lua_mod_menu_screen.show();
+      lua_mod_menu_screen.b58dp7iz();
 
-    SimpleMission.OnGUI();
-    fps_display.is_paused();
+    ohtw5a85.OnGUI();
+    fps_display.thp5l6j3();
   }
 
   void CreateOutroScreen() {
-    GameSession.loadingScreenTexture = LoadingScreen.GetLoadingScreenTexture(currentAircraft);
-    closeSlide = new MenuScreenCloseSlide(GameSession.loadingScreenTexture, true);
+    tu01pcmf.h6qf9sxu = LoadingScreen.GetLoadingScreenTexture(currentAircraft);
+    closeSlide = new MenuScreenCloseSlide(tu01pcmf.h6qf9sxu, true);
   }
 
   void DisplayDetailSheet() {
     if (currentAircraft != null) {
       GUI.Box(infoRect, AircraftHelpers.getAircraftDescription(currentAircraft)); // box
-      float infoRowHeight = Common.height_from_reference_resolution_11_16_scale(15);
-      float halfWidth = Common.width_from_reference_resolution_11_16_scale(5);
+      float infoRowHeight = k8bta003.dg2s90ss(new Rect(0f, 0f, 0f, 15f)).height;
+      float halfWidth = k8bta003.AdjustX(5f);
       Rect r1 = new Rect(infoRect1.x, infoRect1.y,
         infoRect1.width, infoRect1.height);
       Rect r2 = new Rect(infoRect2.x, infoRect2.y,
@@ -419,7 +419,7 @@ public class DetailScreen : MonoBehaviour {
       r1.y += infoRowHeight;
       GUI.Label(r1, "Empty weight:");
       r2.y = r1.y;
-      GUI.Label(r2, ParseWeightString(currentAircraft.emptyWeight() * 2.204623) + " lb");
+      GUI.Label(r2, ParseWeightString(currentAircraft.emptyWeight * 2.204623) + " lb");
       r1.y += infoRowHeight;
       GUI.Label(r1, "Loaded weight:");
       double poundsLoadedWeight = currentAircraft.maxLoadedWeight * 2.204623;
@@ -430,14 +430,14 @@ public class DetailScreen : MonoBehaviour {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Total engine thrust:");
         r2.y = r1.y;
-        if (currentAircraft.hasAfterBurner)
+        if (currentAircraft.hasAfterburner)
           GUI.Label(r2, ParseWeightString(currentAircraft.maxThrust * 0.224808924) + " lbf dry, " + ParseWeightString(currentAircraft.afterburnerThrust * 0.224808924) + " lbf AB");
         else
           GUI.Label(r2, ParseWeightString(currentAircraft.maxThrust * 0.224808924) + " lbf");
         r1.y += infoRowHeight;
         GUI.Label(r1, "Thrust-to-weight ratio:");
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.thrustToWeight(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " at loaded weight");
+        GUI.Label(r2, hm6e70do.h5rt8h9v(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " at loaded weight");
       } else {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Total engine power:");
@@ -446,7 +446,7 @@ public class DetailScreen : MonoBehaviour {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Power-to-weight ratio:");
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.powerToWeight(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " hp/lb at loaded weight");
+        GUI.Label(r2, hm6e70do.qr6u8gt8(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " hp/lb at loaded weight");
       }
       r1.y += infoRowHeight;
       GUI.Label(r1, "Max speed");
@@ -475,11 +475,11 @@ public class DetailScreen : MonoBehaviour {
       r1.y += infoRowHeight;
       GUI.Label(r1, "Guns:");
       r2.y = r1.y;
-      GUI.Label(r2, AircraftStats.gunName(currentAircraft, 0));
+      GUI.Label(r2, hm6e70do.w71e5o08(currentAircraft, 0));
       if (currentAircraft.gunCount() > 1) {
         r1.y += infoRowHeight;
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.gunName(currentAircraft, 1));
+        GUI.Label(r2, hm6e70do.w71e5o08(currentAircraft, 1));
       }
 
       // MISSILES.
@@ -490,18 +490,18 @@ public class DetailScreen : MonoBehaviour {
         GUI.Label(r1, "Heat-seeking missiles:");
         r2.y = r1.y;
         if (AircraftHelpers.hasHeatSeekingMissiles(currentAircraft)) {
-          GUI.Label(r2, AircraftStats.missileName(currentAircraft, ri)); ++ri;
+          GUI.Label(r2, hm6e70do.s7i0or34(currentAircraft, ri)); ++ri;
         } else {
-          GUI.Label(r2, AircraftStats.missileName(null, 0));
+          GUI.Label(r2, hm6e70do.s7i0or34(null, 0));
         }
         r1.y += infoRowHeight;
         GUI.Label(r1, "Radar-guided missiles:");
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.missileName(currentAircraft, ri)); ++ri;
+        GUI.Label(r2, hm6e70do.s7i0or34(currentAircraft, ri)); ++ri;
         if (missileWeaponsCount > 2) {
           r1.y += infoRowHeight;
           r2.y = r1.y;
-          GUI.Label(r2, AircraftStats.weaponName(currentAircraft, ri));
+          GUI.Label(r2, hm6e70do.ygl29669(currentAircraft, ri));
         }
       } else {
         bool rocketDisplayed = false;
@@ -514,11 +514,11 @@ public class DetailScreen : MonoBehaviour {
           GUI.Label(r1, "Unguided rockets:");
           r2.y = r1.y;
           if (unguided) {
-            GUI.Label(r2, AircraftStats.missileName(currentAircraft, 0) + "s");
+            GUI.Label(r2, hm6e70do.s7i0or34(currentAircraft, 0) + "s");
           } else if (currentAircraft.rocketSalvo != null) {
-            GUI.Label(r2, AircraftStats.rocketName(currentAircraft) + "s");
+            GUI.Label(r2, hm6e70do.dt670x5k(currentAircraft) + "s");
           } else {
-            GUI.Label(r2, AircraftStats.noneText);
+            GUI.Label(r2, hm6e70do.i9vk09u6);
           }
         }
 
@@ -527,17 +527,17 @@ public class DetailScreen : MonoBehaviour {
           // Just using displayedMissiles to index here.
           int displayedMissiles = 0;
           foreach (string missileId in currentAircraft.missileIds) {
-            Missile missile = DataHelpers.atMaybe(missileId);
-            if (missile != null && Missiles.isTrueMissile(missile)) {
+            MissileType missile = MissileCatalog.FindByName(missileId);
+            if (missile != null && MissileGuidance.IsGuided(missile)) {
               r1.y += infoRowHeight;
-              if (Missiles.hasHarmSeek(missile))
+              if (MissileGuidance.IsTargetOfOpportunity(missile))
                 GUI.Label(r1, "Anti-radiation missiles:");
-              else if (Missiles.isAirToGround(missile))
+              else if (MissileGuidance.IsAirToGround(missile))
                 GUI.Label(r1, "Air-to-ground missiles:");
               else
                 GUI.Label(r1, "Air-to-air missiles:");
               r2.y = r1.y;
-              GUI.Label(r2, AircraftStats.weaponName(currentAircraft, displayedMissiles));
+              GUI.Label(r2, hm6e70do.ygl29669(currentAircraft, displayedMissiles));
               missileShown = true;
             }
             ++displayedMissiles;
@@ -548,19 +548,19 @@ public class DetailScreen : MonoBehaviour {
           r1.y += infoRowHeight;
           GUI.Label(r1, "Air-to-ground missiles:");
           r2.y = r1.y;
-          GUI.Label(r2, AircraftStats.noneText);
+          GUI.Label(r2, hm6e70do.i9vk09u6);
         }
       }
 
       r1.y += infoRowHeight;
       GUI.Label(r1, "Countermeasures:");
       r2.y = r1.y;
-      GUI.Label(r2, AircraftStats.countermeasures(currentAircraft));
+      GUI.Label(r2, hm6e70do.xv9tk259(currentAircraft));
 
       r1.y += infoRowHeight;
       GUI.Label(r1, "Mission Time:");
       r2.y = r1.y;
-      GUI.Label(r2, DateTimeUtils.formatDuration(currentAircraft.missionTime));
+      GUI.Label(r2, wvij2qz2.on252611(currentAircraft.missionTime));
     }
   }
 
@@ -575,9 +575,9 @@ public class DetailScreen : MonoBehaviour {
     float infoRect1_left = pad; float infoRect1_WidthPx = widthPx * .42f;
     float infoRect2_left = pad + infoRect1_WidthPx; float infoRect2_widthPx = widthPx - infoRect1_WidthPx;
     // Map resolutions.
-    infoRect = Common.rectFromReferenceResolution(new Rect(pad, topPx, widthPx, textBoxHeightPx));
-    infoRect1 = Common.rectFromReferenceResolution(new Rect(infoRect1_left, topPx, infoRect1_WidthPx, textBoxHeightPx));
-    infoRect2 = Common.rectFromReferenceResolution(new Rect(infoRect2_left, topPx, infoRect2_widthPx, textBoxHeightPx));
+    infoRect = k8bta003.dg2s90ss(new Rect(pad, topPx, widthPx, textBoxHeightPx));
+    infoRect1 = k8bta003.dg2s90ss(new Rect(infoRect1_left, topPx, infoRect1_WidthPx, textBoxHeightPx));
+    infoRect2 = k8bta003.dg2s90ss(new Rect(infoRect2_left, topPx, infoRect2_widthPx, textBoxHeightPx));
   }
 
   string ParseWeightString(double pounds) {
@@ -609,10 +609,10 @@ public class DetailScreen : MonoBehaviour {
     recordAircraft();
   }
   void NextShip() {
-    SelectAircraft(AircraftList.NextIndex(currentAircraftIndex));
+    SelectAircraft(sxc1ihj3.l188onuz(currentAircraftIndex));
   }
   void PreviousShip() {
-    SelectAircraft(AircraftList.PreviousIndex(currentAircraftIndex));
+    SelectAircraft(sxc1ihj3.uduracpb(currentAircraftIndex));
   }
   void recordAircraft() {
     if (currentAircraft != null) {
@@ -625,49 +625,49 @@ public class DetailScreen : MonoBehaviour {
   }
   void pop_old_plane_title() {
     if (pushedOldPlayerAircraftForMode && !String.IsNullOrEmpty(currentAircraftId_forMode)) {
-      PlayerProfile.SetString("PlayerAircraft", currentAircraftId_forMode);
-      PlayerProfile.trySavingProfile();
+      nc7324g8.vdu0821m("PlayerAircraft", currentAircraftId_forMode);
+      nc7324g8.wd717cay();
     }
     currentAircraftId_forMode = null;
     pushedOldPlayerAircraftForMode = false;
   }
   void GoToAircraft() {
     if (currentAircraftIndex != -1) {
-      currentAircraft = AircraftList.AtIndex(currentAircraftIndex);
-      PlayerProfile.last_used_aircraft = currentAircraftIndex;
+      currentAircraft = sxc1ihj3.cvsv677p(currentAircraftIndex);
+      nc7324g8.za65sd42 = currentAircraftIndex;
     }
   }
   void StartMission() {
-    SimpleMission.SwitchToNextScreen(currentAircraft.id);
+    ohtw5a85.SwitchToNextScreen(currentAircraft.id);
     UpdateBuyMissileMode();
   }
   void BuyAndStartMission() {
-    SimpleMission.SwitchToStartScreen();
-    SimpleMission.returnPending = false;
-    SimpleMission.inDialogMode = true;
-    SoundDirector.stop_all_sounds();
+    ohtw5a85.v0773mf4();
+    ohtw5a85.v04233eg = false;
+    ohtw5a85.a6595g59 = true;
+    mt2ziv7h.nlb73x0n();
     if (simple_lua_dialog == null) {
-      simple_lua_dialog = new SimpleLuaDialog();
+      simple_lua_dialog = new nwpxiu24();
     }
-    MenuState.Suspend();
-    PlayerRules.attemptToBuy(currentAircraft.id);
+    ssp43133.pmjkof2h();
+    GooglePlayStore.StartTransaction(currentAircraft.id);
   }
   void UpdateBuyMissileMode() {
       bool val = false;
       if (currentAircraft != null) {
-        val = GameConfig.IsCampaignMode() || CampaignAircraft.Contains(currentAircraft.id);
-        start_button.ResetTextures();
-        back_button.ResetTextures();
+        val = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
+        start_button.dq8b297j();
+        back_button.dq8b297j();
       }
       buyMissileMode = val;
   }
 
   void DrawLevelRequirementBox() {
-    if (currentAircraft != null && !buyMissileMode && GameConfig.playerLevel < currentAircraft.requiredLevel) {
+    if (currentAircraft != null && !buyMissileMode && fyb60f0o.x628j359 < currentAircraft.requiredLevel) {
       Color oldColor = GUI.color;
       float boxWidth = 59f;
       float boxHeight = 24f;
-      Rect box = Common.rectFromReferenceResolution(new Rect(475f - boxWidth, 251f - boxHeight - 2f, boxWidth, boxHeight));
+      Rect box = k8bta003.dg2s90ss(new Rect(475f - boxWidth, 251f - boxHeight - 2f, boxWidth, boxHeight));
       GUI.color = Color.yellow;
       GUI.DrawTexture(box, whiteTexture, ScaleMode.StretchToFill);
       GUI.color = oldColor;

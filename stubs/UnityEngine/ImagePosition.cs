@@ -1,0 +1,8 @@
+// Stand-in for the Unity engine's UnityEngine.ImagePosition.
+namespace UnityEngine
+{
+	public enum ImagePosition
+	{
+		ImageOnly
+	}
+}
