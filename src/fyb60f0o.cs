@@ -139,5 +139,18 @@ namespace ValleRa
 			record.iy5tz449 += keys;
 			record.quk6jzny += keys;
 		}
+
+		//spends keys: counted as spent (j82om0zd) and taken from those owned (quk6jzny):
+		public static void SpendKeys(int keys)
+		{
+			record.j82om0zd += keys;
+			record.quk6jzny -= keys;
+		}
+
+		//the campaign's year limit holds unless the player lifts it: the listed aircraft then all fly in the campaign:
+		public static bool IsCampaignMode()
+		{
+			return !nc7324g8.yne0p64g(nc7324g8.ppve354m);
+		}
 	}
 }

@@ -50,6 +50,12 @@ namespace ValleRa
 			posX.SetTarget(onX);
 		}
 
+		/// <summary>Puts the button off the screen at once, to fly on from there.</summary>
+		public void putOffScreen()
+		{
+			posX.SetPos(offX);
+		}
+
 		/// <summary>Flies off the screen.</summary>
 		public void loi5z589()
 		{
@@ -99,6 +105,14 @@ namespace ValleRa
 			style.normal.background = shown;
 			style.active.background = currentIconHi != null ? currentIconHi : shown;
 			return GUI.Button(rect, string.Empty, style);
+		}
+
+		/// <summary>Draws the button as obbn4y82, its icon placed as the given style places it.</summary>
+		public bool is_button(GUIStyle Style, bool Active, bool Highlighted)
+		{
+			style.alignment = Style.alignment;
+			style.imagePosition = Style.imagePosition;
+			return obbn4y82(Active, Highlighted);
 		}
 
 		/// <summary>Takes other textures, then draws the button as obbn4y82.</summary>

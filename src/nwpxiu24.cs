@@ -25,6 +25,12 @@ namespace ValleRa
 			alpha = System.Math.Min(darkness, alpha + darkness * Time.deltaTime / FadeTime);
 		}
 
+		/// <summary>The outside screen is up: the screen stays dark until it is gone.</summary>
+		public void record_state_if_in_add_to_queue_mode()
+		{
+			alpha = darkness;
+		}
+
 		public void hks6857f()
 		{
 			if (ohtw5a85.tq5f82j4 != null)

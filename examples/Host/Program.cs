@@ -3,7 +3,8 @@
 //
 //   dotnet run --project examples/Host -- InitScreen [--offline] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE]
 //   dotnet run --project examples/Host -- DebriefScreen [--failed] [--premium] [--share-replay] [--tap NAME@SECONDS]... [options above]
-//   dotnet run --project examples/Host -- Mission
+//   dotnet run --project examples/Host -- DetailScreen [--all-years] [--level N] [--keys N] [--tap NAME@SECONDS]... [options above]
+//   dotnet run --project examples/Host -- Europe1
 //
 // DebriefScreen: the game starts at InitScreen as always; where it asks for the main screen, which the project has no
 // script for, the host stands in for the main screen, the detail screen and the mission: it leaves the mission's result
@@ -14,6 +15,13 @@
 // --tap NAME@S     S seconds into the debrief the player taps the button whose texture is NAME, or "screen", or "back"
 //                  (the back key), or "pause" (the game goes to the background and is back on the next frame); without
 //                  --tap, acceptIcon at 8 s.
+//
+// DetailScreen: the game starts at InitScreen as always; where it asks for the main screen, the host stands in for the
+// main screen and opens the detail screen. --tap works as above (without it: rightIcon at 2 s, leftIcon at 3 s, startIcon
+// at 4 s); the dialog's buttons are named by their text.
+// --all-years      the "DisableYearLimit" setting is on: the list holds the aircraft of every year;
+// --level N        the loaded profile has reached level N, and
+// --keys N         holds N keys, as earlier missions leave it.
 //
 // --offline        no network;
 // --sign-in-fails  Play Games refuses the sign-in;
@@ -45,7 +53,8 @@ static class Program
 	{
 		scenes["InitScreen"] = BuildInitScreen;
 		scenes["DebriefScreen"] = BuildDebriefScreen;
-		scenes["Mission"] = BuildMission;
+		scenes["DetailScreen"] = BuildDetailScreen;
+		scenes["Europe1"] = BuildMission;
 
 		string scene = args.Length > 0 && !args[0].StartsWith("--") ? args[0] : "InitScreen";
 		ValleRa.t1gkv909 mission = null;
@@ -55,10 +64,16 @@ static class Program
 			mission = Mission(HasFlag(args, "--failed"));
 			scene = "InitScreen";
 		}
+		string standIn = null;
+		if (scene == "DetailScreen")
+		{
+			standIn = scene;
+			scene = "InitScreen";
+		}
 		List<string> taps = Options(args, "--tap");
 		if (taps.Count == 0)
 		{
-			taps.Add("acceptIcon@8");
+			taps.AddRange(standIn != null ? new string[] { "rightIcon@2", "leftIcon@3", "startIcon@4" } : new string[] { "acceptIcon@8" });
 		}
 		if (HasFlag(args, "--share-replay"))
 		{
@@ -85,12 +100,34 @@ static class Program
 			{
 				ValleRa.fyb60f0o.eab6m6a7 = true;
 			}
+			if (scene == "InitScreen" && HasFlag(args, "--all-years"))
+			{
+				ValleRa.nc7324g8.x3ssz2a8("DisableYearLimit", true);
+			}
+			if (scene == "InitScreen" && Option(args, "--level") != null)
+			{
+				ValleRa.fyb60f0o.x628j359 = int.Parse(Option(args, "--level"));
+			}
+			if (scene == "InitScreen" && Option(args, "--keys") != null)
+			{
+				ValleRa.fyb60f0o.quk6jzny = int.Parse(Option(args, "--keys"));
+			}
+			if (scene == "DetailScreen")
+			{
+				List<string> listed = new List<string>();
+				for (int index = 0; index < ValleRa.sxc1ihj3.g435vh08(); index++)
+				{
+					listed.Add(ValleRa.sxc1ihj3.se6x990v(ValleRa.sxc1ihj3.mmxuavk0(index)));
+				}
+				Console.WriteLine("aircraft listed (campaign year " + ValleRa.fyb60f0o.r1q73t6d + "): " + string.Join(", ", listed));
+				PrintProfile("on the detail screen");
+			}
 			if (scene == "InitScreen")
 			{
 				Console.WriteLine("player: " + (ValleRa.nc7324g8.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.sxc1ihj3.se6x990v(ValleRa.nc7324g8.za65sd42)
 					+ "; campaign " + ValleRa.fyb60f0o.anj05s6o + ", year " + ValleRa.fyb60f0o.r1q73t6d + "; score " + ValleRa.fyb60f0o.b7i9l2r7);
 			}
-			if (scene == "Mission")
+			if (scene == "Europe1")
 			{
 				chaseCamera.jump_to_position(Globals.flightEngine.player);
 			}
@@ -98,8 +135,8 @@ static class Program
 
 			Application.levelRequested = null;
 			string previous = "    ";
-			float frameTime = scene == "Mission" ? MissionFrameTime : FrameTime;
-			float sceneTime = scene == "Mission" ? MissionTime : MaxSceneTime;
+			float frameTime = scene == "Europe1" ? MissionFrameTime : FrameTime;
+			float sceneTime = scene == "Europe1" ? MissionTime : MaxSceneTime;
 			for (int frame = 1; Application.levelRequested == null && !Application.quitRequested && frame * frameTime <= sceneTime + 0.001f; frame++)
 			{
 				Time.frameCount++;
@@ -114,7 +151,7 @@ static class Program
 					Send("OnApplicationFocus", true);
 					resumeNext = false;
 				}
-				foreach (string tap in scene == "DebriefScreen" ? taps : new List<string>())
+				foreach (string tap in scene != "InitScreen" && scene != "Europe1" ? taps : new List<string>())
 				{
 					string[] parts = tap.Split('@');
 					if ((int)(float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture) / FrameTime) == frame)
@@ -137,7 +174,7 @@ static class Program
 					Input.keysUp.Add(KeyCode.Escape);
 				}
 
-				if (scene == "Mission")
+				if (scene == "Europe1")
 				{
 					MissionFrame(frame);
 				}
@@ -151,7 +188,7 @@ static class Program
 					behaviour.ResumeCoroutines();
 				}
 				Send("LateUpdate");
-				if (scene == "Mission" && frame % 50 == 0)
+				if (scene == "Europe1" && frame % 50 == 0)
 				{
 					PrintMission();
 				}
@@ -186,7 +223,28 @@ static class Program
 					Console.WriteLine("replay shared: \"" + ValleRa.jopy7jv9.Title + "\", \"" + ValleRa.jopy7jv9.Description + "\"");
 				}
 			}
+			if (scene == "DetailScreen")
+			{
+				PrintProfile("after the detail screen");
+				List<string> owned = new List<string>();
+				for (int index = 0; index < ValleRa.sxc1ihj3.f7200dak(); index++)
+				{
+					if (ValleRa.r2n56uca.sd6lls1q(index))
+					{
+						owned.Add(ValleRa.sxc1ihj3.se6x990v(index));
+					}
+				}
+				Console.WriteLine("owned: " + string.Join(", ", owned) + "; \"PlayerAircraft\": " + PlayerPrefs.GetString("PlayerAircraft"));
+			}
 			scene = Application.levelRequested;
+			if (scene == "MainScreen" && standIn != null)
+			{
+				Console.WriteLine(string.Format("== at {0:0.00} s scene \"MainScreen\" requested: the host opens the {1} in its place", Time.time, standIn));
+				Application.levelLoad.isDone = true;
+				scene = standIn;
+				standIn = null;
+				continue;
+			}
 			if (!scenes.ContainsKey(scene) && mission != null)
 			{
 				Console.WriteLine(string.Format("== at {0:0.00} s scene \"{1}\" requested: the host flies a mission in its place ({2}, {3} kills, score {4})", Time.time, scene,
@@ -226,15 +284,29 @@ static class Program
 	static void BuildDebriefScreen()
 	{
 		new GameObject("StarSound").AddComponent<AudioSource>().clip = Blank<AudioClip>("StarSound");
-		DebriefScreen screen = new GameObject("DebriefScreen").AddComponent<DebriefScreen>();
-		foreach (FieldInfo field in typeof(DebriefScreen).GetFields())
+		Blanks(new GameObject("DebriefScreen").AddComponent<DebriefScreen>());
+	}
+
+	// Scene "DetailScreen": the aircraft detail screen with its textures (blank here).
+	static void BuildDetailScreen()
+	{
+		Blanks(new GameObject("DetailScreen").AddComponent<DetailScreen>());
+	}
+
+	// Gives a screen its textures and skin, blank, under the names of its fields.
+	static void Blanks(MonoBehaviour screen)
+	{
+		foreach (FieldInfo field in screen.GetType().GetFields())
 		{
 			if (field.FieldType == typeof(Texture2D))
 			{
 				field.SetValue(screen, Blank<Texture2D>(field.Name));
 			}
+			else if (field.FieldType == typeof(GUISkin))
+			{
+				field.SetValue(screen, Blank<GUISkin>(field.Name));
+			}
 		}
-		screen.customSkin = Blank<GUISkin>("customSkin");
 	}
 
 	// A mission in the campaign's first year, flown in the F-100A, as the mission scene leaves its result.
@@ -281,13 +353,15 @@ static class Program
 
 	static AircraftCamera chaseCamera;
 	static AircraftObject target;
+	static GamePrefabsManager prefabs;
+	static string playerType;
 	static GameObject flare;
 	static int bursts;
 	static double targetCondition;
 
-	// Scene "Mission": a plain terrain, the world (FlightEngine on "GameManager") with the player's F-4E at 1000 m flying
-	// north and an enemy MiG-21F 300 m ahead of its nose, and the chase camera. The bullet prefab carries its script; its art,
-	// like the flare's, is blank.
+	// Scene "Europe1", the campaign's mission: a plain terrain, the world (FlightEngine on "GameManager") with the player's
+	// aircraft (the one the settings select) at 1000 m flying north and an enemy MiG-17 300 m ahead of its nose, and the chase
+	// camera. The bullet prefab carries its script; its art, like the flare's, is blank.
 	static void BuildMission()
 	{
 		Mesh plain = new Mesh();
@@ -298,10 +372,12 @@ static class Program
 		bullet.AddComponent<BulletObject>();
 		GameObject.all.Remove(bullet);
 		Resources.folder["GameObject_Bullet"] = bullet;
+		prefabs = new GamePrefabsManager();
 
 		FlightEngine engine = new GameObject("GameManager").AddComponent<FlightEngine>();
-		engine.player = Spawn(engine, "F-4E", new Vector3D(0, 0, 1000), true);
-		target = Spawn(engine, "MiG-21F", engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), false);
+		playerType = sxc1ihj3.se6x990v(nc7324g8.za65sd42);
+		engine.player = Spawn(engine, playerType, new Vector3D(0, 0, 1000), true);
+		target = Spawn(engine, "MiG-17", engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), false);
 		targetCondition = 1;
 		chaseCamera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
 		Input.acceleration = new Vector3(0f, -0.7f, -0.7f);	// the phone held at rest
@@ -329,26 +405,26 @@ static class Program
 	{
 		AircraftObject player = Globals.flightEngine.player;
 		jehkl86m gun = player.data.j0q9724d(0);
-		if (Time.time >= 0.3f + bursts * gun.mtkh0n42 && bursts < 12)
+		if (bursts < 12 && frame * MissionFrameTime >= 0.3f + bursts * gun.mtkh0n42)
 		{
-			GameObject bullet = new GamePrefabsManager().Create("bBO", Vector3.zero, UnityEngine.Quaternion.identity);
+			if (bursts == 0)
+			{
+				Console.WriteLine(string.Format("{0:0.00} s: the {1} fires a burst of 12 rounds ({2}, one each {3:0.00} s)", Time.time, playerType, gun.x6z07926, gun.mtkh0n42));
+			}
+			GameObject bullet = prefabs.Create("bBO", Vector3.zero, UnityEngine.Quaternion.identity);
 			((BulletObject)bullet.GetComponent("BulletObject")).Init(gun, player, player.rigidBody.GetWorldPosition(new Vector3D(0, 8, 0)));
 			bursts++;
-			if (bursts == 12)
-			{
-				Console.WriteLine(string.Format("{0:0.00} s: the F-4E fires a burst of 12 rounds ({1})", Time.time, gun.x6z07926));
-			}
 		}
 		if (frame == 100)
 		{
 			flare = new GameObject("Flare");
 			flare.AddComponent<DecoyObject>().Init(player.rigidBody.position, player.rigidBody.velocity);
-			Console.WriteLine(string.Format("{0:0.00} s: the F-4E drops a flare", Time.time));
+			Console.WriteLine(string.Format("{0:0.00} s: the {1} drops a flare", Time.time, playerType));
 		}
 		double condition = target.ybeym3ct.ks4npznl.f8n05oy1;
 		if (condition != targetCondition)
 		{
-			Console.WriteLine(string.Format("{0:0.00} s: MiG-21F hit, condition {1:0.00}", Time.time, condition) + (target.flightState.rb2u441g ? ": destroyed" : ""));
+			Console.WriteLine(string.Format("{0:0.00} s: MiG-17 hit, condition {1:0.00}", Time.time, condition) + (target.flightState.rb2u441g ? ": destroyed" : ""));
 			targetCondition = condition;
 		}
 	}
@@ -359,9 +435,9 @@ static class Program
 		RigidBody body = Globals.flightEngine.player.rigidBody;
 		Vector3D camera = body.ConvertToBodyVector(Coordinates.Unity.toValleRa(chaseCamera.transform.position) - body.position);
 		int bullets = GameObject.all.FindAll(delegate(GameObject o) { return o.name == "GameObject_Bullet(Clone)"; }).Count;
-		Console.WriteLine(string.Format("{0:0.00} s: F-4E at ({1:0}, {2:0}, {3:0}) m, {4:0} m/s; camera {5:0.0} m behind, {6:0.0} m above it; MiG-21F {7:0} m ahead; bullets in flight {8}",
+		Console.WriteLine(string.Format("{0:0.00} s: {9} at ({1:0}, {2:0}, {3:0}) m, {4:0} m/s; camera {5:0.0} m behind, {6:0.0} m above it; MiG-17 {7:0} m ahead; bullets in flight {8}",
 			Time.time, body.position.x, body.position.y, body.position.z, body.velocity.GetMagnitude(), -camera.y, camera.z,
-			body.ConvertToBodyVector(target.rigidBody - body).y, bullets)
+			body.ConvertToBodyVector(target.rigidBody - body).y, bullets, playerType)
 			+ (flare == null ? "" : GameObject.all.Contains(flare) ? string.Format("; flare at {0:0} m", Coordinates.Unity.toValleRa(flare.transform.position.y)) : "; flare burnt out"));
 	}
 

@@ -22,5 +22,10 @@ namespace UnityEngine
 		{
 			get { return new Color(1f, 1f, 1f, 1f); }
 		}
+
+		public static Color yellow
+		{
+			get { return new Color(1f, 1f, 0f, 1f); }
+		}
 	}
 }

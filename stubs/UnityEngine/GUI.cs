@@ -43,7 +43,12 @@ namespace UnityEngine
 
 		public static void Box(Rect position, string text)
 		{
-			drawn.Add("box " + position);
+			drawn.Add(string.IsNullOrEmpty(text) ? "box " + position : "box \"" + text + "\" " + position);
+		}
+
+		public static bool Button(Rect position, string text)
+		{
+			return Button(position, text, new GUIStyle());
 		}
 
 		public static bool Button(Rect position, string text, GUIStyle style)

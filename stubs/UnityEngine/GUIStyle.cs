@@ -5,6 +5,7 @@ namespace UnityEngine
 	{
 		public Font font;
 		public TextAnchor alignment;
+		public ImagePosition imagePosition;
 		public bool wordWrap;
 		public GUIStyleState normal = new GUIStyleState();
 		public GUIStyleState active = new GUIStyleState();
