@@ -15,6 +15,11 @@ namespace ValleRa {
 			r36n7b2p = false;
 		}
 
+		// The world in flight
+		public static FlightEngine p19f46n8 {
+			get { return Globals.flightEngine; }
+		}
+
 		// Per-frame update of the session: finishes restoring the products found on the store.
 		public static void ycy12rqy() {
 			GooglePlayStore.FinishRestore();

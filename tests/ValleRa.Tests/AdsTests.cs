@@ -212,6 +212,11 @@ namespace ValleRa.Tests
 		public void SpinnerTurnsThroughItsTwelveFrames()
 		{
 			Time.deltaTime = 0.1f;
+			for (int i = 0; i < 12; i++)
+			{
+				Resources.folder["spinner" + i] = new Texture2D();
+				Resources.folder["spinner" + i].name = "spinner" + i;
+			}
 			Spinner.Show();
 			List<string> names = new List<string>();
 			for (int i = 0; i < 15; i++)

@@ -1,0 +1,636 @@
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+using ValleRa.Math;
+using ValleRa.Physics;
+using Xunit;
+
+namespace ValleRa.Tests
+{
+	public class InFlightTests
+	{
+		private const float Step = 0.01f;
+		private static readonly List<MonoBehaviour> started = new List<MonoBehaviour>();
+
+		// The world as a mission scene holds it: the terrain, the engine, and the player's F-4E at 1000 m flying north.
+		private static FlightEngine BuildWorld()
+		{
+			BuildTerrain();
+			started.Clear();
+			Input.touches = new Touch[0];
+			Input.acceleration = new Vector3(0f, -0.7f, -0.7f);
+			FlightEngine engine = new GameObject("GameManager").AddComponent<FlightEngine>();
+			Run(0);
+			engine.player = Spawn("F-4E", new Vector3D(0, 0, 1000), true, false);
+			return engine;
+		}
+
+		private static AircraftObject Spawn(string type, Vector3D position, bool player, bool opposing)
+		{
+			k41h7698 setup = new k41h7698();
+			setup.uti8u5sg = sxc1ihj3.s1b6zns0(type);
+			setup.ks4npznl = new m77eh4b9();
+			setup.ks4npznl.d8x53828 = opposing;
+			setup.a2i8pql7 = new RigidBody();
+			setup.a2i8pql7.position = position;
+			setup.isPlayer = player;
+			setup.r0a0zfz5 = 0.5;
+			setup.unsr6ye4 = h87890pk.p18e8469.Expert;
+			AircraftObject aircraft = new GameObject(type).AddComponent<AircraftObject>();
+			aircraft.Init(setup);
+			Globals.flightEngine.aircraft.Add(aircraft);
+			return aircraft;
+		}
+
+		private static void Send(MonoBehaviour behaviour, string message)
+		{
+			MethodInfo method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+			if (method != null)
+			{
+				method.Invoke(behaviour, null);
+			}
+		}
+
+		// Fixed steps of the engine for the time given: new behaviours start first; then each behaviour steps, in the order made.
+		private static void Run(double seconds)
+		{
+			Time.deltaTime = Step;
+			for (int i = 0; i <= (int)(seconds / Step); i++)
+			{
+				List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
+				foreach (GameObject gameObject in GameObject.all)
+				{
+					foreach (Component component in gameObject.components)
+					{
+						if (component is MonoBehaviour)
+						{
+							behaviours.Add((MonoBehaviour)component);
+						}
+					}
+				}
+				foreach (MonoBehaviour behaviour in behaviours)
+				{
+					if (!started.Contains(behaviour))
+					{
+						started.Add(behaviour);
+						Send(behaviour, "Awake");
+						Send(behaviour, "Start");
+					}
+				}
+				if (i == (int)(seconds / Step))
+				{
+					return;
+				}
+				foreach (MonoBehaviour behaviour in behaviours)
+				{
+					Send(behaviour, "FixedUpdate");
+				}
+				foreach (MonoBehaviour behaviour in behaviours)
+				{
+					Send(behaviour, "LateUpdate");
+				}
+			}
+		}
+
+		private static GameObject Fire(jehkl86m gun, AircraftObject shooter, Vector3D muzzle)
+		{
+			GameObject bullet = new GameObject("GameObject_Bullet");
+			bullet.AddComponent<BulletObject>().Init(gun, shooter, muzzle);
+			return bullet;
+		}
+
+		private static float Dot(Vector3 a, Vector3 b)
+		{
+			return a.x * b.x + a.y * b.y + a.z * b.z;
+		}
+
+		// Where the camera stands from the player's aircraft, in its axes: across, ahead, up.
+		private static Vector3D CameraFromPlayer(AircraftCamera camera, FlightEngine engine)
+		{
+			return engine.player.rigidBody.ConvertToBodyVector(Coordinates.Unity.toValleRa(camera.transform.position) - engine.player.rigidBody.position);
+		}
+
+		[Fact]
+		public void CameraChasesThePlayersAircraft()
+		{
+			FlightEngine engine = BuildWorld();
+			AircraftCamera camera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
+			Run(0);
+			camera.jump_to_position(engine.player);
+			Run(2);
+			Assert.True(engine.player.rigidBody.position.y > 300);
+			Vector3D from = CameraFromPlayer(camera, engine);
+			Assert.InRange(from.y, -25.0, -10.0);
+			Assert.InRange(from.z, 0.0, 8.0);
+			Assert.InRange(from.x, -2.0, 2.0);
+			Vector3 ahead = Coordinates.ValleRaEngine.toUnity(engine.player.rigidBody.velocity);
+			ahead.Normalize();
+			Assert.True(Dot(camera.transform.forward, ahead) > 0.98f);
+		}
+
+		[Fact]
+		public void TiltingThePhoneRollsThePlayersAircraft()
+		{
+			FlightEngine engine = BuildWorld();
+			Input.acceleration = new Vector3(0.3f, -0.65f, -0.65f);
+			Run(1);
+			Assert.True(engine.player.controls.n98w27f2.Target > 0.3);
+			Assert.True(engine.player.rigidBody.GetAngles().roll > 0.2);
+			Assert.Equal(0.0, engine.player.controls.v0793dcj.Target, 1);
+		}
+
+		[Fact]
+		public void HomingCameraLooksAroundTheAircraftAndReplayCameraWatchesItPass()
+		{
+			FlightEngine engine = BuildWorld();
+			AircraftCamera camera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
+			Run(0);
+			camera.jump_to_position(engine.player);
+			Run(0.5);
+			camera.SetHomingCamera();
+			Run(0.5);
+			Vector3 model = engine.player.modelTransform.position;
+			Assert.Equal(1.6f, (camera.transform.position - model).magnitude, 1);
+			Vector3D before = CameraFromPlayer(camera, engine);
+			Fingers(new Vector2(Screen.width / 2, Screen.height / 2));
+			Run(0.1);
+			Fingers(new Vector2(Screen.width / 2 + 100, Screen.height / 2));
+			Run(1);
+			Fingers();
+			Vector3D after = CameraFromPlayer(camera, engine);
+			Assert.True(System.Math.Abs(after.x - before.x) > 2);
+
+			camera.UnsetHomingCamera();
+			camera.SetHomingReplayCamera();
+			Run(0.01);
+			Vector3 stand = camera.transform.position;
+			Run(1);
+			Assert.Equal(stand, camera.transform.position);
+			Vector3 toAircraft = engine.player.modelTransform.position - stand;
+			toAircraft.Normalize();
+			Assert.True(Dot(camera.transform.forward, toAircraft) > 0.99f);
+		}
+
+		[Fact]
+		public void PlayersBurstHitsTheTargetAheadAndTheBulletsAreGone()
+		{
+			FlightEngine engine = BuildWorld();
+			RigidBody player = engine.player.rigidBody;
+			AircraftObject target = Spawn("MiG-21F", player.GetWorldPosition(new Vector3D(0, 300, 0)), false, true);
+			jehkl86m gun = engine.player.data.j0q9724d(0);
+			List<GameObject> burst = new List<GameObject>();
+			for (int i = 0; i < 10; i++)
+			{
+				burst.Add(Fire(gun, engine.player, player.GetWorldPosition(new Vector3D(0, 8, 0))));
+				Run(gun.mtkh0n42);
+			}
+			Run(0.5);
+			foreach (GameObject bullet in burst)
+			{
+				Assert.DoesNotContain(bullet, GameObject.all);
+			}
+			Assert.Equal(0.0, target.ybeym3ct.ks4npznl.f8n05oy1);
+			Assert.True(target.flightState.rb2u441g);
+			Assert.Equal(1.0, engine.player.ybeym3ct.ks4npznl.f8n05oy1);
+		}
+
+		[Fact]
+		public void BulletsThatMissExpireOrStopAtTheGroundAndReplaysReportNothing()
+		{
+			FlightEngine engine = BuildWorld();
+			RigidBody player = engine.player.rigidBody;
+			AircraftObject target = Spawn("MiG-21F", player.GetWorldPosition(new Vector3D(0, 300, 0)), false, true);
+			jehkl86m gun = engine.player.data.j0q9724d(0);
+			GameObject wide = Fire(gun, engine.player, player.GetWorldPosition(new Vector3D(100, 8, 0)));
+			Run(gun.cf8o00hs - 0.1);
+			Assert.Contains(wide, GameObject.all);
+			Run(0.2);
+			Assert.DoesNotContain(wide, GameObject.all);
+
+			GameObject low = new GameObject("GameObject_Bullet");
+			low.AddComponent<BulletObject>().Init(gun, target, target.rigidBody.GetWorldPosition(new Vector3D(0, 8, -950)));
+			Run(0.02);
+			Assert.DoesNotContain(low, GameObject.all);
+
+			engine = BuildWorld();
+			engine.player.ybeym3ct.ks4npznl.y5a917jr = true;
+			target = Spawn("MiG-21F", engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), false, true);
+			GameObject replayed = Fire(gun, engine.player, engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 8, 0)));
+			Run(0.5);
+			Assert.DoesNotContain(replayed, GameObject.all);
+			Assert.Equal(1.0, target.ybeym3ct.ks4npznl.f8n05oy1);
+		}
+
+		[Fact]
+		public void GroundUnitsAndThePlayerHitEachOther()
+		{
+			FlightEngine engine = BuildWorld();
+			qusno486 data = new qusno486();
+			data.u6gg61o8 = 2000;
+			data.is3p76ny = System.Math.PI;
+			data.x58i2z63 = FighterPlanforms.GetPlanformByName("23MM_ZU23");
+			k41h7698 setup = new k41h7698();
+			setup.ks4npznl = new m77eh4b9();
+			setup.ks4npznl.d8x53828 = true;
+			setup.a2i8pql7 = new RigidBody();
+			setup.a2i8pql7.position = engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 400, 0));
+			setup.oua06kq2 = data;
+			GroundObject site = new GameObject("Site").AddComponent<GroundObject>();
+			site.Init(setup);
+			engine.groundUnits.Add(site);
+
+			GameObject shell = new GameObject("GameObject_Bullet");
+			shell.AddComponent<BulletObject>().Init(data.x58i2z63, site, site.unit.rigidBody.GetWorldPosition(new Vector3D(0, -10, 0)));
+			jehkl86m gun = engine.player.data.j0q9724d(0);
+			for (int i = 0; i < 10; i++)
+			{
+				Fire(gun, engine.player, engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 8, 0)));
+				Run(gun.mtkh0n42);
+			}
+			Run(0.5);
+			Assert.DoesNotContain(shell, GameObject.all);
+			Assert.True(engine.player.ybeym3ct.ks4npznl.f8n05oy1 < 1.0);
+			Assert.True(site.unit.state.ebkz5d69);
+		}
+
+		[Fact]
+		public void FlareFallsBehindAndBurnsOut()
+		{
+			BuildWorld();
+			GameObject flare = new GameObject("Flare");
+			flare.AddComponent<DecoyObject>().Init(new Vector3D(0, 0, 1000), new Vector3D(0, 200, 0));
+			Run(2);
+			Vector3D at = Coordinates.Unity.toValleRa(flare.transform.position);
+			Assert.InRange(at.z, 970.0, 985.0);
+			Assert.InRange(at.y, 350.0, 400.0);
+			Run(8.1);
+			Assert.DoesNotContain(flare, GameObject.all);
+		}
+
+		[Fact]
+		public void ObjectsAreBuiltFromPrefabsAndTeamsSorted()
+		{
+			FlightEngine engine = BuildWorld();
+			AircraftObject enemy = Spawn("MiG-21F", new Vector3D(0, 0, 500), false, true);
+			AircraftObject ally = Spawn("F-4E", new Vector3D(0, 0, 500), false, false);
+			Assert.Equal(GameObjectBuilder.PlayerCategory, GameObjectBuilder.GetCategory(engine.player.ybeym3ct));
+			Assert.Equal(GameObjectBuilder.OpposingCategory, GameObjectBuilder.GetCategory(enemy.ybeym3ct));
+			Assert.Equal(GameObjectBuilder.AlliedCategory, GameObjectBuilder.GetCategory(ally.ybeym3ct));
+
+			Resources.folder.Clear();
+			GameObject model = new GameObject("Model_F4");
+			model.AddComponent<Renderer>();
+			GameObject wing = new GameObject("Wing");
+			wing.AddComponent<Renderer>();
+			model.transform.children.Add(wing.transform);
+			Resources.folder["Model_F4"] = model;
+			Assert.Null(GameObjectBuilder.Load("Model_F5"));
+			GameObject built = GameObjectBuilder.LoadWithFallback("Model_F5", "Model_F4", new Vector3(0, 5, 0), UnityEngine.Quaternion.identity);
+			Assert.Equal(new Vector3(0, 5, 0), built.transform.position);
+			GameObjectBuilder.SetRenderersEnabled(model.transform, false);
+			Assert.False(model.transform.renderer.enabled);
+			Assert.False(wing.transform.renderer.enabled);
+			Assert.True(built.transform.renderer.enabled);
+		}
+
+		// A new scene with a ridge along Unity's z axis: 10 high at x = 0, falling to 0 at x = -100 and x = 100.
+		private static void BuildTerrain()
+		{
+			NewScene();
+			GameObject terrain = new GameObject("TerrainMesh");
+			Mesh mesh = new Mesh();
+			mesh.vertices = new Vector3[] { new Vector3(-100, 0, -100), new Vector3(-100, 0, 100), new Vector3(0, 10, -100), new Vector3(0, 10, 100), new Vector3(100, 0, -100), new Vector3(100, 0, 100) };
+			mesh.triangles = new int[] { 0, 1, 2, 2, 1, 3, 2, 3, 4, 4, 3, 5 };
+			terrain.AddComponent<MeshCollider>().sharedMesh = mesh;
+		}
+
+		// What outlives a scene load stays, as when the engine loads a scene.
+		private static void NewScene()
+		{
+			GameObject.all.RemoveAll(delegate(GameObject gameObject) { return !gameObject.keptOnLoad; });
+		}
+
+		private static void Fingers(params Vector2[] positions)
+		{
+			Input.touches = new Touch[positions.Length];
+			for (int i = 0; i < positions.Length; i++)
+			{
+				Input.touches[i].fingerId = i;
+				Input.touches[i].position = positions[i];
+				Input.touches[i].phase = TouchPhase.Moved;
+			}
+		}
+
+		// The device tilted as the acceleration says, once its filter has settled.
+		private static InputDevice Tilt(InputDevice device, float x, float y, float z)
+		{
+			Input.acceleration = new Vector3(x, y, z);
+			for (int i = 0; i < 60; i++)
+			{
+				device.Poll();
+			}
+			return device;
+		}
+
+		private static InputDevice HeldAtRest()
+		{
+			Input.acceleration = new Vector3(0f, -0.7f, -0.7f);
+			InputDevice device = Platform.CreateInputDevice();
+			device.Init();
+			device.SetSensitivity(1f, 1f);
+			return device;
+		}
+
+		[Fact]
+		public void CoordinatesRoundTripBetweenTheGameAndUnity()
+		{
+			Vector3 unity = Coordinates.ValleRaEngine.toUnity(new Vector3D(10, 20, 30));
+			Assert.Equal(new Vector3(1, 3, 2), unity);
+			Vector3D back = Coordinates.Unity.toValleRa(unity);
+			Assert.Equal(20, back.y, 5);
+			Assert.Equal(30, back.z, 5);
+			Assert.Equal(1.05 * 10, Coordinates.Unity.toValleRa(1.05f), 5);
+
+			Matrix3D orientation = new Matrix3D();
+			orientation.SetFromAngles(0.5, 0.2, 0.1);
+			Matrix3D turned = Coordinates.Unity.toValleRa(Coordinates.ValleRaEngine.toUnity(orientation));
+			Assert.Equal(orientation.j.x, turned.j.x, 5);
+			Assert.Equal(orientation.j.z, turned.j.z, 5);
+			Assert.Equal(orientation.k.y, turned.k.y, 5);
+		}
+
+		[Fact]
+		public void TerrainGivesHeightOrientationAndLineOfSight()
+		{
+			BuildTerrain();
+			TerrainFollower terrain = new TerrainFollower();
+			Assert.Equal(5f, terrain.GetHeight(new Vector3(50, 100, 0)), 3);
+			Assert.Equal(10f, terrain.GetHeight(0, 30), 3);
+			Assert.Equal(0f, terrain.GetHeight(150, 0));
+
+			Matrix3D slope = terrain.GetTerrainOrientation(new Vector3(50, 0, 0), 0);
+			Assert.True(slope.i.z < -0.09 && slope.i.z > -0.11);
+			Assert.Equal(0, slope.j.z, 3);
+
+			Assert.False(terrain.HasLineOfSight(new Vector3(90, 2, 0), new Vector3(-90, 2, 0)));
+			Assert.True(terrain.HasLineOfSight(new Vector3(50, 20, 0), new Vector3(-50, 20, 0)));
+		}
+
+		[Fact]
+		public void TerrainWithoutAMeshIsSeaLevelAndClear()
+		{
+			NewScene();
+			TerrainFollower terrain = new TerrainFollower();
+			Assert.Equal(0f, terrain.GetHeight(0, 0));
+			Assert.True(terrain.HasLineOfSight(new Vector3(50, -1, 0), new Vector3(-50, -1, 0)));
+		}
+
+		[Fact]
+		public void TiltGivesFlightInputFromTheCalibratedRest()
+		{
+			InputDevice device = HeldAtRest();
+			Assert.IsType<InputDeviceAccelerometer>(device);
+			Tilt(device, 0f, -0.7f, -0.7f);
+			Assert.Equal(0f, device.horizontal);
+			Assert.Equal(0f, device.vertical);
+
+			Tilt(device, 0.3f, -0.65f, -0.65f);
+			float right = device.horizontal;
+			Assert.True(right > 0.3f && right < 1f);
+			Assert.True(Tilt(device, -0.3f, -0.65f, -0.65f).horizontal < -0.3f);
+			Assert.True(Tilt(device, 0f, -0.4f, -0.9f).vertical > 0.5f);
+			Assert.True(Tilt(device, 0f, -0.9f, -0.4f).vertical < -0.5f);
+
+			device.SetSensitivity(0.5f, 0.5f);
+			Assert.True(Tilt(device, 0.3f, -0.65f, -0.65f).horizontal < right);
+		}
+
+		[Fact]
+		public void SmallTiltsFallInTheDeadZoneAndLargeOnesAreClamped()
+		{
+			InputDevice device = HeldAtRest();
+			Assert.Equal(0f, Tilt(device, 0.02f, -0.7f, -0.7f).horizontal);
+			Assert.Equal(1f, Tilt(device, 0.9f, -0.3f, -0.3f).horizontal);
+			device.SetSensitivity(1.5f, 1.5f);
+			float highest = Tilt(device, 0.1f, -0.7f, -0.7f).horizontal;
+			device.SetSensitivity(9f, 9f);
+			Assert.Equal(highest, Tilt(device, 0.1f, -0.7f, -0.7f).horizontal, 3);
+		}
+
+		[Fact]
+		public void KeyboardGivesFlightInputFromItsAxesAndButtons()
+		{
+			Input.ResetInputAxes();
+			InputDevice device = new InputDeviceKM();
+			device.Init();
+			Input.axes["km_Horizontal"] = -0.5f;
+			Input.axes["km_Vertical"] = 1f;
+			Input.axes["km_LookHorizontal"] = 0.25f;
+			Input.buttons.Add("Fire1");
+			device.Poll();
+			Assert.Equal(-0.5f, device.horizontal);
+			Assert.Equal(1f, device.vertical);
+			Assert.Equal(0.25f, device.lookHorizontal);
+			Assert.True(device.GetButton("Fire1"));
+			Assert.False(device.GetButtonDown("Fire1"));
+			Input.ResetInputAxes();
+		}
+
+		[Fact]
+		public void ACentreTapRecalibratesTheTilt()
+		{
+			Input.touches = new Touch[0];
+			InputDevice device = HeldAtRest();
+			RecenterTapDetector detector = new RecenterTapDetector(device);
+			Assert.True(Tilt(device, 0.3f, -0.65f, -0.65f).horizontal > 0.3f);
+
+			Fingers(new Vector2(Screen.width / 2, Screen.height / 2));
+			Assert.False(detector.CheckTap(true));
+			Fingers();
+			Assert.False(detector.CheckTap(true));
+			device.Poll();
+			Assert.Equal(0f, device.horizontal);
+		}
+
+		[Fact]
+		public void OnlyATapInsideTheCentreCountsWhenAsked()
+		{
+			CenterTapDetector detector = new CenterTapDetector();
+			Fingers(new Vector2(5, 5));
+			Assert.False(detector.CheckTap(true));
+			Fingers();
+			Assert.False(detector.CheckTap(true));
+			Fingers(new Vector2(5, 5));
+			detector.CheckTap(false);
+			Fingers();
+			Assert.True(detector.CheckTap(false));
+			Assert.False(detector.CheckTap(false));
+		}
+
+		private class Stick : InputManager
+		{
+			public override void UpdateInput()
+			{
+				throttle = 1f;
+			}
+
+			public override void ProcessInput()
+			{
+			}
+		}
+
+		[Fact]
+		public void InputManagerResetsItsAxesAndReadsTheButtons()
+		{
+			Input.ResetInputAxes();
+			InputManager input = new Stick();
+			input.UpdateInput();
+			input.Init();
+			Assert.Equal(0f, input.throttle);
+			Input.buttonsUp.Add("Fire2");
+			Assert.True(input.GetButtonUp("Fire2"));
+			Assert.False(input.GetButton("Fire2"));
+			Input.ResetInputAxes();
+		}
+
+		[Fact]
+		public void HotRectPansWithOneFingerAndZoomsWithTwo()
+		{
+			Screen.width = 960;
+			Screen.height = 640;
+			Time.deltaTime = 0.02f;
+			WTHotRectB hotRect = new WTHotRectB(new Rect(69, 64, 342, 192));
+			hotRect.ConfigMove(0.5f, 3f);
+			Fingers(new Vector2(480, 320));
+			hotRect.BeginFrame(true);
+			Fingers(new Vector2(580, 320));
+			hotRect.BeginFrame(true);
+			Assert.True(hotRect.trimPanX > 0.5f);
+			Assert.False(hotRect.cameraTrimmed);
+
+			Fingers(new Vector2(480, 320), new Vector2(580, 320));
+			hotRect.BeginFrame(true);
+			Fingers(new Vector2(480, 320), new Vector2(530, 320));
+			for (int i = 0; i < 100; i++)
+			{
+				hotRect.BeginFrame(true);
+			}
+			Assert.True(hotRect.GetScale() > 1.5f);
+
+			Fingers(new Vector2(5, 5));
+			WTHotRectB outside = new WTHotRectB(new Rect(69, 64, 342, 192));
+			outside.BeginFrame(true);
+			Assert.Equal(0f, outside.trimPanX);
+			Assert.True(outside.cameraTrimmed);
+			Fingers();
+			Screen.width = 800;
+			Screen.height = 480;
+		}
+
+		private static T InFolder<T>(string name) where T : Object, new()
+		{
+			T asset = new T();
+			asset.name = name;
+			Resources.folder[name] = asset;
+			return asset;
+		}
+
+		[Fact]
+		public void PrefabsAreLoadedByShortNameAndCreatedAsCopies()
+		{
+			Resources.folder.Clear();
+			GameObject bullet = new GameObject("GameObject_Bullet");
+			bullet.AddComponent<Renderer>();
+			Resources.folder["GameObject_Bullet"] = bullet;
+			GamePrefabsManager prefabs = new GamePrefabsManager();
+			Assert.True(prefabs.HasPrefab("bBO"));
+			Assert.False(prefabs.HasPrefab("eAW"));
+			Assert.Null(prefabs.Create("eAW"));
+
+			GameObject copy = prefabs.Create("bBO", new Vector3(1, 2, 3), UnityEngine.Quaternion.identity);
+			Assert.NotSame(bullet, copy);
+			Assert.Equal(new Vector3(1, 2, 3), copy.transform.position);
+			Assert.NotNull(copy.transform.renderer);
+			Assert.NotSame(bullet.transform.renderer, copy.transform.renderer);
+			Assert.Same(bullet, prefabs.GetPrefab("bBO"));
+			prefabs.Release();
+		}
+
+		[Fact]
+		public void SoundEffectsGiveClipsAndQuietAudioSources()
+		{
+			Resources.folder.Clear();
+			AudioClip vulcan = InFolder<AudioClip>("Vulcan");
+			GameObject cannon = new GameObject("AudioSource_Cannon");
+			cannon.AddComponent<AudioSource>();
+			Resources.folder["AudioSource_Cannon"] = cannon;
+			GameSFXManager sounds = new GameSFXManager();
+			Assert.Same(vulcan, sounds.GetClip("sG2"));
+			Assert.Null(sounds.GetClip("sG1"));
+
+			AudioSource source = sounds.CreateAudioSource("sGS");
+			Assert.NotSame(cannon.GetComponent("AudioSource"), source);
+			Assert.False(source.playOnAwake);
+			Assert.Equal(AudioVelocityUpdateMode.Fixed, source.velocityUpdateMode);
+			Assert.Null(sounds.CreateAudioSource("sES"));
+			sounds.Release();
+		}
+
+		[Fact]
+		public void FontsFollowTheScreenHeightAndFallBackToSmallerSizes()
+		{
+			Resources.folder.Clear();
+			Screen.width = 800;
+			Screen.height = 480;
+			Assert.Equal(3, GameFont.GetSize());
+			Font small = InFolder<Font>("Menu2");
+			Assert.Same(small, GameFont.LoadResource("Menu"));
+			Font fitting = InFolder<Font>("Menu3");
+			Assert.Same(fitting, GameFont.LoadResource("Menu"));
+			Font single = InFolder<Font>("Title");
+			Assert.Same(single, GameFont.LoadResource("Title"));
+
+			Screen.height = 440;
+			Assert.Equal(3, GameFont.GetSize());
+			Screen.width = 600;
+			Assert.Equal(2, GameFont.GetSize());
+			Screen.height = 1200;
+			Assert.Equal(6, GameFont.GetSize());
+			Screen.width = 800;
+			Screen.height = 480;
+		}
+
+		[Fact]
+		public void MenuBarLiesAboveTheBanner()
+		{
+			Screen.width = 800;
+			Screen.height = 480;
+			float banner = ssp43133.e501z4tn();
+			Assert.Equal(new Rect(0, 480 - banner, 800, banner), GameMisc.GetMenuBarRect());
+			Assert.Equal(480 - banner, GameMisc.GetHeight(false));
+			Assert.Equal(480, GameMisc.GetHeight(true));
+		}
+
+		[Fact]
+		public void ScreenEffectFadesToBlackAndSilence()
+		{
+			GamePlayEffect fade = new GamePlayEffect(InFolder<Texture2D>("black"));
+			Assert.False(fade.FadeOut(0.1f));
+			Assert.False(fade.IsHalfFaded());
+			GUI.drawn.Clear();
+			fade.Draw();
+			Assert.Contains("alpha 0.3", GUI.drawn[0]);
+			Assert.False(fade.FadeOut(0.5f));
+			Assert.True(fade.IsHalfFaded());
+			Assert.True(AudioListener.volume > 0f && AudioListener.volume < 1f);
+			Assert.False(fade.FadeOut(0.5f));
+			Assert.Equal(0f, AudioListener.volume);
+			for (int i = 0; i < 4; i++)
+			{
+				fade.Draw();
+			}
+			Assert.True(fade.FadeOut(0.02f));
+			AudioListener.volume = 1f;
+		}
+	}
+}
