@@ -280,12 +280,10 @@ namespace ValleRa.Tests
 				if (site.state.z7a1pu33 && !firing)
 				{
 					bursts++;
-					Angles3D barrel = new Angles3D();
-					barrel.SetFromVector(site.flightModel.c3g1c7jp.j);
 					Angles3D sight = new Angles3D();
-					sight.SetFromVector(target.quc4mf99.position - site.turret.GetWorldPositionA(0));
-					Assert.True(sight.yaw - barrel.yaw > lead);
-					lead = sight.yaw - barrel.yaw;
+					sight.SetFromVector(target.quc4mf99.position - site.flightModel.c202m265.position);
+					Assert.True(sight.yaw - site.flightModel.ajwtjkm1.yaw > lead);
+					lead = sight.yaw - site.flightModel.ajwtjkm1.yaw;
 				}
 			}
 			Assert.True(bursts >= 3);
