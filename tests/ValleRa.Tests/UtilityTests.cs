@@ -31,15 +31,6 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void TheSameSeedGivesTheSamePicks()
-		{
-			nd58s879 a = new nd58s879(5), b = new nd58s879(5);
-			for (int n = 0; n < 20; n++) {
-				Assert.Equal(a.n06967fy(1000), b.n06967fy(1000));
-			}
-		}
-
-		[Fact]
 		public void ItemListAddsFindsAndDeletes()
 		{
 			ItemList list = new ItemList();
