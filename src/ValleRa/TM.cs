@@ -5,17 +5,14 @@ namespace ValleRa
 	/// <summary>From the 480x320 reference screen, whose origin is the top left, to the screen's pixels.</summary>
 	public static class TM
 	{
-		public const float ReferenceWidth = 480f;
-		public const float ReferenceHeight = 320f;
-
 		public static float u2wX(float x)
 		{
-			return x * Screen.width / ReferenceWidth;
+			return helmetGFX.scaleCenter(x);
 		}
 
 		public static float u2wY(float y)
 		{
-			return y * Screen.height / ReferenceHeight;
+			return helmetGFX.scaleCenterVertical(y);
 		}
 
 		/// <summary>The screen rectangle of a reference rectangle, measured from the bottom left as touches are.</summary>

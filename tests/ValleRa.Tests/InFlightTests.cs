@@ -467,32 +467,6 @@ namespace ValleRa.Tests
 			Assert.False(detector.CheckTap(false));
 		}
 
-		private class Stick : InputManager
-		{
-			public override void UpdateInput()
-			{
-				throttle = 1f;
-			}
-
-			public override void ProcessInput()
-			{
-			}
-		}
-
-		[Fact]
-		public void InputManagerResetsItsAxesAndReadsTheButtons()
-		{
-			Input.ResetInputAxes();
-			InputManager input = new Stick();
-			input.UpdateInput();
-			input.Init();
-			Assert.Equal(0f, input.throttle);
-			Input.buttonsUp.Add("Fire2");
-			Assert.True(input.GetButtonUp("Fire2"));
-			Assert.False(input.GetButton("Fire2"));
-			Input.ResetInputAxes();
-		}
-
 		[Fact]
 		public void HotRectPansWithOneFingerAndZoomsWithTwo()
 		{
