@@ -41,10 +41,6 @@ namespace ValleRa
 		//interstitial ads shown:
 		public static int f1mv3w0d { get { return record.f1mv3w0d; } set { record.f1mv3w0d = value; } }
 
-		//products bought on the store and still pending, as the store last counted them:
-		private static int purchasedCount;
-		private static int pendingCount;
-
 		//loads the profile from its stored text; a missing, short or tampered record gives a new profile:
 		public static void y39c1680(string text)
 		{
@@ -75,14 +71,13 @@ namespace ValleRa
 			return sxc1ihj3.se6x990v(index);
 		}
 
+		//the store's counts of products bought (sj09mq7f) and pending (k6dje9tl) are for the game's server, outside this project; the profile keeps neither:
 		public static void sj09mq7f(int count)
 		{
-			purchasedCount = count;
 		}
 
 		public static void k6dje9tl(int count)
 		{
-			pendingCount = count;
 		}
 
 		//true if the named campaign was started before; otherwise records it as started:

@@ -2,7 +2,7 @@
 // messages frame by frame, prints what they drew and what the stand-ins did, and follows the scene loads.
 //
 //   dotnet run --project examples/Host -- InitScreen [--offline] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE]
-//   dotnet run --project examples/Host -- DebriefScreen [--failed] [--premium] [--share-replay] [--tap NAME@SECONDS]... [options above]
+//   dotnet run --project examples/Host -- DebriefScreen [--failed] [--share-replay] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- DetailScreen [--all-years] [--level N] [--keys N] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- Europe1
 //
@@ -10,7 +10,6 @@
 // script for, the host stands in for the main screen, the detail screen and the mission: it leaves the mission's result
 // as the mission scene does (a success with kills, or with --failed a failure) and loads scene "DebriefScreen".
 // --failed         the player is shot down without a kill;
-// --premium        the loaded profile is premium (as a purchase grants);
 // --share-replay   the "ShareReplay" setting is on, and the mission leaves a replay;
 // --tap NAME@S     S seconds into the debrief the player taps the button whose texture is NAME, or "screen", or "back"
 //                  (the back key), or "pause" (the game goes to the background and is back on the next frame); without
@@ -96,10 +95,6 @@ static class Program
 			GameObject.all.RemoveAll(delegate(GameObject gameObject) { return !gameObject.keptOnLoad; });
 			scenes[scene]();
 			StartNew();
-			if (scene == "InitScreen" && HasFlag(args, "--premium"))
-			{
-				ValleRa.fyb60f0o.eab6m6a7 = true;
-			}
 			if (scene == "InitScreen" && HasFlag(args, "--all-years"))
 			{
 				ValleRa.nc7324g8.x3ssz2a8("DisableYearLimit", true);
@@ -348,7 +343,7 @@ static class Program
 	{
 		Console.WriteLine("profile " + when + ": score " + ValleRa.fyb60f0o.b7i9l2r7 + ", level " + ValleRa.fyb60f0o.x628j359 + ", keys " + ValleRa.fyb60f0o.quk6jzny
 			+ ", missions " + ValleRa.fyb60f0o.r211ky64 + ", campaign year " + ValleRa.fyb60f0o.r1q73t6d + " with " + ValleRa.fyb60f0o.tvm02qdl + " kills"
-			+ (ValleRa.fyb60f0o.eab6m6a7 ? ", premium" : "") + "; stored: " + (PlayerPrefs.GetString("Code1").Length > 0 ? "yes" : "no"));
+			+ "; stored: " + (PlayerPrefs.GetString("Code1").Length > 0 ? "yes" : "no"));
 	}
 
 	static AircraftCamera chaseCamera;

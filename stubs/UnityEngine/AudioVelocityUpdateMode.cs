@@ -4,7 +4,6 @@ namespace UnityEngine
 	public enum AudioVelocityUpdateMode
 	{
 		Auto,
-		Fixed,
-		Dynamic
+		Fixed
 	}
 }
