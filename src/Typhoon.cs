@@ -1,5 +1,3 @@
-using ValleRa;
-
 public class Typhoon : ccv39z88
 {
 }
