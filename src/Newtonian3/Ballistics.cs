@@ -4,7 +4,7 @@ using ValleRa.Physics;
 
 namespace ValleRa {
     public class MissileType : f13gimnr {
-		public string typeName { get { return vyqjf91m; } set { vyqjf91m = value; } }   // Missile type name
+		public string typeName;                   // Missile type name
 		public double startThrust;                // Motor starting thrust
 		public double burnTime;                   // Motor burning time sec
 		public double finalThrust;                // Motor final thrust   
