@@ -27,6 +27,15 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
+		public void TablePairScalesKeysAndInterpolates()
+		{
+			TablePair table = new TablePair(new double[,] { { 0, 0 }, { 10, 1 }, { 30, 2 } }, false);
+			table.MultiplyScale(Angle.deg2Rad);
+			Assert.Equal(0.5, table.Interpolate(5 * Angle.deg2Rad), 9);
+			Assert.Equal(1.5, table.Interpolate(20 * Angle.deg2Rad), 9);
+		}
+
+		[Fact]
 		public void TablesHoldTheirEndValuesAndAnEmptyTableItsDefault()
 		{
 			Table1D table = new Table1D();
@@ -35,6 +44,9 @@ namespace ValleRa.Tests
 			table.Set(1, 0, new double[] { 2, 4 }, false);
 			Assert.Equal(2, table.Interpolate(-5));
 			Assert.Equal(4, table.Interpolate(5));
+			TablePair pairs = new TablePair(new double[,] { { 1, 5 }, { 2, 6 } }, false);
+			Assert.Equal(5, pairs.Interpolate(0));
+			Assert.Equal(6, pairs.Interpolate(9));
 		}
 
 		[Fact]
