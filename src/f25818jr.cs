@@ -6,7 +6,6 @@ namespace ValleRa
 	public class f25818jr
 	{
 		private static int mediationDepth;
-		private static bool preloading;
 		private static j6lh97na[] networks;
 		private static int current;	// the network asked now
 		private static int requests;	// the requests of this round
@@ -20,7 +19,6 @@ namespace ValleRa
 		/// <summary>Starts preloading interstitials: a round of requests from the first network.</summary>
 		public static void n62z81kf()
 		{
-			preloading = true;
 			if (networks == null)
 			{
 				networks = new j6lh97na[] { new d7hys317(), new gdqko0y8(), new m525jz8o(), new o8aeht7h() };
@@ -54,7 +52,7 @@ namespace ValleRa
 		/// <summary>A network closed its ad (Closed), or put it on screen: once closed, a new round of preloading starts.</summary>
 		public static void oudv5223(bool Closed, string Tag)
 		{
-			if (Closed && preloading)
+			if (Closed)
 			{
 				n62z81kf();
 			}

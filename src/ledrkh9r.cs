@@ -5,7 +5,7 @@ namespace ValleRa
 	/// <summary>The music: one track at a time, at the music volume of the settings, turned down while a scene loads.</summary>
 	public class ledrkh9r
 	{
-		private static AudioSource music;
+		internal static AudioSource music;	// the sound director leaves it playing when it stops the sounds of the flight
 		private static float loadingVolume = 1f;
 
 		/// <summary>Sets how much of the music is heard while a scene loads: 0 silences it.</summary>

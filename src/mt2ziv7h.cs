@@ -5,12 +5,12 @@ namespace ValleRa
 	/// <summary>The sound director.</summary>
 	public class mt2ziv7h
 	{
-		/// <summary>Stops the sounds of the flight: those that are not kept from scene to scene.</summary>
+		/// <summary>Stops the sounds of the flight: every sound but the music.</summary>
 		public static void k5b7372k()
 		{
 			foreach (AudioSource source in Object.FindObjectsOfType(typeof(AudioSource)))
 			{
-				if (!source.gameObject.keptOnLoad)
+				if (source != ledrkh9r.music)
 				{
 					source.Stop();
 				}

@@ -13,20 +13,11 @@ namespace ValleRa
 		public static string ReturnScreenLevel;	// the screen to come back to
 
 		private static bool leavingScreen;
-		private static float hudWidth;
-		private static float hudHeight;
-		private static float hudDistance;
-		private static float hudScale;
-		private static float hudLineWidth;
 
-		/// <summary>Sets up the scene's HUD plane: its size and distance, scale and line width.</summary>
+		/// <summary>Sets up the scene's HUD plane: its size and distance, scale and line width. No scene draws a HUD plane, so
+		/// nothing is kept.</summary>
 		public static void kcf08ijz(float Width, float Height, float Distance, float Scale, float LineWidth)
 		{
-			hudWidth = Width;
-			hudHeight = Height;
-			hudDistance = Distance;
-			hudScale = Scale;
-			hudLineWidth = LineWidth;
 		}
 
 		/// <summary>The screen is left, for another scene or an outside screen.</summary>

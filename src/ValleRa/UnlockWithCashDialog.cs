@@ -45,7 +45,7 @@ namespace ValleRa
 				if (ohtw5a85.pj1h755d(aircraftId, true))
 				{
 					fyb60f0o.SpendKeys(price);
-					fyb60f0o.Save();
+					ohtw5a85.vn794754(false);
 				}
 				done = true;
 			}
