@@ -8,9 +8,9 @@ namespace ValleRa {
 			a56b42bc = (int)GuidanceType.Command,
 			cg37a67k = (int)GuidanceType.FixedSeeker,
 			wa94iy15 = (int)GuidanceType.Infrared,
-			ow05g2wc = (int)GuidanceType.Infrared,
+			ow05g2wc = (int)GuidanceType.InfraredRearAspect,
 			na5may46 = (int)GuidanceType.InfraredLockAfterLaunch,
-			zkn8ml3d = (int)GuidanceType.InfraredLockAfterLaunch
+			zkn8ml3d = (int)GuidanceType.InfraredAllAspect
 		}
 
 		public string vja186u5;         // Type this one derives from

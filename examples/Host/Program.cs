@@ -22,6 +22,10 @@
 // --level N        the loaded profile has reached level N, and
 // --keys N         holds N keys, as earlier missions leave it.
 //
+// Europe1: the game starts at InitScreen as always; where it asks for the main screen, the host opens the mission in its
+// place. The host holds the scene's objects and is the player on a device without an accelerometer: the keyboard's stick
+// centred, the fire button at 0.3 s and the flare button at 1 s.
+//
 // --offline        no network;
 // --sign-in-fails  Play Games refuses the sign-in;
 // --back           the back key is pressed during the title;
@@ -41,7 +45,7 @@ static class Program
 	const float FrameTime = 1f / 30f;
 	const float MaxSceneTime = 600f;
 	const float MissionFrameTime = 0.01f;	// in flight a frame is one fixed step of the engine
-	const float MissionTime = 12f;
+	const float MissionTime = 70f;
 	const float ServiceLatency = 2f;	// the store, Play Games and the player answer after two seconds
 	const int BackKeyFrame = 15;
 
@@ -64,7 +68,7 @@ static class Program
 			scene = "InitScreen";
 		}
 		string standIn = null;
-		if (scene == "DetailScreen")
+		if (scene == "DetailScreen" || scene == "Europe1")
 		{
 			standIn = scene;
 			scene = "InitScreen";
@@ -124,7 +128,7 @@ static class Program
 			}
 			if (scene == "Europe1")
 			{
-				chaseCamera.jump_to_position(Globals.flightEngine.player);
+				PrintWorld();
 			}
 			PrintLog();
 
@@ -183,9 +187,9 @@ static class Program
 					behaviour.ResumeCoroutines();
 				}
 				Send("LateUpdate");
-				if (scene == "Europe1" && frame % 50 == 0)
+				if (scene == "Europe1")
 				{
-					PrintMission();
+					PrintMission(frame);
 				}
 				GUI.drawn.Clear();
 				Send("OnGUI");
@@ -347,16 +351,14 @@ static class Program
 	}
 
 	static AircraftCamera chaseCamera;
-	static AircraftObject target;
-	static GamePrefabsManager prefabs;
-	static string playerType;
 	static GameObject flare;
-	static int bursts;
-	static double targetCondition;
+	static readonly Dictionary<object, string> seen = new Dictionary<object, string>();
+	static readonly string[] Phases = { "on its rail", "released", "guided", "ballistic", "detonated" };
 
-	// Scene "Europe1", the campaign's mission: a plain terrain, the world (FlightEngine on "GameManager") with the player's
-	// aircraft (the one the settings select) at 1000 m flying north and an enemy MiG-17 300 m ahead of its nose, and the chase
-	// camera. The bullet prefab carries its script; its art, like the flare's, is blank.
+	// Scene "Europe1", the campaign's mission, as its scene file holds it: a plain terrain, "GameManager" with the world
+	// (FlightEngine), the chase camera, the bullet prefab (blank, carrying its script), and two ground sites with their
+	// data on the opposing side: a 57 mm gun 2.5 km ahead of the player, facing it, and a launcher of AA-2 heat-seeking
+	// missiles 1.5 km behind it.
 	static void BuildMission()
 	{
 		Mesh plain = new Mesh();
@@ -367,73 +369,164 @@ static class Program
 		bullet.AddComponent<BulletObject>();
 		GameObject.all.Remove(bullet);
 		Resources.folder["GameObject_Bullet"] = bullet;
-		prefabs = new GamePrefabsManager();
-
-		FlightEngine engine = new GameObject("GameManager").AddComponent<FlightEngine>();
-		playerType = sxc1ihj3.se6x990v(nc7324g8.za65sd42);
-		engine.player = Spawn(engine, playerType, new Vector3D(0, 0, 1000), true);
-		target = Spawn(engine, "MiG-17", engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), false);
-		targetCondition = 1;
+		new GameObject("GameManager").AddComponent<FlightEngine>();
 		chaseCamera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
-		Input.acceleration = new Vector3(0f, -0.7f, -0.7f);	// the phone held at rest
+
+		qusno486 gun = new qusno486();
+		gun.u6gg61o8 = 4800;
+		gun.d5357806 = true;
+		gun.nog0qkab = new Vector3D(0, 0, 1.5);
+		gun.is3p76ny = Math.PI;
+		gun.vnb33i87 = 0.3;
+		gun.f52m6u2k = 0.8;
+		gun.c6142lm9 = 0.6;
+		gun.v49pa9ug = -0.05;
+		gun.sq3tg8i6 = 1.5;
+		gun.x58i2z63 = FighterPlanforms.GetPlanformByName("57MM_S68");
+		gun.t8v54ea1 = new Vector3D[] { new Vector3D(0, 4, 0) };
+		gun.uph740mf = 4000;
+		Site("GunSite", gun, new Vector3D(300, 2500, 0), Math.PI);
+
+		qusno486 launcher = new qusno486();
+		launcher.u6gg61o8 = 3000;
+		launcher.d5357806 = true;
+		launcher.nog0qkab = new Vector3D(0, 0, 1.5);
+		launcher.vnb33i87 = 0.3;
+		launcher.f52m6u2k = 0.5;
+		launcher.c6142lm9 = 0.3;
+		launcher.sq3tg8i6 = 1.2;
+		launcher.vb7736s9 = (fzb223xt)MissileCatalog.FindByName("AA-2");
+		launcher.a75jm9g9 = new Vector3D[] { new Vector3D(-1, 0, 1), new Vector3D(1, 0, 1) };
+		launcher.pw34w630 = "AA-2";
+		launcher.sh6q9b83 = 4000;
+		launcher.czq7470j = 1000;
+		launcher.w59zzv54 = 20000;
+		launcher.fzl395i0 = 0.98;
+		launcher.z1ga34f6 = 1;
+		launcher.tv4z2dg3 = 10;
+		launcher.mf946j2q = 4;
+		launcher.uhmo8b2d = 30000;
+		launcher.l0no03rn = 500;
+		Site("MissileSite", launcher, new Vector3D(-300, -1500, 0), 0);
 	}
 
-	static AircraftObject Spawn(FlightEngine engine, string type, Vector3D position, bool player)
+	static void Site(string name, qusno486 data, Vector3D position, double heading)
 	{
-		k41h7698 setup = new k41h7698();
-		setup.uti8u5sg = sxc1ihj3.s1b6zns0(type);
-		setup.ks4npznl = new m77eh4b9();
-		setup.ks4npznl.d8x53828 = !player;
-		setup.a2i8pql7 = new RigidBody();
-		setup.a2i8pql7.position = position;
-		setup.isPlayer = player;
-		setup.r0a0zfz5 = 0.5;
-		setup.unsr6ye4 = h87890pk.p18e8469.Veteran;
-		AircraftObject aircraft = new GameObject(type).AddComponent<AircraftObject>();
-		aircraft.Init(setup);
-		engine.aircraft.Add(aircraft);
-		return aircraft;
+		GameObject site = new GameObject(name);
+		site.transform.position = Coordinates.ValleRaEngine.toUnity(position);
+		site.transform.rotation = Coordinates.ValleRaEngine.toUnity(Matrix(new Angles3D(heading, 0, 0)));
+		site.AddComponent<GroundObject>().data = data;
 	}
 
-	// What the player does: a burst at 0.3 s, a flare at 1 s.
+	static Matrix3D Matrix(Angles3D angles)
+	{
+		Matrix3D matrix = new Matrix3D();
+		matrix.SetFromAngles(angles);
+		return matrix;
+	}
+
+	// What the player does: presses the fire button at 0.3 s and the flare button at 1 s, each for one frame.
 	static void MissionFrame(int frame)
 	{
-		AircraftObject player = Globals.flightEngine.player;
-		jehkl86m gun = player.data.j0q9724d(0);
-		if (bursts < 12 && frame * MissionFrameTime >= 0.3f + bursts * gun.mtkh0n42)
+		Input.buttons.Clear();
+		if (frame == 30)
 		{
-			if (bursts == 0)
-			{
-				Console.WriteLine(string.Format("{0:0.00} s: the {1} fires a burst of 12 rounds ({2}, one each {3:0.00} s)", Time.time, playerType, gun.x6z07926, gun.mtkh0n42));
-			}
-			GameObject bullet = prefabs.Create("bBO", Vector3.zero, UnityEngine.Quaternion.identity);
-			((BulletObject)bullet.GetComponent("BulletObject")).Init(gun, player, player.rigidBody.GetWorldPosition(new Vector3D(0, 8, 0)));
-			bursts++;
+			Input.buttons.Add("Fire1");
 		}
 		if (frame == 100)
 		{
-			flare = new GameObject("Flare");
-			flare.AddComponent<DecoyObject>().Init(player.rigidBody.position, player.rigidBody.velocity);
-			Console.WriteLine(string.Format("{0:0.00} s: the {1} drops a flare", Time.time, playerType));
-		}
-		double condition = target.ybeym3ct.ks4npznl.f8n05oy1;
-		if (condition != targetCondition)
-		{
-			Console.WriteLine(string.Format("{0:0.00} s: MiG-17 hit, condition {1:0.00}", Time.time, condition) + (target.flightState.rb2u441g ? ": destroyed" : ""));
-			targetCondition = condition;
+			Input.buttons.Add("Fire3");
 		}
 	}
 
-	// Where the player's aircraft, the chase camera, the target, the bullets and the flare are.
-	static void PrintMission()
+	static void PrintWorld()
 	{
-		RigidBody body = Globals.flightEngine.player.rigidBody;
-		Vector3D camera = body.ConvertToBodyVector(Coordinates.Unity.toValleRa(chaseCamera.transform.position) - body.position);
-		int bullets = GameObject.all.FindAll(delegate(GameObject o) { return o.name == "GameObject_Bullet(Clone)"; }).Count;
-		Console.WriteLine(string.Format("{0:0.00} s: {9} at ({1:0}, {2:0}, {3:0}) m, {4:0} m/s; camera {5:0.0} m behind, {6:0.0} m above it; MiG-17 {7:0} m ahead; bullets in flight {8}",
-			Time.time, body.position.x, body.position.y, body.position.z, body.velocity.GetMagnitude(), -camera.y, camera.z,
-			body.ConvertToBodyVector(target.rigidBody - body).y, bullets, playerType)
-			+ (flare == null ? "" : GameObject.all.Contains(flare) ? string.Format("; flare at {0:0} m", Coordinates.Unity.toValleRa(flare.transform.position.y)) : "; flare burnt out"));
+		FlightEngine engine = Globals.flightEngine;
+		List<string> units = new List<string>();
+		foreach (AircraftObject aircraft in engine.aircraft)
+		{
+			units.Add(aircraft.data.w644g5m0 + (aircraft == engine.player ? " (the player's)" : " (opponent, " + aircraft.ybeym3ct.unsr6ye4 + ")")
+				+ string.Format(" at ({0:0}, {1:0}, {2:0}) m", aircraft.rigidBody.position.x, aircraft.rigidBody.position.y, aircraft.rigidBody.position.z));
+		}
+		Console.WriteLine("world (campaign year " + fyb60f0o.r1q73t6d + "): " + string.Join(", ", units) + "; ground sites: " + engine.groundUnits.Count + "; input: " + engine.mInputDevice.GetType().Name);
+	}
+
+	// What changed in the world: hits, firing, launches and what came of them; every five seconds where the units are.
+	static void PrintMission(int frame)
+	{
+		FlightEngine engine = Globals.flightEngine;
+		foreach (AircraftObject aircraft in engine.aircraft)
+		{
+			string name = aircraft == engine.player ? "the player's " + aircraft.data.w644g5m0 : "the " + aircraft.data.w644g5m0;
+			Report(aircraft, string.Format("condition {0:0.00}", aircraft.ybeym3ct.ks4npznl.f8n05oy1) + (aircraft.flightState.rb2u441g ? ", destroyed" : ""), name + " hit: ");
+			Report(aircraft.controls, aircraft.controls.FireWeapon && aircraft.controls.WeaponIndex >= 0 ? "fires its " + (aircraft.stations[aircraft.controls.WeaponIndex].l6b94pji ? "flares" : aircraft.stations[aircraft.controls.WeaponIndex].jr211x1p.x6z07926) : "", name + " ");
+			if (aircraft != engine.player)
+			{
+				Report(aircraft.flightModel.on52fo66, aircraft.flightModel.on52fo66.CurrentManeuver.ToString(), name + ": ");
+			}
+		}
+		foreach (GroundObject site in engine.groundUnits)
+		{
+			mju27m98 state = site.unit.state;
+			List<string> doing = new List<string>();
+			if (state.ebkz5d69) doing.Add("destroyed");
+			if (state.w3f1lm74) doing.Add("its radar tracks the " + site.target.data.w644g5m0);
+			if (state.z7a1pu33) doing.Add("fires its gun");
+			if (state.cz9hs973 > 0) doing.Add("guides a missile");
+			Report(site, string.Join(", ", doing), "the " + site.name + ": ");
+		}
+		foreach (FlightEngine.Missile missile in engine.missiles)
+		{
+			double distance = (missile.target.rigidBody - missile.tracker.Body).GetMagnitude();
+			double fuse = missile.tracker.Data.moz4a579 + missile.tracker.Data.r6as7ej7;
+			Report(missile, Phases[(int)missile.tracker.Missile.e6g346cj], string.Format("the {0} at the {1}, {2:0.0} m from it", missile.tracker.Data.x6z07926, missile.target.data.w644g5m0, distance)
+				+ (missile.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.m1075w58 && distance < fuse ? string.Format(", within its fuse's {0:0.0} m: its fuse judged a miss, ", fuse) : ": "));
+		}
+		foreach (object key in new List<object>(seen.Keys))
+		{
+			FlightEngine.Missile gone = key as FlightEngine.Missile;
+			if (gone != null && !engine.missiles.Contains(gone))
+			{
+				Console.WriteLine(string.Format("{0:0.00} s: the {1} ", Time.time, gone.tracker.Data.x6z07926) + (gone.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.sui9020b
+					? string.Format("detonates {0:0} m from the {1}", (gone.target.rigidBody - gone.tracker.Body).GetMagnitude(), gone.target.data.w644g5m0) : "falls to the ground"));
+				seen.Remove(key);
+			}
+		}
+		if (frame % 500 == 0)
+		{
+			RigidBody body = engine.player.rigidBody;
+			Vector3D camera = body.ConvertToBodyVector(Coordinates.Unity.toValleRa(chaseCamera.transform.position) - body.position);
+			int bullets = GameObject.all.FindAll(delegate(GameObject o) { return o.name == "GameObject_Bullet(Clone)"; }).Count;
+			string line = string.Format("{0:0.00} s: the player's {1} at ({2:0}, {3:0}, {4:0}) m, {5:0} m/s; camera {6:0.0} m behind, {7:0.0} m above it",
+				Time.time, engine.player.data.w644g5m0, body.position.x, body.position.y, body.position.z, body.velocity.GetMagnitude(), -camera.y, camera.z);
+			foreach (AircraftObject aircraft in engine.aircraft)
+			{
+				if (aircraft != engine.player)
+				{
+					Vector3D at = body.ConvertToBodyVector(aircraft.rigidBody - body);
+					line += string.Format("; the {0} {1:0} m ahead, {2:0} m right, {3:0} m above", aircraft.data.w644g5m0, at.y, at.x, at.z);
+				}
+			}
+			Console.WriteLine(line + "; bullets in flight " + bullets + (flare == null ? "" : GameObject.all.Contains(flare) ? string.Format("; flare at {0:0} m", Coordinates.Unity.toValleRa(flare.transform.position.y)) : "; flare burnt out"));
+		}
+		if (flare == null)
+		{
+			flare = GameObject.all.Find(delegate(GameObject o) { return o.name == "Flare"; });
+		}
+	}
+
+	// Prints what is said of the thing when it changes.
+	static void Report(object thing, string said, string prefix)
+	{
+		string before;
+		if (!seen.TryGetValue(thing, out before) ? said != "" && !said.StartsWith("condition 1.00") : before != said)
+		{
+			if (said != "")
+			{
+				Console.WriteLine(string.Format("{0:0.00} s: ", Time.time) + prefix + said);
+			}
+			seen[thing] = said;
+		}
 	}
 
 	static T Blank<T>(string name) where T : UnityEngine.Object, new()

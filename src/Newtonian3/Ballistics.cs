@@ -128,9 +128,11 @@ namespace ValleRa {
 					level = 6 * 1;
 					break;
 				case MissileType.GuidanceType.Infrared: 
+				case MissileType.GuidanceType.InfraredRearAspect:
 					level = 1 * 1;
 					break;
 				case MissileType.GuidanceType.InfraredLockAfterLaunch:
+				case MissileType.GuidanceType.InfraredAllAspect:
 				case MissileType.GuidanceType.TargetOfOpportunity:
 					level = 2;
 					break;
@@ -165,7 +167,9 @@ namespace ValleRa {
 			Predicted,                       //  Predicted
 			Infrared,                        //  Infrared
 			InfraredLockAfterLaunch,         //  IR lock-on after launch
-			TargetOfOpportunity              //  Target of opportunity
+			TargetOfOpportunity,             //  Target of opportunity
+			InfraredRearAspect,              //  Infrared, from behind the target only
+			InfraredAllAspect                //  Infrared, from any aspect
 
 		}	
     }

@@ -164,7 +164,8 @@ namespace ValleRa {
 		}
 
 		public static bool RequiresLaunchTrack (MissileType missile) {
-			return missile.guidance != MissileType.GuidanceType.Direct && missile.guidance != MissileType.GuidanceType.Infrared;
+			return missile.guidance != MissileType.GuidanceType.Direct && missile.guidance != MissileType.GuidanceType.Infrared &&
+				   missile.guidance != MissileType.GuidanceType.InfraredRearAspect && missile.guidance != MissileType.GuidanceType.InfraredAllAspect;
 		}
 
 		public static bool IsRadarGuided (MissileType missile) {
@@ -191,7 +192,8 @@ namespace ValleRa {
 		
 		public static bool IsPassive (MissileType missile) {
 			return missile.guidance == MissileType.GuidanceType.None || missile.guidance == MissileType.GuidanceType.Infrared ||
-				   missile.guidance == MissileType.GuidanceType.InfraredLockAfterLaunch || missile.guidance == MissileType.GuidanceType.TargetOfOpportunity;
+				   missile.guidance == MissileType.GuidanceType.InfraredLockAfterLaunch || missile.guidance == MissileType.GuidanceType.TargetOfOpportunity ||
+				   missile.guidance == MissileType.GuidanceType.InfraredRearAspect || missile.guidance == MissileType.GuidanceType.InfraredAllAspect;
 		}
 
 		// Command guided missiles are steered straight at a point a little above the target

@@ -18,7 +18,8 @@ namespace ValleRa
 		public static bool hasHeatSeekingMissiles(liqp5wia Aircraft)
 		{
 			fzb223xt missile = Aircraft.GetEngine(0);
-			return missile != null && (missile.guidance == MissileType.GuidanceType.Infrared || MissileGuidance.IsInfraredLockAfterLaunch(missile));
+			return missile != null && (missile.guidance == MissileType.GuidanceType.Infrared || missile.guidance == MissileType.GuidanceType.InfraredRearAspect
+				|| missile.guidance == MissileType.GuidanceType.InfraredAllAspect || MissileGuidance.IsInfraredLockAfterLaunch(missile));
 		}
 
 		/// <summary>True when the aircraft's first missile is unguided.</summary>

@@ -105,6 +105,11 @@ namespace ValleRa.Tests
 			Assert.Equal(fzb223xt.vwv6s959.ow05g2wc, sidewinder.btvtqyzp);
 			Assert.True(MissileGuidance.IsPassive(sidewinder));
 			Assert.False(MissileGuidance.RequiresLaunchTrack(sidewinder));
+			Assert.NotEqual(fzb223xt.vwv6s959.wa94iy15, fzb223xt.vwv6s959.ow05g2wc);
+			Assert.NotEqual(fzb223xt.vwv6s959.na5may46, fzb223xt.vwv6s959.zkn8ml3d);
+			RedtopArmament redtop = new RedtopArmament();
+			Assert.True(MissileGuidance.IsPassive(redtop) && !MissileGuidance.RequiresLaunchTrack(redtop));
+			Assert.True(AircraftHelpers.hasHeatSeekingMissiles(sxc1ihj3.s1b6zns0("MiG-21F")));
 			Assert.Equal(0.0, sidewinder.moz4a579);
 			AA3C anab = new AA3C();
 			Assert.Equal(IMissile.GuidanceType.SARH, anab.guidance);
@@ -128,10 +133,12 @@ namespace ValleRa.Tests
 
 			m77eh4b9 slowLowTarget = new m77eh4b9();
 			slowLowTarget.t06k0397 = true;
-			slowLowTarget.e1236e44 = 250;
+			slowLowTarget.e1236e44 = 900;
 			slowLowTarget.yawr3kv6 = 1;
 			Assert.Equal(80 + 25 + 20, MissileGuidance.ComputeGuidanceScore(skyflash, slowLowTarget, 0.8, 0));
 			MissileType firestreak = MissileCatalog.FindByName("Firestreak");
+			Assert.Equal(70 - 2 * (100 * 600 / 1500 - 20) + 20, MissileGuidance.ComputeGuidanceScore(firestreak, slowLowTarget, 0.8, 0));
+			slowLowTarget.e1236e44 = 250;
 			Assert.Equal(0, MissileGuidance.ComputeGuidanceScore(firestreak, slowLowTarget, 0.8, 0));
 			slowLowTarget.e1236e44 = 1600;
 			Assert.Equal(70 + 20, MissileGuidance.ComputeGuidanceScore(firestreak, slowLowTarget, 0.8, 0));

@@ -15,8 +15,13 @@ namespace ValleRa.Tests
 
 		static cim34964 Spawn(m77eh4b9 owner, double x, double y, double z, double yaw, bool player, h87890pk.p18e8469 skill)
 		{
+			return new cim34964(Setup("F-4J", owner, x, y, z, yaw, player, skill));
+		}
+
+		static k41h7698 Setup(string type, m77eh4b9 owner, double x, double y, double z, double yaw, bool player, h87890pk.p18e8469 skill)
+		{
 			k41h7698 setup = new k41h7698();
-			setup.uti8u5sg = sxc1ihj3.s1b6zns0("F-4J");
+			setup.uti8u5sg = sxc1ihj3.s1b6zns0(type);
 			setup.ks4npznl = owner;
 			setup.a2i8pql7 = new RigidBody();
 			setup.a2i8pql7.position = new Vector3D(x, y, z);
@@ -24,7 +29,7 @@ namespace ValleRa.Tests
 			setup.isPlayer = player;
 			setup.r0a0zfz5 = 0.5;
 			setup.unsr6ye4 = skill;
-			return new cim34964(setup);
+			return setup;
 		}
 
 		static void Fly(double seconds, params cim34964[] aircraft)
@@ -126,11 +131,14 @@ namespace ValleRa.Tests
 			Assert.Equal(0.1, controls.v0793dcj.kxi9g32u);
 		}
 
-		static cim34964 Fighter(double x, double y, double yaw, cim34964 target)
+		// A fighter flown by an expert, built as the world builds it: its pilot knows its weapons from its definition, an F-100A's
+		// guns or an F-4J's missiles.
+		static cim34964 Fighter(string type, double x, double y, double yaw, cim34964 target)
 		{
-			cim34964 fighter = Spawn(x, y, 3000, yaw, false, h87890pk.p18e8469.Expert);
+			AircraftObject aircraft = new UnityEngine.GameObject(type).AddComponent<AircraftObject>();
+			aircraft.Init(Setup(type, new m77eh4b9(), x, y, 3000, yaw, false, h87890pk.p18e8469.Expert));
+			cim34964 fighter = aircraft.flightModel;
 			fighter.m17t797e.vf9pm7a2.e1r6q888 = 0.6;
-			fighter.t4v79cv3.HasGun = true;
 			if (target != null)
 				fighter.on52fo66.SetTarget(target);
 			return fighter;
@@ -144,8 +152,8 @@ namespace ValleRa.Tests
 		[Fact]
 		public void TheAIPilotClosesOnATargetAndAttacksItWithItsGun()
 		{
-			cim34964 target = Fighter(0, 3000, 0, null);
-			cim34964 fighter = Fighter(0, 0, 0, target);
+			cim34964 target = Fighter("F-100A", 0, 3000, 0, null);
+			cim34964 fighter = Fighter("F-100A", 0, 0, 0, target);
 			bool pursued = false;
 			bool tracked = false;
 			for (int i = 0; i < 3000; i++)
@@ -161,10 +169,9 @@ namespace ValleRa.Tests
 		[Fact]
 		public void AGunAttackPutsTheNoseOnTheTargetAndTracksIt()
 		{
-			cim34964 target = Fighter(100, 500, 0, null);
-			cim34964 fighter = Fighter(0, 0, 0, target);
+			cim34964 target = Fighter("F-100A", 100, 500, 0, null);
+			cim34964 fighter = Fighter("F-100A", 0, 0, 0, target);
 			fighter.on52fo66.SkillParams.x6r9wr45 = 1e9;
-			Fly(Step, fighter, target);
 			Assert.True(fighter.on52fo66.SetManeuver(AICombatPilot.Maneuver.GunAttack));
 			bool tracked = false;
 			for (int i = 0; i < 500; i++)
@@ -195,8 +202,8 @@ namespace ValleRa.Tests
 		[Fact]
 		public void ExtendingTurnsAwayFromTheTargetAndHoldsTheHeading()
 		{
-			cim34964 target = Fighter(0, 3000, 0, null);
-			cim34964 fighter = Fighter(0, 0, 0, target);
+			cim34964 target = Fighter("F-4J", 0, 3000, 0, null);
+			cim34964 fighter = Fighter("F-4J", 0, 0, 0, target);
 			fighter.on52fo66.SkillParams.x6r9wr45 = 1e9;
 			Fly(Step, fighter);
 			fighter.on52fo66.SetManeuver(AICombatPilot.Maneuver.Extend);
@@ -210,7 +217,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void TooSlowDivesAtTenDegreesUntilFastEnough()
 		{
-			cim34964 fighter = Fighter(0, 0, 0, null);
+			cim34964 fighter = Fighter("F-4J", 0, 0, 0, null);
 			fighter.on52fo66.MinSpeed = 200;
 			double lowest = 0;
 			Fly(3 * Step, fighter);
@@ -324,14 +331,12 @@ namespace ValleRa.Tests
 
 		static cim34964 FlyManeuver(AICombatPilot.Maneuver maneuver, cim34964 target, double speed, double seconds)
 		{
-			cim34964 fighter = Fighter(0, 0, 0, target);
-			fighter.t4v79cv3.HasShortRangeMissile = true;
-			fighter.t4v79cv3.HasMediumRangeMissile = true;
+			cim34964 fighter = Fighter("F-4J", 0, 0, 0, target);
 			fighter.t4v79cv3.HasOtherWeapon = true;
 			fighter.on52fo66.SkillParams.x6r9wr45 = 1e9;
 			fighter.quc4mf99.SetVelocity(speed * fighter.quc4mf99.GetOrientationVectorJ());
 			Fly(Step, fighter, target);
-			Assert.True(fighter.on52fo66.SetManeuver(maneuver));
+			fighter.on52fo66.SetManeuver(maneuver);
 			Assert.Equal(maneuver, fighter.on52fo66.CurrentManeuver);
 			Fly(seconds, fighter, target);
 			return fighter;
@@ -343,12 +348,12 @@ namespace ValleRa.Tests
 			AICombatPilot.Maneuver[] towards = { AICombatPilot.Maneuver.ShortRangeMissileAttack, AICombatPilot.Maneuver.MediumRangeMissileAttack, AICombatPilot.Maneuver.OtherWeaponAttack, AICombatPilot.Maneuver.Intercept, AICombatPilot.Maneuver.Pursuit, AICombatPilot.Maneuver.Turn };
 			foreach (AICombatPilot.Maneuver maneuver in towards)
 			{
-				cim34964 target = Fighter(3000, 1000, Angle.halfPi, null);
+				cim34964 target = Fighter("F-4J", 3000, 1000, Angle.halfPi, null);
 				cim34964 fighter = FlyManeuver(maneuver, target, 200, 15);
 				Assert.True(fighter.quc4mf99.GetAngleOffset(target.quc4mf99 - fighter.quc4mf99) > 0.95, maneuver.ToString());
 			}
 
-			cim34964 ahead = Fighter(0, 5000, 0, null);
+			cim34964 ahead = Fighter("F-4J", 0, 5000, 0, null);
 			cim34964 zoom = FlyManeuver(AICombatPilot.Maneuver.Zoom, ahead, 300, 6);
 			Assert.True(zoom.quc4mf99.GetAngles().pitch > 0.8);
 			Fly(20, zoom, ahead);
@@ -357,7 +362,7 @@ namespace ValleRa.Tests
 			cim34964 yoyo = FlyManeuver(AICombatPilot.Maneuver.HighYoYo, ahead, 300, 5);
 			Assert.True(yoyo.quc4mf99.position.z > ahead.quc4mf99.position.z + 300);
 
-			cim34964 behind = Fighter(0, -2000, 0, null);
+			cim34964 behind = Fighter("F-4J", 0, -2000, 0, null);
 			cim34964 dive = FlyManeuver(AICombatPilot.Maneuver.DiveAway, behind, 200, 20);
 			cim34964 climb = FlyManeuver(AICombatPilot.Maneuver.ClimbAway, behind, 250, 20);
 			Assert.True(dive.quc4mf99.position.z < 2000 && climb.quc4mf99.position.z > 3500);

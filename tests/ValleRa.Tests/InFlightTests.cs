@@ -12,34 +12,38 @@ namespace ValleRa.Tests
 		private const float Step = 0.01f;
 		private static readonly List<MonoBehaviour> started = new List<MonoBehaviour>();
 
-		// The world as a mission scene holds it: the terrain, the engine, and the player's F-4E at 1000 m flying north.
-		private static FlightEngine BuildWorld()
+		// The mission scene as its file holds it: the terrain, the bullet prefab and "GameManager" with the world, which
+		// puts the player's aircraft from the settings (the F-100A) at 1000 m and the opponent for the campaign's first
+		// year 300 m ahead of it. The flight input is the phone's tilt where the device has an accelerometer, else the keyboard.
+		private static FlightEngine BuildWorld(bool phone = false)
 		{
 			BuildTerrain();
+			SystemInfo.supportsAccelerometer = phone;
 			started.Clear();
 			Input.touches = new Touch[0];
+			Input.ResetInputAxes();
 			Input.acceleration = new Vector3(0f, -0.7f, -0.7f);
+			GameObject bullet = new GameObject("GameObject_Bullet");
+			bullet.AddComponent<BulletObject>();
+			GameObject.all.Remove(bullet);
+			Resources.folder["GameObject_Bullet"] = bullet;
+			nc7324g8.za65sd42 = sxc1ihj3.c65dj7tj("F-100A");
+			nc7324g8.v4agc9uj = 1f;
+			nc7324g8.bcq2t3ee = 1f;
+			g3i2g4x1.m763c153("Europe1");
+			fyb60f0o.r1q73t6d = 1954;
 			FlightEngine engine = new GameObject("GameManager").AddComponent<FlightEngine>();
 			Run(0);
-			engine.player = Spawn("F-4E", new Vector3D(0, 0, 1000), true, false);
 			return engine;
 		}
 
-		private static AircraftObject Spawn(string type, Vector3D position, bool player, bool opposing)
+		// The world without its opponent, for what the player does alone.
+		private static FlightEngine BuildWorldAlone(bool phone = false)
 		{
-			k41h7698 setup = new k41h7698();
-			setup.uti8u5sg = sxc1ihj3.s1b6zns0(type);
-			setup.ks4npznl = new m77eh4b9();
-			setup.ks4npznl.d8x53828 = opposing;
-			setup.a2i8pql7 = new RigidBody();
-			setup.a2i8pql7.position = position;
-			setup.isPlayer = player;
-			setup.r0a0zfz5 = 0.5;
-			setup.unsr6ye4 = h87890pk.p18e8469.Expert;
-			AircraftObject aircraft = new GameObject(type).AddComponent<AircraftObject>();
-			aircraft.Init(setup);
-			Globals.flightEngine.aircraft.Add(aircraft);
-			return aircraft;
+			FlightEngine engine = BuildWorld(phone);
+			GameObject.all.Remove(engine.aircraft[1].gameObject);
+			engine.aircraft.RemoveAt(1);
+			return engine;
 		}
 
 		private static void Send(MonoBehaviour behaviour, string message)
@@ -58,7 +62,7 @@ namespace ValleRa.Tests
 			for (int i = 0; i <= (int)(seconds / Step); i++)
 			{
 				List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
-				foreach (GameObject gameObject in GameObject.all)
+				foreach (GameObject gameObject in GameObject.all.ToArray())
 				{
 					foreach (Component component in gameObject.components)
 					{
@@ -92,11 +96,44 @@ namespace ValleRa.Tests
 			}
 		}
 
+		// The player holds the button for the time given.
+		private static void Hold(string button, double seconds)
+		{
+			Input.buttons.Add(button);
+			Run(seconds);
+			Input.buttons.Remove(button);
+		}
+
 		private static GameObject Fire(jehkl86m gun, AircraftObject shooter, Vector3D muzzle)
 		{
 			GameObject bullet = new GameObject("GameObject_Bullet");
 			bullet.AddComponent<BulletObject>().Init(gun, shooter, muzzle);
 			return bullet;
+		}
+
+		private static List<GameObject> Named(string name)
+		{
+			return GameObject.all.FindAll(delegate(GameObject gameObject) { return gameObject.name == name; });
+		}
+
+		// A turreted site of the opposing side where the scene places it, facing south, with its data.
+		private static GroundObject Site(qusno486 data, Vector3D position)
+		{
+			data.u6gg61o8 = 3000;
+			data.d5357806 = true;
+			data.f52m6u2k = 1.0;
+			data.c6142lm9 = 0.8;
+			data.v49pa9ug = -0.2;
+			data.sq3tg8i6 = 1.2;
+			GameObject site = new GameObject("Site");
+			site.transform.position = Coordinates.ValleRaEngine.toUnity(position);
+			Matrix3D south = new Matrix3D();
+			south.SetFromAngles(System.Math.PI, 0, 0);
+			site.transform.rotation = Coordinates.ValleRaEngine.toUnity(south);
+			GroundObject unit = site.AddComponent<GroundObject>();
+			unit.data = data;
+			Run(0);
+			return unit;
 		}
 
 		private static float Dot(Vector3 a, Vector3 b)
@@ -111,14 +148,22 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void CameraChasesThePlayersAircraft()
+		public void TheMissionSetsItselfUpAndTheCameraChasesThePlayer()
 		{
 			FlightEngine engine = BuildWorld();
 			AircraftCamera camera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
-			Run(0);
-			camera.jump_to_position(engine.player);
+			Assert.Equal("F-100A", engine.player.data.w644g5m0);
+			Assert.True(engine.player.controls.Disabled);
+			AircraftObject opponent = engine.aircraft[1];
+			Assert.True(opponent.ybeym3ct.ks4npznl.d8x53828);
+			Assert.Contains(opponent.data.t88om52o, new eqhxscf3().qtoil4br(engine.player.data, 1954));
+			Assert.InRange(1954, opponent.data.pec09tgt, opponent.data.uw0oe8z6);
+			Assert.Equal(300, engine.player.rigidBody.ConvertToBodyVector(opponent.rigidBody - engine.player.rigidBody).y, 3);
+			Assert.True(opponent.flightState.HasGun && !opponent.flightState.HasShortRangeMissile);
+			Assert.Equal(opponent.data.thm4500b, opponent.flightState.GunRounds);
+
 			Run(2);
-			Assert.True(engine.player.rigidBody.position.y > 300);
+			Assert.Same(engine.player.data, opponent.flightModel.on52fo66.TargetAircraft);
 			Vector3D from = CameraFromPlayer(camera, engine);
 			Assert.InRange(from.y, -25.0, -10.0);
 			Assert.InRange(from.z, 0.0, 8.0);
@@ -129,14 +174,207 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void TiltingThePhoneRollsThePlayersAircraft()
+		public void EachStepTheWorldKeepsWhatTheUnitsKnowAndThePlayersSpeed()
 		{
 			FlightEngine engine = BuildWorld();
+			AircraftObject player = engine.player;
+			AircraftObject opponent = engine.aircraft[1];
+			Run(1);
+			Assert.Equal(player.rigidBody.position.z - 100, player.flightState.g36bqfcg, 1);
+			Assert.True(player.ybeym3ct.ks4npznl.t06k0397);
+			Assert.Equal(player.rigidBody.velocity.GetMagnitude() * 3.6, player.ybeym3ct.ks4npznl.e1236e44, 0);
+			Assert.InRange(opponent.ybeym3ct.ks4npznl.yawr3kv6, 0.0, 0.3);
+			Assert.InRange(player.ybeym3ct.ks4npznl.yawr3kv6, System.Math.PI - 0.3, System.Math.PI);
+
+			player.rigidBody.position.z = 2500;
+			Run(0.02);
+			Assert.False(player.ybeym3ct.ks4npznl.t06k0397);
+			Run(20);
+			Assert.InRange(player.flightState.Speed, 0.95 * player.data.x6lq3n9r, 1.05 * player.data.x6lq3n9r);
+		}
+
+		[Fact]
+		public void ThePlayersFireButtonBurstHitsTheOpponentAheadAndTheBulletsAreGone()
+		{
+			FlightEngine engine = BuildWorld();
+			AircraftObject target = engine.aircraft[1];
+			xsrd107f guns = engine.player.stations[0];
+			Hold("Fire1", 0.5);
+			Assert.True(Named("GameObject_Bullet(Clone)").Count > 0);
+			Run(1);
+			Assert.Empty(Named("GameObject_Bullet(Clone)"));
+			Assert.Equal(0.0, target.ybeym3ct.ks4npznl.f8n05oy1);
+			Assert.True(target.flightState.rb2u441g);
+			Assert.Equal(1.0, engine.player.ybeym3ct.ks4npznl.f8n05oy1);
+			int fired = engine.player.data.thm4500b - engine.player.flightState.GunRounds;
+			Assert.True(fired > 0 && fired % guns.oh16v3yy == 0);
+		}
+
+		[Fact]
+		public void BulletsThatMissExpireOrStopAtTheGroundAndReplaysReportNothing()
+		{
+			FlightEngine engine = BuildWorld();
+			RigidBody player = engine.player.rigidBody;
+			AircraftObject target = engine.aircraft[1];
+			jehkl86m gun = engine.player.data.j0q9724d(0);
+			GameObject wide = Fire(gun, engine.player, player.GetWorldPosition(new Vector3D(100, 8, 0)));
+			Run(gun.cf8o00hs - 0.1);
+			Assert.Contains(wide, GameObject.all);
+			Run(0.2);
+			Assert.DoesNotContain(wide, GameObject.all);
+
+			GameObject low = new GameObject("GameObject_Bullet");
+			low.AddComponent<BulletObject>().Init(gun, target, new Vector3D(0, target.rigidBody.position.y, 50));
+			Run(0.02);
+			Assert.DoesNotContain(low, GameObject.all);
+
+			engine = BuildWorld();
+			engine.player.ybeym3ct.ks4npznl.y5a917jr = true;
+			GameObject replayed = Fire(gun, engine.player, engine.aircraft[1].rigidBody.GetWorldPosition(new Vector3D(0, -20, 0)));
+			Run(0.1);
+			Assert.DoesNotContain(replayed, GameObject.all);
+			Assert.Equal(1.0, engine.aircraft[1].ybeym3ct.ks4npznl.f8n05oy1);
+		}
+
+		[Fact]
+		public void TheOpponentTurnsOnThePlayerAndFiresItsGun()
+		{
+			FlightEngine engine = BuildWorldAlone();
+			AircraftObject opponent = engine.Spawn(sxc1ihj3.s1b6zns0("MiG-17PF"), engine.player.rigidBody.GetWorldPosition(new Vector3D(300, -600, 0)), 0.4, false);
+			bool attacked = false;
+			for (int i = 0; i < 6000 && engine.player.ybeym3ct.ks4npznl.f8n05oy1 == 1.0; i++)
+			{
+				Run(0.01);
+				attacked |= opponent.flightModel.on52fo66.CurrentManeuver == AICombatPilot.Maneuver.GunAttack && opponent.controls.FireWeapon;
+			}
+			Assert.True(attacked);
+			Assert.True(opponent.flightState.GunRounds < opponent.data.thm4500b);
+			Assert.True(engine.player.ybeym3ct.ks4npznl.f8n05oy1 < 1.0);
+		}
+
+		[Fact]
+		public void AnOpponentLaunchesItsHeatSeekerAtThePlayerAndItsFuseJudgesTheHit()
+		{
+			FlightEngine engine = BuildWorldAlone();
+			AircraftObject opponent = engine.Spawn(sxc1ihj3.s1b6zns0("MiG-21F"), engine.player.rigidBody.GetWorldPosition(new Vector3D(0, -1500, 0)), 0, false);
+			Assert.True(opponent.flightState.HasShortRangeMissile);
+			FlightEngine.Missile missile = null;
+			for (int i = 0; i < 600 && missile == null; i++)
+			{
+				Run(0.05);
+				missile = engine.missiles.Count > 0 ? engine.missiles[0] : null;
+			}
+			Assert.NotNull(missile);
+			Assert.Same(engine.player, missile.target);
+			Assert.Equal(AICombatPilot.Maneuver.ShortRangeMissileAttack, opponent.flightModel.on52fo66.CurrentManeuver);
+			Assert.Equal(1, opponent.flightState.MissileCount);
+			double closest = double.MaxValue;
+			bool guided = false;
+			for (int i = 0; i < 1500 && engine.missiles.Contains(missile) && missile.tracker.Missile.e6g346cj != cy1502br.w56dp0mh.m1075w58; i++)
+			{
+				Run(0.01);
+				guided |= missile.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.m8t3859a;
+				closest = System.Math.Min(closest, (engine.player.rigidBody - missile.tracker.Body).GetMagnitude());
+			}
+			Assert.True(guided);
+			Assert.True(closest < missile.tracker.Data.moz4a579 + missile.tracker.Data.r6as7ej7);
+			Assert.Equal(missile.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.sui9020b, engine.player.ybeym3ct.ks4npznl.f8n05oy1 < 1.0);
+		}
+
+		[Fact]
+		public void AGunSiteAimsAndFiresAtThePlayerAndItsBulletsDestroyIt()
+		{
+			FlightEngine engine = BuildWorldAlone();
+			qusno486 data = new qusno486();
+			data.x58i2z63 = FighterPlanforms.GetPlanformByName("23MM_ZU23");
+			data.t8v54ea1 = new Vector3D[] { new Vector3D(-0.5, 2, 0), new Vector3D(0.5, 2, 0) };
+			data.uph740mf = 2500;
+			GroundObject site = Site(data, engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 1500, 0)));
+			Assert.Contains(site, engine.groundUnits);
+			bool fired = false;
+			for (int i = 0; i < 60 && !fired; i++)
+			{
+				Run(0.1);
+				fired = Named("GameObject_Bullet(Clone)").Count > 0;
+			}
+			Assert.True(fired);
+			Assert.Same(engine.player.rigidBody, site.unit.flightModel.s8z7e706);
+			Hold("Fire1", 2);
+			Run(1);
+			Assert.True(site.unit.state.ebkz5d69);
+		}
+
+		[Fact]
+		public void AMissileSiteTracksThePlayerAndItsGuidedMissileDestroysIt()
+		{
+			FlightEngine engine = BuildWorldAlone();
+			qusno486 data = new qusno486();
+			data.nog0qkab = new Vector3D(0, 0, 1.5);
+			data.vb7736s9 = (fzb223xt)MissileCatalog.FindByName("SA-6");
+			data.a75jm9g9 = new Vector3D[] { new Vector3D(-1, 0, 0.5), new Vector3D(1, 0, 0.5) };
+			data.pw34w630 = "SA-6";
+			data.sh6q9b83 = 20000;
+			data.czq7470j = 2000;
+			data.w59zzv54 = 12000;
+			data.fzl395i0 = 0.9;
+			data.z1ga34f6 = 1;
+			data.tv4z2dg3 = 1;
+			data.mf946j2q = 1;
+			data.uhmo8b2d = 12000;
+			data.l0no03rn = 500;
+			GroundObject site = Site(data, new Vector3D(0, 15000, 0));
+			Run(1);
+			Assert.False(site.unit.state.w3f1lm74);
+			int launches = 0;
+			for (int i = 0; i < 1200 && engine.player.ybeym3ct.ks4npznl.f8n05oy1 > 0.0; i++)
+			{
+				int before = engine.missiles.Count;
+				Run(0.05);
+				Assert.InRange(site.unit.state.cz9hs973, 0, data.z1ga34f6);
+				if (engine.missiles.Count > before)
+				{
+					launches++;
+					Assert.True(site.unit.state.w3f1lm74 && site.unit.state.s385zn97);
+				}
+			}
+			Assert.True(engine.player.flightState.rb2u441g);
+			Assert.Equal(1, launches);
+		}
+
+		[Fact]
+		public void TheFlareButtonDropsFlaresThatFallBehindAndBurnOut()
+		{
+			FlightEngine engine = BuildWorldAlone();
+			Hold("Fire3", 0.02);
+			List<GameObject> flares = Named("Flare");
+			Assert.Single(flares);
+			Run(2);
+			Vector3D at = engine.player.rigidBody.ConvertToBodyVector(Coordinates.Unity.toValleRa(flares[0].transform.position) - engine.player.rigidBody.position);
+			Assert.True(at.y < -5 && at.z < -10);
+			Run(8.1);
+			Assert.DoesNotContain(flares[0], GameObject.all);
+			for (int i = 0; i < 6; i++)
+			{
+				Hold("Fire3", 1.1);
+			}
+			Assert.Equal(xsrd107f.u46505ql, Named("Flare").Count + 1);
+		}
+
+		[Fact]
+		public void TiltingThePhoneRollsThePlayersAircraftAndACentreTapRecentresIt()
+		{
+			FlightEngine engine = BuildWorldAlone(true);
 			Input.acceleration = new Vector3(0.3f, -0.65f, -0.65f);
 			Run(1);
 			Assert.True(engine.player.controls.n98w27f2.Target > 0.3);
 			Assert.True(engine.player.rigidBody.GetAngles().roll > 0.2);
 			Assert.Equal(0.0, engine.player.controls.v0793dcj.Target, 1);
+
+			Fingers(new Vector2(Screen.width / 2, Screen.height / 2));
+			Run(0.02);
+			Fingers();
+			Run(0.02);
+			Assert.Equal(0.0, engine.player.controls.n98w27f2.Target);
 		}
 
 		[Fact]
@@ -144,8 +382,6 @@ namespace ValleRa.Tests
 		{
 			FlightEngine engine = BuildWorld();
 			AircraftCamera camera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
-			Run(0);
-			camera.jump_to_position(engine.player);
 			Run(0.5);
 			camera.SetHomingCamera();
 			Run(0.5);
@@ -172,109 +408,13 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void PlayersBurstHitsTheTargetAheadAndTheBulletsAreGone()
-		{
-			FlightEngine engine = BuildWorld();
-			RigidBody player = engine.player.rigidBody;
-			AircraftObject target = Spawn("MiG-21F", player.GetWorldPosition(new Vector3D(0, 300, 0)), false, true);
-			jehkl86m gun = engine.player.data.j0q9724d(0);
-			List<GameObject> burst = new List<GameObject>();
-			for (int i = 0; i < 10; i++)
-			{
-				burst.Add(Fire(gun, engine.player, player.GetWorldPosition(new Vector3D(0, 8, 0))));
-				Run(gun.mtkh0n42);
-			}
-			Run(0.5);
-			foreach (GameObject bullet in burst)
-			{
-				Assert.DoesNotContain(bullet, GameObject.all);
-			}
-			Assert.Equal(0.0, target.ybeym3ct.ks4npznl.f8n05oy1);
-			Assert.True(target.flightState.rb2u441g);
-			Assert.Equal(1.0, engine.player.ybeym3ct.ks4npznl.f8n05oy1);
-		}
-
-		[Fact]
-		public void BulletsThatMissExpireOrStopAtTheGroundAndReplaysReportNothing()
-		{
-			FlightEngine engine = BuildWorld();
-			RigidBody player = engine.player.rigidBody;
-			AircraftObject target = Spawn("MiG-21F", player.GetWorldPosition(new Vector3D(0, 300, 0)), false, true);
-			jehkl86m gun = engine.player.data.j0q9724d(0);
-			GameObject wide = Fire(gun, engine.player, player.GetWorldPosition(new Vector3D(100, 8, 0)));
-			Run(gun.cf8o00hs - 0.1);
-			Assert.Contains(wide, GameObject.all);
-			Run(0.2);
-			Assert.DoesNotContain(wide, GameObject.all);
-
-			GameObject low = new GameObject("GameObject_Bullet");
-			low.AddComponent<BulletObject>().Init(gun, target, target.rigidBody.GetWorldPosition(new Vector3D(0, 8, -950)));
-			Run(0.02);
-			Assert.DoesNotContain(low, GameObject.all);
-
-			engine = BuildWorld();
-			engine.player.ybeym3ct.ks4npznl.y5a917jr = true;
-			target = Spawn("MiG-21F", engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), false, true);
-			GameObject replayed = Fire(gun, engine.player, engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 8, 0)));
-			Run(0.5);
-			Assert.DoesNotContain(replayed, GameObject.all);
-			Assert.Equal(1.0, target.ybeym3ct.ks4npznl.f8n05oy1);
-		}
-
-		[Fact]
-		public void GroundUnitsAndThePlayerHitEachOther()
-		{
-			FlightEngine engine = BuildWorld();
-			qusno486 data = new qusno486();
-			data.u6gg61o8 = 2000;
-			data.is3p76ny = System.Math.PI;
-			data.x58i2z63 = FighterPlanforms.GetPlanformByName("23MM_ZU23");
-			k41h7698 setup = new k41h7698();
-			setup.ks4npznl = new m77eh4b9();
-			setup.ks4npznl.d8x53828 = true;
-			setup.a2i8pql7 = new RigidBody();
-			setup.a2i8pql7.position = engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 400, 0));
-			setup.oua06kq2 = data;
-			GroundObject site = new GameObject("Site").AddComponent<GroundObject>();
-			site.Init(setup);
-			engine.groundUnits.Add(site);
-
-			GameObject shell = new GameObject("GameObject_Bullet");
-			shell.AddComponent<BulletObject>().Init(data.x58i2z63, site, site.unit.rigidBody.GetWorldPosition(new Vector3D(0, -10, 0)));
-			jehkl86m gun = engine.player.data.j0q9724d(0);
-			for (int i = 0; i < 10; i++)
-			{
-				Fire(gun, engine.player, engine.player.rigidBody.GetWorldPosition(new Vector3D(0, 8, 0)));
-				Run(gun.mtkh0n42);
-			}
-			Run(0.5);
-			Assert.DoesNotContain(shell, GameObject.all);
-			Assert.True(engine.player.ybeym3ct.ks4npznl.f8n05oy1 < 1.0);
-			Assert.True(site.unit.state.ebkz5d69);
-		}
-
-		[Fact]
-		public void FlareFallsBehindAndBurnsOut()
-		{
-			BuildWorld();
-			GameObject flare = new GameObject("Flare");
-			flare.AddComponent<DecoyObject>().Init(new Vector3D(0, 0, 1000), new Vector3D(0, 200, 0));
-			Run(2);
-			Vector3D at = Coordinates.Unity.toValleRa(flare.transform.position);
-			Assert.InRange(at.z, 970.0, 985.0);
-			Assert.InRange(at.y, 350.0, 400.0);
-			Run(8.1);
-			Assert.DoesNotContain(flare, GameObject.all);
-		}
-
-		[Fact]
 		public void ObjectsAreBuiltFromPrefabsAndTeamsSorted()
 		{
 			FlightEngine engine = BuildWorld();
-			AircraftObject enemy = Spawn("MiG-21F", new Vector3D(0, 0, 500), false, true);
-			AircraftObject ally = Spawn("F-4E", new Vector3D(0, 0, 500), false, false);
+			AircraftObject ally = engine.Spawn(sxc1ihj3.s1b6zns0("F-4E"), new Vector3D(0, 0, 500), 0, false);
+			ally.ybeym3ct.ks4npznl.d8x53828 = false;
 			Assert.Equal(GameObjectBuilder.PlayerCategory, GameObjectBuilder.GetCategory(engine.player.ybeym3ct));
-			Assert.Equal(GameObjectBuilder.OpposingCategory, GameObjectBuilder.GetCategory(enemy.ybeym3ct));
+			Assert.Equal(GameObjectBuilder.OpposingCategory, GameObjectBuilder.GetCategory(engine.aircraft[1].ybeym3ct));
 			Assert.Equal(GameObjectBuilder.AlliedCategory, GameObjectBuilder.GetCategory(ally.ybeym3ct));
 
 			Resources.folder.Clear();
@@ -335,7 +475,9 @@ namespace ValleRa.Tests
 		private static InputDevice HeldAtRest()
 		{
 			Input.acceleration = new Vector3(0f, -0.7f, -0.7f);
+			SystemInfo.supportsAccelerometer = true;
 			InputDevice device = Platform.CreateInputDevice();
+			SystemInfo.supportsAccelerometer = false;
 			device.Init();
 			device.SetSensitivity(1f, 1f);
 			return device;
@@ -421,7 +563,8 @@ namespace ValleRa.Tests
 		public void KeyboardGivesFlightInputFromItsAxesAndButtons()
 		{
 			Input.ResetInputAxes();
-			InputDevice device = new InputDeviceKM();
+			InputDevice device = Platform.CreateInputDevice();
+			Assert.IsType<InputDeviceKM>(device);
 			device.Init();
 			Input.axes["km_Horizontal"] = -0.5f;
 			Input.axes["km_Vertical"] = 1f;
@@ -434,22 +577,6 @@ namespace ValleRa.Tests
 			Assert.True(device.GetButton("Fire1"));
 			Assert.False(device.GetButtonDown("Fire1"));
 			Input.ResetInputAxes();
-		}
-
-		[Fact]
-		public void ACentreTapRecalibratesTheTilt()
-		{
-			Input.touches = new Touch[0];
-			InputDevice device = HeldAtRest();
-			RecenterTapDetector detector = new RecenterTapDetector(device);
-			Assert.True(Tilt(device, 0.3f, -0.65f, -0.65f).horizontal > 0.3f);
-
-			Fingers(new Vector2(Screen.width / 2, Screen.height / 2));
-			Assert.False(detector.CheckTap(true));
-			Fingers();
-			Assert.False(detector.CheckTap(true));
-			device.Poll();
-			Assert.Equal(0f, device.horizontal);
 		}
 
 		[Fact]

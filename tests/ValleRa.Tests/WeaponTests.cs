@@ -39,33 +39,6 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void AGuidedMissileClosesOnACrossingTargetAndDetonates()
-		{
-			RigidBody launcher = Launcher();
-			k41h7698 target = Spawn(sxc1ihj3.s1b6zns0("F-4E"), new Vector3D(1500, 6000, 3000), -0.8);
-			RigidBody body = new cim34964(target).quc4mf99;
-			SAMDeviceTracking missile = Launch("Matra530", launcher, true, cy1502br.z0j0xpux.j3tx73u1, target);
-			Assert.True(missile.Missile.za8tw45d);
-
-			double time = 0;
-			cy1502br.ogzgkro4 lastMotor = missile.Missile.rvpltvy4;
-			while (time < 20 && missile.Missile.e6g346cj != cy1502br.w56dp0mh.sui9020b)
-			{
-				missile.UpdatePhysics(0.02);
-				missile.UpdateAttachedPosition();
-				launcher.Update(0.02);
-				body.Update(0.02);
-				Assert.True(missile.Missile.rvpltvy4 >= lastMotor);
-				lastMotor = missile.Missile.rvpltvy4;
-				time += 0.02;
-			}
-			Assert.Equal(cy1502br.w56dp0mh.sui9020b, missile.Missile.e6g346cj);
-			Assert.True(missile.Missile.eaa3j221 && !missile.Missile.za8tw45d);
-			Assert.True((body - missile.Body).GetMagnitude() < missile.Data.moz4a579 + missile.Data.r6as7ej7);
-			Assert.True(missile.Body.position.x > 100);
-		}
-
-		[Fact]
 		public void AnUnguidedRocketFliesBallisticWithItsNoseOnItsVelocity()
 		{
 			RigidBody launcher = Launcher();
@@ -289,50 +262,6 @@ namespace ValleRa.Tests
 			Assert.True(bursts >= 3);
 			Assert.False(site.state.z7a1pu33);
 			Assert.Equal(0.0, site.state.p9tq7886);
-		}
-
-		[Fact]
-		public void ALauncherSiteFiresASalvoWithinRangeAndConeUntilItsRailsAreEmpty()
-		{
-			qusno486 data = new qusno486();
-			data.u6gg61o8 = 14000;
-			data.d5357806 = true;
-			data.f52m6u2k = 0.5;
-			data.c6142lm9 = 0.3;
-			data.sq3tg8i6 = 1.2;
-			data.vb7736s9 = (fzb223xt)MissileCatalog.FindByName("SA-6");
-			data.a75jm9g9 = new Vector3D[] { new Vector3D(-1, 0, 0.5), new Vector3D(0, 0, 0.5), new Vector3D(1, 0, 0.5) };
-			data.pw34w630 = "SA-6";
-			data.sh6q9b83 = 20000;
-			data.czq7470j = 4000;
-			data.w59zzv54 = 12000;
-			data.fzl395i0 = 0.98;
-			data.z1ga34f6 = 2;
-			data.tv4z2dg3 = 3;
-			data.mf946j2q = 5;
-			tx15444k site = Site(data);
-			cim34964 target = Intruder(new Vector3D(-3000, 21000, 3000), System.Math.PI);
-			site.flightModel.dc82l4ro(target);
-			site.state.w3f1lm74 = true;
-			site.state.s385zn97 = true;
-
-			int launches = 0;
-			double last = -10;
-			for (double time = 0; time < 60; time += 0.05)
-			{
-				site.state.cz9hs973 = time > 8 && time < 20 ? data.z1ga34f6 : 0;
-				site.Update(0.05);
-				target.quc4mf99.Update(0.05);
-				if (site.state.yhac15g4)
-				{
-					launches++;
-					Vector3D sight = target.quc4mf99 - site.rigidBody;
-					Assert.True(sight.GetMagnitude() < data.sh6q9b83 && site.state.cz9hs973 == 0);
-					Assert.True(time - last > data.tv4z2dg3);
-					last = time;
-				}
-			}
-			Assert.Equal(3, launches);
 		}
 	}
 }

@@ -63,7 +63,11 @@ namespace ValleRa
 
 		private static InputDevice CreatePlatformInputDevice()
 		{
-			return new InputDeviceAccelerometer();
+			if (UnityEngine.SystemInfo.supportsAccelerometer)
+			{
+				return new InputDeviceAccelerometer();
+			}
+			return new InputDeviceKM();
 		}
 
 		private static void UpdatePlatform()

@@ -17,12 +17,24 @@ namespace ValleRa
 			public double qki2sb23;	// how far beyond a target's radius the bullets of the player's side still hit it [m.]
 		}
 
+		/// <summary>A missile in flight: who fired it, from which site if a ground unit did, and at whom.</summary>
+		public class Missile
+		{
+			public SAMDeviceTracking tracker;
+			public k41h7698 shooter;
+			public GroundObject site;
+			public AircraftObject target;
+		}
+
 		public AircraftObject player;
 		public readonly List<AircraftObject> aircraft = new List<AircraftObject>();
 		public readonly List<GroundObject> groundUnits = new List<GroundObject>();
+		public readonly List<Missile> missiles = new List<Missile>();
 		public InputDevice mInputDevice;
 		public TerrainFollower p1941cje;
+		public GamePrefabsManager prefabs;
 		public readonly Settings q3or96uy = new Settings();
+		private RecenterTapDetector tapDetector;
 
 		public AircraftObject ph04qgfq
 		{
@@ -37,16 +49,162 @@ namespace ValleRa
 		void Start()
 		{
 			p1941cje = new TerrainFollower();
+			prefabs = new GamePrefabsManager();
 			mInputDevice = Platform.CreateInputDevice();
 			mInputDevice.Init();
+			mInputDevice.SetSensitivity(nc7324g8.v4agc9uj, nc7324g8.bcq2t3ee);
+			tapDetector = new RecenterTapDetector(mInputDevice);
 			tu01pcmf.hu973f17 = true;
+			player = Spawn(sxc1ihj3.cvsv677p(nc7324g8.za65sd42), new Vector3D(0, 0, 1000), 0, true);
+			int year = fyb60f0o.r1q73t6d;
+			int opponent = m7fz3230.m41w891v(player.data, year, g3i2g4x1.k8mc6l70.qtoil4br(player.data, year));
+			if (opponent >= 0)
+			{
+				Spawn(sxc1ihj3.cvsv677p(opponent), player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), 0, false);
+			}
 		}
 
+		/// <summary>Puts an aircraft of the type in the world at the position, flying level on the heading: the player's,
+		/// or an opponent flown by a veteran pilot; with half its fuel.</summary>
+		public AircraftObject Spawn(liqp5wia type, Vector3D position, double heading, bool isPlayer)
+		{
+			k41h7698 setup = new k41h7698();
+			setup.uti8u5sg = type;
+			setup.ks4npznl = new m77eh4b9();
+			setup.ks4npznl.d8x53828 = !isPlayer;
+			setup.a2i8pql7 = new RigidBody();
+			setup.a2i8pql7.position = position;
+			setup.a2i8pql7.SetAngles(new Angles3D(heading, 0, 0));
+			setup.isPlayer = isPlayer;
+			setup.r0a0zfz5 = 0.5;
+			setup.unsr6ye4 = h87890pk.p18e8469.Veteran;
+			AircraftObject spawned = new GameObject(type.w644g5m0).AddComponent<AircraftObject>();
+			spawned.Init(setup);
+			aircraft.Add(spawned);
+			return spawned;
+		}
+
+		// Each step, before the units move: the player's input, then what each pilot and ground unit aims at and fires,
+		// the missiles in flight, and what the units know of each other.
 		void FixedUpdate()
 		{
+			double deltaTime = Time.deltaTime;
 			mInputDevice.Poll();
+			tapDetector.CheckTap(true);
 			player.controls.n98w27f2.Target = mInputDevice.horizontal;
-			player.controls.v0793dcj.Target = mInputDevice.vertical;
+			player.controls.v0793dcj.Target = nc7324g8.oc03v3u1 ? -mInputDevice.vertical : mInputDevice.vertical;
+			player.controls.vf9pm7a2.Target = h51bir6y.HoldSpeed(player.controls.vf9pm7a2.Target, player.data.x6lq3n9r - player.flightState.Speed, player.rigidBody,
+				player.data.j9164xrl ? player.data.gnqqa159 : 1.0, deltaTime);
+			player.controls.WeaponIndex = mInputDevice.GetButton("Fire1") ? player.FindStation(AICombatPilot.Maneuver.GunAttack)
+				: mInputDevice.GetButton("Fire2") ? System.Math.Max(player.FindStation(AICombatPilot.Maneuver.ShortRangeMissileAttack), player.FindStation(AICombatPilot.Maneuver.MediumRangeMissileAttack))
+				: mInputDevice.GetButton("Fire3") ? player.stations.Count - 1 : -1;
+			player.controls.FireWeapon = player.controls.WeaponIndex >= 0;
+
+			foreach (AircraftObject unit in aircraft)
+			{
+				AircraftObject target = Nearest(!unit.ybeym3ct.ks4npznl.d8x53828, unit.rigidBody);
+				if (target != null)
+				{
+					unit.flightModel.on52fo66.SetTarget(target.flightModel);
+				}
+				if (!unit.controls.Disabled)
+				{
+					unit.controls.WeaponIndex = unit.FindStation(unit.flightModel.on52fo66.CurrentManeuver);
+					unit.controls.FireWeapon = unit.controls.OnTarget;
+				}
+				if (!unit.flightState.rb2u441g)
+				{
+					unit.Fire(deltaTime, this, target);
+				}
+				unit.flightState.g36bqfcg = unit.rigidBody.position.z - GetTerrainHeight(unit.rigidBody.position);
+				m77eh4b9 owner = unit.ybeym3ct.ks4npznl;
+				owner.t06k0397 = unit.flightState.g36bqfcg < u7630jy9.hu3hb85i;
+				owner.e1236e44 = unit.rigidBody.velocity.GetMagnitude() * 3.6;
+				owner.yawr3kv6 = 0;
+				if (target != null)
+				{
+					Vector3D seen = target.rigidBody - unit.rigidBody;
+					seen.Normalize();
+					owner.yawr3kv6 = System.Math.Acos(Misc.Clamp(-1.0, 1.0, -(unit.rigidBody.GetOrientationVectorJ() * seen)));
+				}
+			}
+
+			foreach (GroundObject site in groundUnits)
+			{
+				mju27m98 state = site.unit.state;
+				AircraftObject target = Nearest(!site.w80j6876.ks4npznl.d8x53828, site.unit.rigidBody);
+				site.target = target;
+				site.unit.flightModel.dc82l4ro(target != null ? target.flightModel : null);
+				state.w3f1lm74 = false;
+				state.s385zn97 = false;
+				if (target != null)
+				{
+					u7630jy9.rrrkgmx1 check = new u7630jy9.rrrkgmx1();
+					check.o3k0c61s = site.unit.data;
+					check.llugelb8 = target.data;
+					check.fk1n88le = target.flightState.g36bqfcg;
+					check.zasf15ac = (target.rigidBody - site.unit.rigidBody).GetMagnitude();
+					state.w3f1lm74 = u7630jy9.sf2b257p(check);
+					state.s385zn97 = p1941cje.HasLineOfSight(Coordinates.ValleRaEngine.toUnity(target.rigidBody.position), Coordinates.ValleRaEngine.toUnity(site.unit.rigidBody.GetWorldPosition(site.unit.data.nog0qkab)));
+				}
+				state.cz9hs973 = missiles.FindAll(delegate(Missile missile) { return missile.site == site; }).Count;
+			}
+
+			foreach (Missile missile in missiles.ToArray())
+			{
+				missile.tracker.UpdatePhysics(deltaTime);
+				missile.tracker.UpdateAttachedPosition();
+				RigidBody body = missile.tracker.Body;
+				if (missile.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.sui9020b)
+				{
+					if (Damage(missile.target.ybeym3ct.ks4npznl, missile.target.rigidBody, missile.tracker.Data, body.velocity))
+					{
+						missile.target.flightState.rb2u441g = true;
+					}
+					missiles.Remove(missile);
+				}
+				else if (body.position.z < GetTerrainHeight(body.position))
+				{
+					missiles.Remove(missile);
+				}
+			}
+		}
+
+		/// <summary>Launches a missile of the type from the launcher, at the offset in its axes, at the target.</summary>
+		public void Launch(fzb223xt type, RigidBody launcher, Vector3D offset, bool onRail, k41h7698 shooter, AircraftObject target, GroundObject site)
+		{
+			Missile missile = new Missile();
+			missile.tracker = new SAMDeviceTracking(type);
+			missile.shooter = shooter;
+			missile.site = site;
+			missile.target = target;
+			missile.tracker.StartLaunch(launcher, offset, false, new Angles3D(), false);
+			missile.tracker.UpdateAttachedPosition();
+			missile.tracker.SelectTarget(target.rigidBody, target.ybeym3ct);
+			missile.tracker.Release(!MissileGuidance.IsGuided(type) ? cy1502br.z0j0xpux.aybf2m3c
+				: type.guidance == MissileType.GuidanceType.SemiActive ? cy1502br.z0j0xpux.j3tx73u1 : cy1502br.z0j0xpux.None, onRail);
+			missiles.Add(missile);
+		}
+
+		/// <summary>The nearest aircraft of the side, not destroyed.</summary>
+		private AircraftObject Nearest(bool opposing, RigidBody from)
+		{
+			AircraftObject nearest = null;
+			foreach (AircraftObject unit in aircraft)
+			{
+				if (unit.ybeym3ct.ks4npznl.d8x53828 == opposing && !unit.flightState.rb2u441g
+					&& (nearest == null || (unit.rigidBody - from).GetSquare() < (nearest.rigidBody - from).GetSquare()))
+				{
+					nearest = unit;
+				}
+			}
+			return nearest;
+		}
+
+		/// <summary>The terrain's height under the position [m.].</summary>
+		public double GetTerrainHeight(Vector3D position)
+		{
+			return Coordinates.Unity.toValleRa(p1941cje.GetHeight(Coordinates.ValleRaEngine.toUnity(position)));
 		}
 
 		/// <summary>Where the player's aircraft will be in a second: the chase camera looks there.</summary>
@@ -111,9 +269,9 @@ namespace ValleRa
 		}
 
 		// The hit's energy against the body takes its share of the energy that destroys the body's mass; true when no condition is left.
-		private static bool Damage(m77eh4b9 owner, RigidBody body, jehkl86m gun, Vector3D velocity)
+		private static bool Damage(m77eh4b9 owner, RigidBody body, f13gimnr weapon, Vector3D velocity)
 		{
-			owner.f8n05oy1 = System.Math.Max(0.0, owner.f8n05oy1 - gun.j0l82561(velocity - body.velocity) / (DestroyEnergy * body.GetMass()));
+			owner.f8n05oy1 = System.Math.Max(0.0, owner.f8n05oy1 - weapon.j0l82561(velocity - body.velocity) / (DestroyEnergy * body.GetMass()));
 			return owner.f8n05oy1 <= 0.0;
 		}
 	}

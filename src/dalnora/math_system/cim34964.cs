@@ -73,6 +73,7 @@ namespace ValleRa
             quc4mf99.SetVelocity( initial_velocity );
             t4v79cv3.q38c46o1 = 0.8;
             t4v79cv3.d523yj8r = initial_speed * sqrt_density_ratio;
+            t4v79cv3.rrb92b7q = quc4mf99.position.z;
             t4v79cv3.g36bqfcg = quc4mf99.position.z;
             t4v79cv3.w2z59166 = sfs795qs.bx3qi928;
             t4v79cv3.hi615ns7 = sfs795qs.t7q7s6id;

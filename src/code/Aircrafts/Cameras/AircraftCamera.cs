@@ -50,6 +50,7 @@ public class AircraftCamera : MonoBehaviour
 	void Start()
 	{
 		cameraTransform = transform;
+		flightEngine = Globals.flightEngine;
 
 		cameraOrient = new Matrix3D();
 

@@ -92,10 +92,15 @@ namespace ValleRa
             if( !h0oac7vg && wn9ghwcv.i5eul7n5.j9164xrl ) {
                 max_throttle = wn9ghwcv.i5eul7n5.gnqqa159;
             }
-            double acceleration = wn9ghwcv.p1x3koz8.acceleration * wn9ghwcv.p1x3koz8.GetOrientationVectorJ();
-            double throttle = wn9ghwcv.pd042278.vf9pm7a2.e1r6q888 + (0.02 * speed_error - 0.1 * acceleration) * wn9ghwcv.s2heo97b;
-            wn9ghwcv.pd042278.vf9pm7a2.e1r6q888 = Math.Misc.Clamp<double>( 0, max_throttle, throttle );
+            wn9ghwcv.pd042278.vf9pm7a2.e1r6q888 = HoldSpeed( wn9ghwcv.pd042278.vf9pm7a2.e1r6q888, speed_error, wn9ghwcv.p1x3koz8, max_throttle, wn9ghwcv.s2heo97b );
             wn9ghwcv.pd042278.bi3xm0ns.e1r6q888 = allow_brake && speed_error < -10 ? 1 : 0;
+        }
+
+        // The throttle moves to take out the speed error and the body's acceleration along its nose, within the most.
+        public static double HoldSpeed( double throttle, double speed_error, Physics.RigidBody body, double max_throttle, double delta_time )
+        {
+            double acceleration = body.acceleration * body.GetOrientationVectorJ();
+            return Math.Misc.Clamp<double>( 0, max_throttle, throttle + (0.02 * speed_error - 0.1 * acceleration) * delta_time );
         }
 
         protected void w5p85k11()
