@@ -25,14 +25,14 @@ namespace ValleRa
 			}
 		}
 
-		/// <summary>Draws the button; when tapped, the review prompt opens over the game and the profile keeps that the
+		/// <summary>Draws the button; when tapped, the review prompt opens over the game and the profile saves that the
 		/// player was asked. True when tapped.</summary>
 		public bool e747y0s9()
 		{
 			if (offered && obbn4y82(true, false))
 			{
 				fyb60f0o.vm7fzja7 = true;
-				fyb60f0o.c597486u = true;
+				ohtw5a85.vn794754(false);
 				ohtw5a85.v0773mf4();
 				ohtw5a85.v04233eg = true;
 				UIViews.promptForReview(true);

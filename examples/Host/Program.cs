@@ -1,7 +1,7 @@
 // The engine's part of starting a scene of ValleRa without Unity: builds the scene's objects, sends them the engine's
 // messages frame by frame, prints what they drew and what the stand-ins did, and follows the scene loads.
 //
-//   dotnet run --project examples/Host -- InitScreen [--offline] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE]
+//   dotnet run --project examples/Host -- InitScreen [--offline] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE] [--no-fill NETWORKS]
 //   dotnet run --project examples/Host -- DebriefScreen [--failed] [--share-replay] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- DetailScreen [--all-years] [--level N] [--keys N] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- Europe1
@@ -26,7 +26,8 @@
 // --sign-in-fails  Play Games refuses the sign-in;
 // --back           the back key is pressed during the title;
 // --answer BUTTON  the button that the player presses in native dialogs (else the positive one);
-// --prefs FILE     the stored settings are read from FILE at start and written back at the end, as on the device.
+// --prefs FILE     the stored settings are read from FILE at start and written back at the end, as on the device;
+// --no-fill NETWORKS  the ad networks named (AdMob, Heyzap, AppLovin, comma-separated) have no ad to give.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -84,6 +85,10 @@ static class Program
 		PlayGamesPlatform.signInSucceeds = !HasFlag(args, "--sign-in-fails");
 		EtceteraAndroid.answer = Option(args, "--answer");
 		NativeCallbacks.latency = ServiceLatency;
+		string noFill = Option(args, "--no-fill") ?? "";
+		AdMobAndroid.noFill = noFill.Contains("AdMob");
+		HeyzapAds.noFill = noFill.Contains("Heyzap");
+		AppLovin.noFill = noFill.Contains("AppLovin");
 		if (prefsFile != null)
 		{
 			PlayerPrefs.ReadFile(prefsFile);
@@ -263,10 +268,11 @@ static class Program
 		return 0;
 	}
 
-	// Scene "InitScreen": the billing plugin's listener, then the title screen with its textures (blank here).
+	// Scene "InitScreen": the billing plugin's and AppLovin's listeners, then the title screen with its textures (blank here).
 	static void BuildInitScreen()
 	{
 		new GameObject("IABAndroidEventListener").AddComponent<IABAndroidEventListener>();
+		new GameObject("AppLovinEventManager").AddComponent<AppLovinEventManager>();
 		InitScreen screen = new GameObject("InitScreen").AddComponent<InitScreen>();
 		screen.customSkin = Blank<GUISkin>("customSkin");
 		screen.bg = Blank<Texture2D>("bg");

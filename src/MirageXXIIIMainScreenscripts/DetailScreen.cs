@@ -244,11 +244,11 @@ public class DetailScreen : MonoBehaviour {
         tf07j63k.reset();
       }
       if (r2n56uca.t2q84f86 && GooglePlayStore.FinishRestore()) {
-        ssp43133.cfv23a4k();
+        ssp43133.Refresh();
         UpdateBuyMissileMode();
         SetInfoRect();
       }
-      ssp43133.cfv23a4k();
+      ssp43133.Refresh();
 
       if (doDelayedLoading && start_button.pbu4s97r()) {
         DelayedStart();

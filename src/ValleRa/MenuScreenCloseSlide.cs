@@ -5,7 +5,7 @@ namespace ValleRa
 	/// <summary>Closes a menu screen: an image slides in from the side until it covers the screen.</summary>
 	public class MenuScreenCloseSlide
 	{
-		private const float SlideTime = 0.5f;
+		private const float SlideTime = 0.1f;
 		private readonly Texture2D image;
 		private readonly bool fromRight;
 		private float timer;

@@ -1,6 +1,7 @@
 // Stand-in for the AdMob plugin (AdMobAndroid): no network. A request loads an interstitial on a later frame
 // (NativeCallbacks), or fails when the host or a test sets `noFill`; a display records the interstitial in
 // NativeCallbacks.log, then the ad presents and is dismissed. The answers come back through AdMobAndroidManager's events.
+// The banner's request, hiding and showing are recorded in NativeCallbacks.log.
 public static class AdMobAndroid
 {
 	public static bool noFill;
@@ -37,5 +38,15 @@ public static class AdMobAndroid
 			NativeCallbacks.Post(AdMobAndroidManager.interstitialPresentingScreen);
 			NativeCallbacks.Post(AdMobAndroidManager.interstitialDismissingScreen);
 		}
+	}
+
+	public static void createBanner(string adUnitId)
+	{
+		NativeCallbacks.log.Add("AdMob: banner requested");
+	}
+
+	public static void hideBanner(bool hide)
+	{
+		NativeCallbacks.log.Add(hide ? "AdMob: banner hidden" : "AdMob: banner shown");
 	}
 }

@@ -1,5 +1,6 @@
-// Stand-in for the Amazon ads plugin (EasyAmazonAdsManager): no network. Caching loads an interstitial on a later frame
-// (NativeCallbacks); showing it records it in NativeCallbacks.log, then the ad is dismissed.
+// Stand-in for the Amazon ads plugin (EasyAmazonAdsManager): no network. The app key that sets it up is recorded in
+// NativeCallbacks.log. Caching loads an interstitial on a later frame (NativeCallbacks); showing it records it in
+// NativeCallbacks.log, then the ad is dismissed.
 using System;
 
 public static class EasyAmazonAdsManager
@@ -9,6 +10,11 @@ public static class EasyAmazonAdsManager
 	public static event Action onInterstitialDismissed;
 
 	private static bool cached;
+
+	public static void SetAppKey(string appKey)
+	{
+		NativeCallbacks.log.Add("Amazon: set up with app key " + appKey);
+	}
 
 	public static void CacheInterstitial(bool isTesting)
 	{

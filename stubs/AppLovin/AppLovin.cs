@@ -1,8 +1,15 @@
-// Stand-in for the AppLovin SDK (AppLovin): no network. The SDK answers through Unity messages to the GameObject named
-// by SetUnityAdListener, whose listener the game does not hold, so no answer is sent; a shown interstitial is recorded
-// in NativeCallbacks.log.
+// Stand-in for the AppLovin SDK (AppLovin): no network. The SDK answers on a later frame (NativeCallbacks) as Unity
+// messages "onAppLovinEventReceived" to the GameObject named by SetUnityAdListener: a preload loads (LOADEDINTER), or
+// fails (LOADINTERFAILED) when the host or a test sets `noFill`; a shown interstitial then closes (HIDDENINTER). The
+// messages sent and the interstitial shown are recorded in NativeCallbacks.log.
+using System.Reflection;
+using UnityEngine;
+
 public static class AppLovin
 {
+	public static bool noFill;
+
+	private static string listener;
 	private static bool loaded;
 
 	public static void InitializeSdk()
@@ -11,11 +18,16 @@ public static class AppLovin
 
 	public static void SetUnityAdListener(string gameObjectName)
 	{
+		listener = gameObjectName;
 	}
 
 	public static void PreloadInterstitial()
 	{
-		loaded = true;
+		NativeCallbacks.Post(delegate
+		{
+			loaded = !noFill;
+			Send(loaded ? "LOADEDINTER" : "LOADINTERFAILED");
+		});
 	}
 
 	public static void ShowInterstitial()
@@ -24,6 +36,26 @@ public static class AppLovin
 		{
 			loaded = false;
 			NativeCallbacks.log.Add("AppLovin: interstitial shown");
+			NativeCallbacks.Post(delegate { Send("HIDDENINTER"); });
+		}
+	}
+
+	// As Unity's UnitySendMessage: the scripts on the listener's GameObject that take the message get it.
+	private static void Send(string message)
+	{
+		GameObject gameObject = listener != null ? GameObject.Find(listener) : null;
+		if (gameObject == null)
+		{
+			return;
+		}
+		NativeCallbacks.log.Add("AppLovin: " + message + " sent to " + listener);
+		foreach (Component component in gameObject.components)
+		{
+			MethodInfo method = component.GetType().GetMethod("onAppLovinEventReceived", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+			if (method != null)
+			{
+				method.Invoke(component, new object[] { message });
+			}
 		}
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's UnityEngine.Resources: the game's assets are not here, so a load of a given type gives
 // a blank placeholder of that type with the asked name; a load by name alone gives what the host put in the folder
-// under that name (blank placeholders), else nothing, as for a missing asset.
+// under that name (blank placeholders), else nothing, as for a missing asset. An unload of the unused assets is recorded in
+// NativeCallbacks.log.
 using System;
 using System.Collections.Generic;
 
@@ -18,6 +19,7 @@ namespace UnityEngine
 
 		public static void UnloadUnusedAssets()
 		{
+			NativeCallbacks.log.Add("engine: unused assets unloaded");
 		}
 
 		public static Object Load(string path, Type systemTypeInstance)

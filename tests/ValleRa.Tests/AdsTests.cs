@@ -21,16 +21,16 @@ namespace ValleRa.Tests
 			}
 			networks.SetValue(null, null);
 			NativeCallbacks.latency = 0f;
-			NativeCallbacks.log.Clear();
 			ssp43133.jezdk34l();
 			f25818jr.mi91rwmt(6);
 			f25818jr.n62z81kf();
 			Answer();
+			NativeCallbacks.log.Clear();
 		}
 
 		private static void Answer()
 		{
-			for (int i = 0; i < 5; i++)
+			for (int i = 0; i < 10; i++)
 			{
 				NativeCallbacks.Deliver();
 			}
@@ -51,18 +51,25 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void MediatorMovesToTheNextNetworkWhenOneFails()
+		public void MediatorMovesToTheNextNetworkWhenOneFailsAndHearsAppLovinThroughItsListener()
 		{
-			AdMobAndroid.noFill = true;
+			AdMobAndroid.noFill = HeyzapAds.noFill = true;
 			try
 			{
+				new GameObject("AppLovinEventManager").AddComponent<AppLovinEventManager>();
 				Preload();
 				f25818jr.u8915880(false);
-				Assert.Equal(new List<string> { "Heyzap: video shown" }, NativeCallbacks.log);
+				Assert.Equal(new List<string> { "AppLovin: interstitial shown" }, NativeCallbacks.log);
+
+				AppLovin.noFill = true;
+				Answer();
+				NativeCallbacks.log.Clear();
+				f25818jr.u8915880(false);
+				Assert.Equal(new List<string> { "Amazon: interstitial shown" }, NativeCallbacks.log);
 			}
 			finally
 			{
-				AdMobAndroid.noFill = false;
+				AdMobAndroid.noFill = HeyzapAds.noFill = AppLovin.noFill = false;
 			}
 		}
 
@@ -75,10 +82,13 @@ namespace ValleRa.Tests
 			k8bta003.rl1u86vj(false);
 			Assert.Equal(Screen.height - 50f, k8bta003.dg2s90ss(new Rect(0f, 0f, 480f, 320f)).height);
 
+			NativeCallbacks.log.Clear();
 			ssp43133.pmjkof2h();
+			ssp43133.Refresh();
 			Assert.Equal(0f, ssp43133.e501z4tn());
 			ohtw5a85.oti56962();
 			Assert.Equal(50f, ssp43133.e501z4tn());
+			Assert.Equal(new List<string> { "AdMob: banner hidden", "AdMob: banner shown" }, NativeCallbacks.log);
 
 			fyb60f0o.eab6m6a7 = true;
 			ssp43133.cfv23a4k();

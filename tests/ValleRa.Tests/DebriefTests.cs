@@ -292,6 +292,21 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
+		public void TheReviewButtonIsNotOfferedAgainOnceTaken()
+		{
+			t1gkv909 result = Fly(2, 350, false);
+			fyb60f0o.b7i9l2r7 = 500;
+			List<string> frames = RunDebrief("reviewIcon@80", "pause@85", "acceptIcon@100");
+			Assert.Contains("button reviewIcon", frames[79]);
+			Assert.True(StartTests.Logged("review asked"));
+
+			StartTests.StartAgain(true);
+			StartTests.RunInitScreen(-1, 2f);
+			tu01pcmf.q4elicbm = result;
+			Assert.DoesNotContain("reviewIcon", string.Join("\n", RunDebrief("acceptIcon@80")));
+		}
+
+		[Fact]
 		public void ReplayButtonNeedsTheSettingAReplayAndTheNetworkAndSharesTheMissionText()
 		{
 			Fly(2, 350, false);

@@ -122,6 +122,8 @@ namespace ValleRa.Tests
 			List<string> frames = Detail("F-100A", "startIcon@10");
 			Assert.Equal("Europe1", Application.levelRequested);
 			Assert.Contains("label \"Loading...\"", frames[frames.Count - 1]);
+			Assert.Equal(2, NativeCallbacks.log.FindAll(delegate(string line) { return line == "engine: unused assets unloaded"; }).Count);
+			Assert.Equal(0f, ssp43133.e501z4tn());
 
 			Start(true, 0, 1);
 			Assert.Contains("button startIcon", Detail("F-100A")[10]);
