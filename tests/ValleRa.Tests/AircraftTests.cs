@@ -84,13 +84,5 @@ namespace ValleRa.Tests
 			// the 1974 upgrade's own ECM (50 %) and decoys (6)
 			Assert.Equal(58, sxc1ihj3.s1b6zns0("F-4J_74").agilityRating);
 		}
-
-		[Fact]
-		public void NationsHaveDisplayNames()
-		{
-			Assert.Equal("US Navy", k3xs0is5.kbo05y6o(sxc1ihj3.s1b6zns0("F-4J").t88om52o));
-			Assert.Equal("USAF", k3xs0is5.kbo05y6o(k3xs0is5.vw7djewh.USAF_OLD));
-			Assert.Equal("West Germany", k3xs0is5.kbo05y6o(k3xs0is5.vw7djewh.WGERMANY));
-		}
 	}
 }

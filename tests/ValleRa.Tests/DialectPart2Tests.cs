@@ -5,23 +5,23 @@ namespace ValleRa.Tests
 {
 	public class DialectPart2Tests
 	{
-		// aspect ratio = span^2 / area, and military thrust x its factor at Mach 0.5, each read under the dialect's own names
+		// the nation's name, and military thrust x its factor at Mach 0.5, each read under the dialect's own names (the aspect
+		// ratio is in DialectPart1Tests)
 		[Theory]
-		[InlineData("F-14A", typeof(AircraftBuilder), "US Navy", 19.54, 52.49, 109871 * 1.017)]
-		[InlineData("F-100A", typeof(FixedWingSupport), "USAF", 11.81, 35.77, 43147.8 * 0.975)]
-		[InlineData("MiG-21PF", typeof(Fighter), "Soviet Union", 7.15, 23, 38736.3 * 0.975)]
-		[InlineData("Lightning2A", typeof(JetPlane), "RAF", 10.62, 44.08, 112897.8 * 0.975)]
-		[InlineData("F-5E", typeof(PlaneDefinition), "USAF", 8.13, 17.28, 31138 * 0.975)]
-		[InlineData("MiG-21MF", typeof(PrefabEntity), "East Germany", 7.15, 23, 39913.1 * 0.975)]
-		[InlineData("SeaHarrier1", typeof(Flightmodel), "Royal Navy", 7.7, 18.68, 95636.8 * 1.017)]
-		[InlineData("F-8H", typeof(AircraftPerformance), "US Navy", 10.87, 34.84, 47596 * 0.975)]
-		[InlineData("MiG-23MLD", typeof(MiG_23), "Soviet Union", 12.81, 35.3, 83846.9 * 0.975)]
-		public void DialectAircraftAreListedWithTheirDerivedValues(string code, Type dialect, string nation, double span, double area, double military)
+		[InlineData("F-14A", typeof(AircraftBuilder), "US Navy", 109871 * 1.017)]
+		[InlineData("F-100A", typeof(FixedWingSupport), "USAF", 43147.8 * 0.975)]
+		[InlineData("MiG-21PF", typeof(Fighter), "Soviet Union", 38736.3 * 0.975)]
+		[InlineData("Lightning2A", typeof(JetPlane), "RAF", 112897.8 * 0.975)]
+		[InlineData("F-5E", typeof(PlaneDefinition), "USAF", 31138 * 0.975)]
+		[InlineData("MiG-21MF", typeof(PrefabEntity), "East Germany", 39913.1 * 0.975)]
+		[InlineData("SeaHarrier1", typeof(Flightmodel), "Royal Navy", 95636.8 * 1.017)]
+		[InlineData("F-8H", typeof(AircraftPerformance), "US Navy", 47596 * 0.975)]
+		[InlineData("MiG-23MLD", typeof(MiG_23), "Soviet Union", 83846.9 * 0.975)]
+		public void DialectAircraftAreListedWithTheirNationAndThrust(string code, Type dialect, string nation, double military)
 		{
 			liqp5wia aircraft = sxc1ihj3.s1b6zns0(code);
 			Assert.IsAssignableFrom(dialect, aircraft);
 			Assert.Equal(nation, k3xs0is5.kbo05y6o(aircraft.t88om52o));
-			Assert.Equal(span * span / area, aircraft.h8kceg15, 9);
 			Assert.Equal(military, aircraft.r7y7k55s.Interpolate(0.5), 6);
 		}
 

@@ -13,6 +13,15 @@ namespace ValleRa.Tests
 		[InlineData("Typhoon4", 10.95 * 10.95 / 51.2)]         // Typhoon: the Typhoon F.2's data
 		[InlineData("F-8J", 10.87 * 10.87 / 34.84)]            // AircraftBase
 		[InlineData("NF-5A", 7.86 * 7.86 / 15.79)]             // AircraftData
+		[InlineData("F-14A", 19.54 * 19.54 / 52.49)]           // AircraftBuilder
+		[InlineData("F-100A", 11.81 * 11.81 / 35.77)]          // FixedWingSupport
+		[InlineData("MiG-21PF", 7.15 * 7.15 / 23)]             // Fighter
+		[InlineData("Lightning2A", 10.62 * 10.62 / 44.08)]     // JetPlane
+		[InlineData("F-5E", 8.13 * 8.13 / 17.28)]              // PlaneDefinition
+		[InlineData("MiG-21MF", 7.15 * 7.15 / 23)]             // PrefabEntity
+		[InlineData("SeaHarrier1", 7.7 * 7.7 / 18.68)]         // Flightmodel
+		[InlineData("F-8H", 10.87 * 10.87 / 34.84)]            // AircraftPerformance
+		[InlineData("MiG-23MLD", 12.81 * 12.81 / 35.3)]        // MiG_23
 		public void EachDialectIsListedWithItsDerivedValues(string code, double aspectRatio)
 		{
 			liqp5wia aircraft = sxc1ihj3.cvsv677p(sxc1ihj3.c65dj7tj(code));

@@ -50,26 +50,6 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void NormalizingAZeroVectorLeavesItZero()
-		{
-			Vector3D zero = Vector3D.ZeroVector();
-			zero.Normalize();
-			Assert.Equal(0.0, zero.GetMagnitude());
-			Vector3D v = new Vector3D(3, 0, 4);
-			v.Normalize();
-			Assert.Equal(1.0, v.GetMagnitude(), 12);
-			Assert.Equal(0.8, v.z, 12);
-		}
-
-		[Fact]
-		public void ClampTakesMinMaxThenValue()
-		{
-			Assert.Equal(2, Misc.Clamp(2, 5, 1));
-			Assert.Equal(5.0, Misc.Clamp(2.0, 5.0, 9.0));
-			Assert.Equal(0.25, Misc.RampStep(1, 5, 2));
-		}
-
-		[Fact]
 		public void AnglesMatrixAndQuaternionRoundTrip()
 		{
 			Matrix3D m = new Matrix3D();

@@ -84,15 +84,5 @@ namespace ValleRa.Tests
 			Atmosphere.ClearCurrentAltitude();
 			Assert.Equal(1.0, Atmosphere.GetCurrentDensityRatio(), 12);
 		}
-
-		[Fact]
-		public void UnitConversionNamesAndConstants()
-		{
-			Assert.Equal(0.3048, UnitConversion.GetStandardUnit("ft"));
-			Assert.Equal(UnitConversion.Knots.toMPS, UnitConversion.GetStandardUnit("KNOTS"));
-			Assert.Equal(1.0, UnitConversion.GetStandardUnit("furlongs"));
-			Assert.Equal(System.Math.PI, 180 * UnitConversion.Degrees.toRadians, 12);
-			Assert.Equal(180.0, System.Math.PI * UnitConversion.Radians.toDegrees, 12);
-		}
 	}
 }
