@@ -1,9 +1,12 @@
 // Stand-in for the AdMob plugin (AdMobAndroid): no network. A request loads an interstitial on a later frame
 // (NativeCallbacks), or fails when the host or a test sets `noFill`; a display records the interstitial in
-// NativeCallbacks.log, then the ad presents and is dismissed. The answers come back through AdMobAndroidManager's events.
+// NativeCallbacks.log, then the ad presents and is dismissed, or, when the host or a test sets `tapped`, the player taps it
+// and leaves the game for the advertiser's page. The answers come back through AdMobAndroidManager's events.
 public static class AdMobAndroid
 {
 	public static bool noFill;
+
+	public static bool tapped;
 
 	private static bool loaded;
 
@@ -35,7 +38,7 @@ public static class AdMobAndroid
 			loaded = false;
 			NativeCallbacks.log.Add("AdMob: interstitial shown");
 			NativeCallbacks.Post(AdMobAndroidManager.interstitialPresentingScreen);
-			NativeCallbacks.Post(AdMobAndroidManager.interstitialDismissingScreen);
+			NativeCallbacks.Post(tapped ? AdMobAndroidManager.interstitialLeavingApplication : AdMobAndroidManager.interstitialDismissingScreen);
 		}
 	}
 }

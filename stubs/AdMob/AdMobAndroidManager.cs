@@ -29,4 +29,9 @@ public static class AdMobAndroidManager
 	{
 		if (interstitialDismissingScreenEvent != null) interstitialDismissingScreenEvent();
 	}
+
+	internal static void interstitialLeavingApplication()
+	{
+		if (interstitialLeavingApplicationEvent != null) interstitialLeavingApplicationEvent();
+	}
 }

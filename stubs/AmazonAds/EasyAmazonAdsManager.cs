@@ -1,5 +1,6 @@
 // Stand-in for the Amazon ads plugin (EasyAmazonAdsManager): no network. Caching loads an interstitial on a later frame
-// (NativeCallbacks); showing it records it in NativeCallbacks.log, then the ad is dismissed.
+// (NativeCallbacks), or fails when the host or a test sets `noFill`; showing it records it in NativeCallbacks.log, then the
+// ad is dismissed.
 using System;
 
 public static class EasyAmazonAdsManager
@@ -8,14 +9,23 @@ public static class EasyAmazonAdsManager
 	public static event Action<AmazonAdProperties> onInterstitialLoaded;
 	public static event Action onInterstitialDismissed;
 
+	public static bool noFill;
+
 	private static bool cached;
 
 	public static void CacheInterstitial(bool isTesting)
 	{
 		NativeCallbacks.Post(delegate
 		{
-			cached = true;
-			if (onInterstitialLoaded != null) onInterstitialLoaded(new AmazonAdProperties());
+			cached = !noFill;
+			if (cached)
+			{
+				if (onInterstitialLoaded != null) onInterstitialLoaded(new AmazonAdProperties());
+			}
+			else
+			{
+				if (onInterstitialFailedToLoad != null) onInterstitialFailedToLoad("no fill", null);
+			}
 		});
 	}
 

@@ -1,9 +1,11 @@
 // Stand-in for the native Android dialogs of the Etcetera plugin (EtceteraAndroid): an alert or prompt stays up until the
 // user presses a button. Here the user presses the button that the host sets in `answer` (the positive button when the
-// dialog has no button of that name), on a later frame (NativeCallbacks); the answer comes back through
-// EtceteraAndroidManager's events.
+// dialog has no button of that name), or the back key when `answer` is "back", which cancels the dialog, on a later frame
+// (NativeCallbacks); the answer comes back through EtceteraAndroidManager's events.
 public static class EtceteraAndroid
 {
+	private const string BackKey = "back";
+
 	public static string answer;
 
 	public static void showAlert(string title, string message, string positiveButton)
@@ -15,8 +17,16 @@ public static class EtceteraAndroid
 	{
 		string pressed = Show("alert", title, message, positiveButton, negativeButton);
 		NativeCallbacks.Post(delegate {
-			NativeCallbacks.log.Add("\"" + pressed + "\" pressed");
-			EtceteraAndroidManager.alertButtonClicked(pressed);
+			if (pressed == BackKey)
+			{
+				NativeCallbacks.log.Add("back key: alert cancelled");
+				EtceteraAndroidManager.alertCancelled();
+			}
+			else
+			{
+				NativeCallbacks.log.Add("\"" + pressed + "\" pressed");
+				EtceteraAndroidManager.alertButtonClicked(pressed);
+			}
 		});
 	}
 
@@ -55,6 +65,6 @@ public static class EtceteraAndroid
 	{
 		NativeCallbacks.log.Add(kind + " \"" + title + "\": " + message.Replace('\n', ' ') + " [" + positiveButton
 			+ (negativeButton != null ? "|" + negativeButton : "") + "]");
-		return (negativeButton != null && answer == negativeButton) ? negativeButton : positiveButton;
+		return (answer == BackKey || (negativeButton != null && answer == negativeButton)) ? answer : positiveButton;
 	}
 }

@@ -16,6 +16,14 @@ public static class EtceteraAndroidManager
 		}
 	}
 
+	public static void alertCancelled()
+	{
+		if (alertCancelledEvent != null)
+		{
+			alertCancelledEvent();
+		}
+	}
+
 	public static void promptFinishedWithText(string text)
 	{
 		if (promptFinishedWithTextEvent != null)

@@ -1,15 +1,26 @@
-// Stand-in for the Google Play billing plugin (GoogleIAB): billing is supported, the inventory holds no purchase and a
-// purchase fails. The answers come back through GoogleIABManager's events on a later frame (NativeCallbacks).
+// Stand-in for the Google Play billing plugin (GoogleIAB): billing is supported unless the host or a test sets `noBilling`
+// (a device without billing); the inventory holds no purchase, and its query fails without network; a purchase fails.
+// The answers come back through GoogleIABManager's events on a later frame (NativeCallbacks).
 using System.Collections.Generic;
+using UnityEngine;
 
 public static class GoogleIAB
 {
 	private const int ResponseError = 6;
 
+	public static bool noBilling;
+
 	public static void init(string publicKey)
 	{
 		NativeCallbacks.log.Add("billing: connecting to Google Play");
-		NativeCallbacks.Post(GoogleIABManager.billingSupported);
+		if (noBilling)
+		{
+			NativeCallbacks.Post(delegate { GoogleIABManager.billingNotSupported("Billing service unavailable on device."); });
+		}
+		else
+		{
+			NativeCallbacks.Post(GoogleIABManager.billingSupported);
+		}
 	}
 
 	public static void queryInventory(string[] skus)
@@ -22,7 +33,14 @@ public static class GoogleIAB
 			products.Add(product);
 		}
 		NativeCallbacks.log.Add("billing: inventory asked for " + string.Join(", ", skus));
-		NativeCallbacks.Post(delegate { GoogleIABManager.queryInventorySucceeded(new List<GooglePurchase>(), products); });
+		if (Application.internetReachability == NetworkReachability.NotReachable)
+		{
+			NativeCallbacks.Post(delegate { GoogleIABManager.queryInventoryFailed("Error refreshing inventory (querying owned items)."); });
+		}
+		else
+		{
+			NativeCallbacks.Post(delegate { GoogleIABManager.queryInventorySucceeded(new List<GooglePurchase>(), products); });
+		}
 	}
 
 	public static void purchaseProduct(string sku)

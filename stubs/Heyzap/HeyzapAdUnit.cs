@@ -1,6 +1,6 @@
 // Stand-in for one kind of Heyzap ad (interstitial or video), behind HZInterstitialAd and HZVideoAd: no network. A fetch
-// makes the ad available on a later frame (NativeCallbacks); a show records the ad in NativeCallbacks.log, then the ad
-// shows and hides. Each step is told to the display listener as (state, tag).
+// makes the ad available on a later frame (NativeCallbacks), or fails when the host or a test sets HeyzapAds.noFill; a show
+// records the ad in NativeCallbacks.log, then the ad shows and hides. Each step is told to the display listener as (state, tag).
 using System;
 
 internal class HeyzapAdUnit
@@ -23,8 +23,8 @@ internal class HeyzapAdUnit
 	{
 		NativeCallbacks.Post(delegate
 		{
-			available = true;
-			Tell("available", tag);
+			available = !HeyzapAds.noFill;
+			Tell(available ? "available" : "fetch_failed", tag);
 		});
 	}
 

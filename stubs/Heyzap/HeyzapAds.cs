@@ -1,6 +1,9 @@
-// Stand-in for the Heyzap SDK (HeyzapAds): started by the game; the back key is never taken by an ad here.
+// Stand-in for the Heyzap SDK (HeyzapAds): started by the game; the back key is never taken by an ad here; `noFill`, set
+// by the host or a test, makes every fetch fail.
 public static class HeyzapAds
 {
+	public static bool noFill;
+
 	public const int FLAG_DISABLE_AUTOMATIC_FETCHING = 1;
 
 	public static void start(string publisherId, int options)

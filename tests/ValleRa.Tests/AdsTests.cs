@@ -12,9 +12,10 @@ namespace ValleRa.Tests
 	{
 		// A new process leaves the title: the ad manager is set up and the mediator preloads from new network adapters (the
 		// last process's let go of their listeners), the networks answering at once.
+		private static readonly FieldInfo networks = typeof(f25818jr).GetField("networks", BindingFlags.Static | BindingFlags.NonPublic);
+
 		private static void Preload()
 		{
-			FieldInfo networks = typeof(f25818jr).GetField("networks", BindingFlags.Static | BindingFlags.NonPublic);
 			foreach (j6lh97na network in (j6lh97na[])networks.GetValue(null) ?? new j6lh97na[0])
 			{
 				network.gq6rc31y();
@@ -48,6 +49,13 @@ namespace ValleRa.Tests
 
 			Answer();
 			Assert.True(f25818jr.gv051f5c());
+
+			AdMobAndroid.tapped = true;
+			f25818jr.u8915880(false);
+			AdMobAndroid.tapped = false;
+			Assert.False(f25818jr.gv051f5c());
+			Answer();
+			Assert.True(f25818jr.gv051f5c());
 		}
 
 		[Fact]
@@ -59,10 +67,21 @@ namespace ValleRa.Tests
 				Preload();
 				f25818jr.u8915880(false);
 				Assert.Equal(new List<string> { "Heyzap: video shown" }, NativeCallbacks.log);
+
+				HeyzapAds.noFill = true;
+				EasyAmazonAdsManager.noFill = true;
+				Preload();
+				j6lh97na[] asked = (j6lh97na[])networks.GetValue(null);
+				Assert.True(asked[1].fu1p12lw);
+				asked[3].hvm9wul6();
+				Answer();
+				Assert.True(asked[3].fu1p12lw);
 			}
 			finally
 			{
 				AdMobAndroid.noFill = false;
+				HeyzapAds.noFill = false;
+				EasyAmazonAdsManager.noFill = false;
 			}
 		}
 
