@@ -8,8 +8,8 @@ namespace ValleRa
 
 		private const int MaxLevel = 100;
 
-		//campaign kills that advance the campaign by a year:
-		private const int KillsPerYear = 5;
+		//stars in the campaign year that advance the campaign by a year:
+		private const int StarsPerYear = 5;
 
 		private static cfg6jc2m record = new cfg6jc2m();
 
@@ -47,6 +47,7 @@ namespace ValleRa
 			cfg6jc2m _nrecord = new cfg6jc2m();
 			record = _nrecord.a7wk9obm(text) ? _nrecord : new cfg6jc2m();
 			c597486u = false;
+			ScoreIntegrity.Store();
 		}
 
 		//stores the profile in the settings:
@@ -65,10 +66,18 @@ namespace ValleRa
 			}
 		}
 
-		//the store's product of the given index: the aircraft of that index in the master list:
+		//the store's product of the given index: the aircraft of that index among those sold on Google Play (priced at no keys), or null:
 		public static string f040s5w7(int index)
 		{
-			return sxc1ihj3.se6x990v(index);
+			for (int item = 0; item < sxc1ihj3.f7200dak(); item++)
+			{
+				liqp5wia aircraft = sxc1ihj3.cvsv677p(item);
+				if (UnlockWithCash.Price(aircraft) == 0 && index-- == 0)
+				{
+					return aircraft.id;
+				}
+			}
+			return null;
 		}
 
 		//the store's counts of products bought (sj09mq7f) and pending (k6dje9tl) are for the game's server, outside this project; the profile keeps neither:
@@ -107,19 +116,25 @@ namespace ValleRa
 			return levels > 0;
 		}
 
-		//records a flown mission:
+		//records a flown mission: missions (r211ky64), times killed (oq42s16g), kills (n2pk1762) and time flown (a5w880x7):
 		public static void w9eo8u53(bool killed, int kills, int time)
 		{
 			record.r211ky64++;
+			if (killed)
+			{
+				record.oq42s16g++;
+			}
+			record.n2pk1762 += kills;
+			record.a5w880x7 += time;
 			c597486u = true;
 		}
 
-		//counts a campaign mission's kills in the campaign year; with enough, the campaign moves on a year; true if it did:
-		public static bool c74s2tyz(int kills)
+		//counts a campaign mission's stars in the campaign year; with enough, the campaign moves on a year; true if it did:
+		public static bool c74s2tyz(int stars)
 		{
-			record.tvm02qdl += kills;
+			record.tvm02qdl += stars;
 			c597486u = true;
-			if (record.tvm02qdl < KillsPerYear || g3i2g4x1.wog71hi2())
+			if (record.tvm02qdl < StarsPerYear || g3i2g4x1.wog71hi2())
 			{
 				return false;
 			}
@@ -133,6 +148,7 @@ namespace ValleRa
 		{
 			record.iy5tz449 += keys;
 			record.quk6jzny += keys;
+			ScoreIntegrity.Store();
 		}
 
 		//spends keys: counted as spent (j82om0zd) and taken from those owned (quk6jzny):
@@ -140,6 +156,7 @@ namespace ValleRa
 		{
 			record.j82om0zd += keys;
 			record.quk6jzny -= keys;
+			ScoreIntegrity.Store();
 		}
 
 		//the campaign's year limit holds unless the player lifts it: the listed aircraft then all fly in the campaign:

@@ -44,6 +44,8 @@ namespace ValleRa
 
 		private static void ReportScore()
 		{
+			ScoreIntegrity.CheckAndClamp();
+
 			if (fyb60f0o.b7i9l2r7 < 1400000 && fyb60f0o.x628j359 <= 100 && tu01pcmf.q4elicbm.crb02n2g > 0)
 			{
 				if (fyb60f0o.b7i9l2r7 >= MinSubmitScore && ScoreIntegrity.IsPlausible())

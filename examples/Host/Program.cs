@@ -1,7 +1,7 @@
 // The engine's part of starting a scene of ValleRa without Unity: builds the scene's objects, sends them the engine's
 // messages frame by frame, prints what they drew and what the stand-ins did, and follows the scene loads.
 //
-//   dotnet run --project examples/Host -- InitScreen [--offline] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE]
+//   dotnet run --project examples/Host -- InitScreen [--offline] [--no-billing] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE]
 //   dotnet run --project examples/Host -- DebriefScreen [--failed] [--share-replay] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- DetailScreen [--all-years] [--level N] [--keys N] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- Europe1
@@ -23,9 +23,10 @@
 // --keys N         holds N keys, as earlier missions leave it.
 //
 // --offline        no network;
+// --no-billing     the device has no Google Play billing;
 // --sign-in-fails  Play Games refuses the sign-in;
 // --back           the back key is pressed during the title;
-// --answer BUTTON  the button that the player presses in native dialogs (else the positive one);
+// --answer BUTTON  the button that the player presses in native dialogs (else the positive one), or "back": the back key;
 // --prefs FILE     the stored settings are read from FILE at start and written back at the end, as on the device.
 using System;
 using System.Collections.Generic;
@@ -82,6 +83,7 @@ static class Program
 		string prefsFile = Option(args, "--prefs");
 		Application.internetReachability = HasFlag(args, "--offline") ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork;
 		PlayGamesPlatform.signInSucceeds = !HasFlag(args, "--sign-in-fails");
+		GoogleIAB.noBilling = HasFlag(args, "--no-billing");
 		EtceteraAndroid.answer = Option(args, "--answer");
 		NativeCallbacks.latency = ServiceLatency;
 		if (prefsFile != null)
@@ -102,10 +104,12 @@ static class Program
 			if (scene == "InitScreen" && Option(args, "--level") != null)
 			{
 				ValleRa.fyb60f0o.x628j359 = int.Parse(Option(args, "--level"));
+				ValleRa.ScoreIntegrity.Store();
 			}
 			if (scene == "InitScreen" && Option(args, "--keys") != null)
 			{
 				ValleRa.fyb60f0o.quk6jzny = int.Parse(Option(args, "--keys"));
+				ValleRa.ScoreIntegrity.Store();
 			}
 			if (scene == "DetailScreen")
 			{
@@ -342,7 +346,7 @@ static class Program
 	static void PrintProfile(string when)
 	{
 		Console.WriteLine("profile " + when + ": score " + ValleRa.fyb60f0o.b7i9l2r7 + ", level " + ValleRa.fyb60f0o.x628j359 + ", keys " + ValleRa.fyb60f0o.quk6jzny
-			+ ", missions " + ValleRa.fyb60f0o.r211ky64 + ", campaign year " + ValleRa.fyb60f0o.r1q73t6d + " with " + ValleRa.fyb60f0o.tvm02qdl + " kills"
+			+ ", missions " + ValleRa.fyb60f0o.r211ky64 + ", campaign year " + ValleRa.fyb60f0o.r1q73t6d + " with " + ValleRa.fyb60f0o.tvm02qdl + " stars"
 			+ "; stored: " + (PlayerPrefs.GetString("Code1").Length > 0 ? "yes" : "no"));
 	}
 

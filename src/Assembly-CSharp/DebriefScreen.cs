@@ -207,7 +207,7 @@ public class DebriefScreen : MonoBehaviour
 		// want this button to the bottom left
 		replayButton = new js0a516a(replayIcon, replayIconHi, buttonSize, buttonSize, TextAnchor.LowerLeft, new bsgyeg91.t4uh08f0(pos2x, pos2y - buttonSize));
 
-		startingKeys = GameState.Bonus;
+		startingKeys = ScoreIntegrity.GetBonus();
 
 		flyOutTimer = 1.0f;
 
@@ -236,7 +236,7 @@ public class DebriefScreen : MonoBehaviour
 			fyb60f0o.w9eo8u53(curMission.fkse1294, curMission.feu2zw31, curMission.nvu627mb);
 			if(curMission.pwwg6893)
 			{
-				campaignAdvanced = fyb60f0o.c74s2tyz(curMission.feu2zw31);
+				campaignAdvanced = fyb60f0o.c74s2tyz(starLevel);
 			}
 
 			if(!PlayGamesService.PendingAction)
@@ -736,7 +736,7 @@ public class DebriefScreen : MonoBehaviour
 	{
 		if(tu01pcmf.q4elicbm == null) return;
 
-		bonusKeysEarned = GameState.Bonus - startingKeys;
+		bonusKeysEarned = ScoreIntegrity.GetBonus() - startingKeys;
 
 		debriefText1 = string.Empty;
 

@@ -184,41 +184,54 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void ResultsAreRecordedInTheProfileWithPromotionAndKeysAndSaved()
+		public void ResultsAreRecordedInTheProfileWithPromotionKeysAndTheMissionRecordAndSaved()
 		{
-			Fly(2, 600, false);
+			Fly(2, 600, true);
 			RunDebrief("acceptIcon@80");
 
 			Assert.Equal(600, fyb60f0o.b7i9l2r7);
 			Assert.Equal(2, fyb60f0o.x628j359);
 			Assert.Equal(3, fyb60f0o.quk6jzny);
-			Assert.Equal(1, fyb60f0o.r211ky64);
-			Assert.Equal(2, fyb60f0o.tvm02qdl);
 			Assert.Equal(600, sfmt24f8.nal6hj5s);
 
 			StartTests.StartAgain(true);
-			fyb60f0o.y39c1680(nc7324g8.vdu0wbf5());
-			Assert.Equal(600, fyb60f0o.b7i9l2r7);
-			Assert.Equal(2, fyb60f0o.x628j359);
+			cfg6jc2m record = new cfg6jc2m();
+			Assert.True(record.a7wk9obm(nc7324g8.vdu0wbf5()));
+			Assert.Equal(new int[] { 600, 2, 1, 1, 2, 185000 },
+				new int[] { record.b7i9l2r7, record.x628j359, record.r211ky64, record.oq42s16g, record.n2pk1762, record.a5w880x7 });
 		}
 
 		[Fact]
-		public void CampaignAdvancesAYearAtFiveKillsNotOnStarsAndEndsAfterItsLastYear()
+		public void KeysAreReadThroughTheScoreCheckWhichRestoresKeysRaisedInMemoryAndRefusesTheLeaderboard()
 		{
-			Fly(1, 500, false);
+			Fly(2, 350, false);
+			fyb60f0o.quk6jzny = 40;
 			List<string> frames = RunDebrief("acceptIcon@80");
-			Assert.Equal(5, Occurrences(frames[79], "texture bigStarTex "));
+
+			Assert.Contains("New keys earned: 1", frames[79]);
+			Assert.Equal(2, fyb60f0o.quk6jzny);
+			Assert.True(GameState.IsTampered);
+			Assert.False(StartTests.Logged("LEADERBOARD_ID_HIGHSCORE"));
+		}
+
+		[Fact]
+		public void CampaignAdvancesAYearAtFiveStarsAndEndsAfterItsLastYear()
+		{
+			Fly(5, 400, false);
+			List<string> frames = RunDebrief("acceptIcon@80");
+			Assert.Equal(4, Occurrences(frames[79], "texture bigStarTex "));
 			Assert.Equal(1954, fyb60f0o.r1q73t6d);
+			Assert.Equal(4, fyb60f0o.tvm02qdl);
 			Assert.DoesNotContain("Campaign is advancing", frames[79]);
 
-			Fly(2, 200, false);
+			Fly(1, 200, false);
 			fyb60f0o.tvm02qdl = 3;
 			frames = RunDebrief("acceptIcon@80");
 			Assert.Equal(1955, fyb60f0o.r1q73t6d);
 			Assert.Equal(0, fyb60f0o.tvm02qdl);
 			Assert.Contains("Campaign is advancing to year 1955!", frames[79]);
 
-			Fly(5, 200, false);
+			Fly(5, 500, false);
 			fyb60f0o.r1q73t6d = 1979;
 			frames = RunDebrief("acceptIcon@80");
 			Assert.Contains("You've finished the Cold War 1954-79 campaign!", frames[79]);
@@ -281,8 +294,7 @@ namespace ValleRa.Tests
 		{
 			Fly(2, 400, false);
 			nc7324g8.twtq9tn4 = false;
-			fyb60f0o.b7i9l2r7 = 2600;
-			fyb60f0o.x628j359 = 4;
+			fyb60f0o.r9kv3q51(2600);
 			sfmt24f8.nal6hj5s = 1200;
 			RunDebrief("acceptIcon@80");
 

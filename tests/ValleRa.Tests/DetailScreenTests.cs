@@ -9,13 +9,14 @@ namespace ValleRa.Tests
 	public class DetailScreenTests
 	{
 		// The game starts on a new device: the campaign's first year, the F-100A and a key, the store up. Then the profile holds
-		// the level and keys given, and the year limit holds or is lifted.
+		// the level and keys given, as earlier missions leave them, and the year limit holds or is lifted.
 		private static void Start(bool allYears, int level, int keys)
 		{
 			DebriefTests.StartNewDevice();
 			nc7324g8.x3ssz2a8("DisableYearLimit", allYears);
 			fyb60f0o.x628j359 = level;
 			fyb60f0o.quk6jzny = keys;
+			ScoreIntegrity.Store();
 		}
 
 		// Runs scene "DetailScreen", opened on the aircraft given as the player's last, as DebriefTests.Run does.
@@ -75,7 +76,7 @@ namespace ValleRa.Tests
 			Assert.DoesNotContain("box \"Reach", frames[13]);
 			Assert.False(r2n56uca.v7t8ty9g("F-4E"));
 
-			fyb60f0o.x628j359 = 3;
+			Start(true, 3, 9);
 			frames = Detail("F-4E", "lockIcon@10", "Unlock@12");
 			Assert.DoesNotContain("label \"Level 3\"", frames[5]);
 			Assert.Contains("box \"Unlock the F-4E Phantom II for 9 keys? You have 9.\"", frames[11]);
@@ -108,7 +109,9 @@ namespace ValleRa.Tests
 			Detail("Yak38M", "buyIcon@10");
 			Assert.Equal(GooglePlayStore.TransactionResult.Purchasing, GooglePlayStore.GetTransactionResult());
 
-			GooglePlayStore.OnPurchaseCompleted("yak38m");
+			GooglePurchase purchase = new GooglePurchase();
+			purchase.productId = "yak38m";
+			GoogleIABManager.purchaseSucceeded(purchase);
 			List<string> frames = Detail("Yak38M");
 			Assert.True(r2n56uca.v7t8ty9g("Yak38M"));
 			Assert.Contains("button unlockIcon", frames[10]);

@@ -113,32 +113,13 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void ScoreCheckFollowsTheProfileAndCatchesTampering()
+		public void ScoreCheckRefusesAScoreOffTheTensOrPastTheLimitsOfScoreLevelAndKeys()
 		{
 			Assert.True(ScoreIntegrity.IsPlausible(1000, 10, 44));
 			Assert.False(ScoreIntegrity.IsPlausible(1005, 10, 0));
 			Assert.False(ScoreIntegrity.IsPlausible(1430000, 10, 0));
 			Assert.False(ScoreIntegrity.IsPlausible(1000, 102, 0));
 			Assert.False(ScoreIntegrity.IsPlausible(1000, 10, 45));
-
-			GameState.IsTampered = false;
-			fyb60f0o.y39c1680(string.Empty);
-			fyb60f0o.b7i9l2r7 = 1000;
-			fyb60f0o.x628j359 = 10;
-			fyb60f0o.n215244b(5);
-			Assert.True(ScoreIntegrity.IsPlausible());
-			fyb60f0o.b7i9l2r7 = 1001;
-			Assert.False(ScoreIntegrity.IsPlausible());
-
-			fyb60f0o.b7i9l2r7 = 1000;
-			ScoreIntegrity.Initialise();
-			fyb60f0o.quk6jzny = 40;
-			ScoreIntegrity.CheckAndRestore();
-			Assert.Equal(5, fyb60f0o.quk6jzny);
-			Assert.True(GameState.IsTampered);
-			Assert.True(fyb60f0o.c597486u);
-			Assert.False(ScoreIntegrity.IsPlausible());
-			GameState.IsTampered = false;
 		}
 	}
 }

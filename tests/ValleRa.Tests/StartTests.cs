@@ -34,6 +34,7 @@ namespace ValleRa.Tests
 			}
 			Restart.Forget();
 			nc7324g8.twtq9tn4 = false;
+			GameState.IsTampered = false;
 		}
 
 		// Runs scene "InitScreen" as the engine does, with the services answering after the latency given, until it asks for
@@ -128,9 +129,25 @@ namespace ValleRa.Tests
 			listener.name = "IABAndroidEventListener";
 			Assert.True(GooglePlayStore.HasConnectionFailed());
 
+			NativeCallbacks.latency = 0f;
+			NativeCallbacks.log.Clear();
+			GooglePlayStore.Initialize();
+			Application.internetReachability = NetworkReachability.NotReachable;
+			NativeCallbacks.Deliver();
+			Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+			NativeCallbacks.Deliver();
+			Assert.True(Logged("billing: inventory asked for f_4ej"));
+			Assert.True(Logged("billing: inventory query failed"));
+			Assert.True(GooglePlayStore.IsConnected());
+			Assert.False(GooglePlayStore.IsStoreReady());
+			GoogleIAB.noBilling = true;
+			GooglePlayStore.Initialize();
+			GoogleIAB.noBilling = false;
+			NativeCallbacks.Deliver();
+			Assert.True(GooglePlayStore.HasConnectionFailed());
+
 			r2n56uca.z4p81vyt(string.Empty, false);
 			string aircraft = sxc1ihj3.se6x990v(0);
-			NativeCallbacks.latency = 0f;
 			GooglePlayStore.Initialize();
 			NativeCallbacks.Deliver();
 			Assert.True(GooglePlayStore.IsConnected());
@@ -200,9 +217,7 @@ namespace ValleRa.Tests
 		{
 			StartAgain(false);
 			fyb60f0o.y39c1680(string.Empty);
-			fyb60f0o.b7i9l2r7 = 5000;
-			fyb60f0o.x628j359 = 3;
-			GameState.IsTampered = false;
+			fyb60f0o.r9kv3q51(5000);
 			tu01pcmf.q4elicbm = new t1gkv909();
 			tu01pcmf.q4elicbm.crb02n2g = 4000;
 			tu01pcmf.q4elicbm.f76qcvef = AircraftOfEra(1900, 1959);
@@ -217,10 +232,10 @@ namespace ValleRa.Tests
 			Assert.Equal(4000, nc7324g8.gdt4t959("HighScore1"));
 
 			NativeCallbacks.log.Clear();
-			GameState.IsTampered = true;
+			fyb60f0o.b7i9l2r7 = 999990;
 			tu01pcmf.q4elicbm.crb02n2g = 4100;
 			v6e36uz1.ujh3na1b();
-			GameState.IsTampered = false;
+			Assert.True(GameState.IsTampered);
 			Assert.False(Logged("LEADERBOARD_ID_HIGHSCORE"));
 			Assert.True(Logged("score 4100 on LEADERBOARD_ID_HIGH01"));
 
@@ -257,6 +272,11 @@ namespace ValleRa.Tests
 			UIViews.showMessage("Quit", "Quit the game?", "No", "Yes");
 			NativeCallbacks.Deliver();
 			Assert.Equal(1, UIViews.getButtonPressed());
+			EtceteraAndroid.answer = "back";
+			UIViews.showMessage("Quit", "Quit the game?", "No", "Yes");
+			NativeCallbacks.Deliver();
+			Assert.True(UIViews.isAlertClosed());
+			Assert.Equal(0, UIViews.getButtonPressed());
 
 			EtceteraAndroid.answer = null;
 			UIViews.showPrompt("Pilot", "Your name?", "name", "Ace", "Cancel", "OK");

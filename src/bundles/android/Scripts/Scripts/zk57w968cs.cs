@@ -28,6 +28,7 @@ namespace ValleRa {
 			fyb60f0o.tvm02qdl=0;
 			if(!fyb60f0o.q79y432z(ov8a8464)) {
 				r2n56uca.exx9p7v3(l35w1rt3);
+				ScoreIntegrity.CheckAndRestore ();
 				fyb60f0o.n215244b (d081pri4);
 			}
 			fyb60f0o.c597486u=true;
