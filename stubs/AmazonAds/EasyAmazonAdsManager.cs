@@ -1,6 +1,6 @@
 // Stand-in for the Amazon ads plugin (EasyAmazonAdsManager): no network. The app key that sets it up is recorded in
-// NativeCallbacks.log. Caching loads an interstitial on a later frame (NativeCallbacks); showing it records it in
-// NativeCallbacks.log, then the ad is dismissed.
+// NativeCallbacks.log. Caching loads an interstitial on a later frame (NativeCallbacks), or fails when the host or a test
+// sets `noFill`; showing it records it in NativeCallbacks.log, then the ad is dismissed.
 using System;
 
 public static class EasyAmazonAdsManager
@@ -8,6 +8,8 @@ public static class EasyAmazonAdsManager
 	public static event Action<string, string> onInterstitialFailedToLoad;
 	public static event Action<AmazonAdProperties> onInterstitialLoaded;
 	public static event Action onInterstitialDismissed;
+
+	public static bool noFill;
 
 	private static bool cached;
 
@@ -20,8 +22,15 @@ public static class EasyAmazonAdsManager
 	{
 		NativeCallbacks.Post(delegate
 		{
-			cached = true;
-			if (onInterstitialLoaded != null) onInterstitialLoaded(new AmazonAdProperties());
+			cached = !noFill;
+			if (cached)
+			{
+				if (onInterstitialLoaded != null) onInterstitialLoaded(new AmazonAdProperties());
+			}
+			else
+			{
+				if (onInterstitialFailedToLoad != null) onInterstitialFailedToLoad("no fill", null);
+			}
 		});
 	}
 

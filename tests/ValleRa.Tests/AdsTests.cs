@@ -10,11 +10,12 @@ namespace ValleRa.Tests
 	[Collection("Profile")]
 	public class AdsTests
 	{
+		private static readonly FieldInfo networks = typeof(f25818jr).GetField("networks", BindingFlags.Static | BindingFlags.NonPublic);
+
 		// A new process leaves the title: the ad manager is set up and the mediator preloads from new network adapters (the
 		// last process's let go of their listeners), the networks answering at once.
 		private static void Preload()
 		{
-			FieldInfo networks = typeof(f25818jr).GetField("networks", BindingFlags.Static | BindingFlags.NonPublic);
 			foreach (j6lh97na network in (j6lh97na[])networks.GetValue(null) ?? new j6lh97na[0])
 			{
 				network.gq6rc31y();
@@ -48,6 +49,13 @@ namespace ValleRa.Tests
 
 			Answer();
 			Assert.True(f25818jr.gv051f5c());
+
+			AdMobAndroid.tapped = true;
+			f25818jr.u8915880(false);
+			AdMobAndroid.tapped = false;
+			Assert.False(f25818jr.gv051f5c());
+			Answer();
+			Assert.True(f25818jr.gv051f5c());
 		}
 
 		[Fact]
@@ -66,10 +74,15 @@ namespace ValleRa.Tests
 				NativeCallbacks.log.Clear();
 				f25818jr.u8915880(false);
 				Assert.Equal(new List<string> { "Amazon: interstitial shown" }, NativeCallbacks.log);
+
+				EasyAmazonAdsManager.noFill = true;
+				Answer();
+				Assert.False(f25818jr.gv051f5c());
+				Assert.True(((j6lh97na[])networks.GetValue(null))[3].fu1p12lw);
 			}
 			finally
 			{
-				AdMobAndroid.noFill = HeyzapAds.noFill = AppLovin.noFill = false;
+				AdMobAndroid.noFill = HeyzapAds.noFill = AppLovin.noFill = EasyAmazonAdsManager.noFill = false;
 			}
 		}
 
