@@ -1,7 +1,7 @@
 // The engine's part of starting a scene of ValleRa without Unity: builds the scene's objects, sends them the engine's
 // messages frame by frame, prints what they drew and what the stand-ins did, and follows the scene loads.
 //
-//   dotnet run --project examples/Host -- InitScreen [--offline] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE]
+//   dotnet run --project examples/Host -- InitScreen [--offline] [--no-billing] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE] [--no-fill NETWORKS]
 //   dotnet run --project examples/Host -- DebriefScreen [--failed] [--share-replay] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- DetailScreen [--all-years] [--level N] [--keys N] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- Europe1
@@ -27,10 +27,12 @@
 // centred, the fire button at 0.3 s and the flare button at 1 s.
 //
 // --offline        no network;
+// --no-billing     the device has no Google Play billing;
 // --sign-in-fails  Play Games refuses the sign-in;
 // --back           the back key is pressed during the title;
-// --answer BUTTON  the button that the player presses in native dialogs (else the positive one);
-// --prefs FILE     the stored settings are read from FILE at start and written back at the end, as on the device.
+// --answer BUTTON  the button that the player presses in native dialogs (else the positive one), or "back": the back key;
+// --prefs FILE     the stored settings are read from FILE at start and written back at the end, as on the device;
+// --no-fill NETWORKS  the ad networks named (AdMob, Heyzap, AppLovin, comma-separated) have no ad to give.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -86,8 +88,13 @@ static class Program
 		string prefsFile = Option(args, "--prefs");
 		Application.internetReachability = HasFlag(args, "--offline") ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork;
 		PlayGamesPlatform.signInSucceeds = !HasFlag(args, "--sign-in-fails");
+		GoogleIAB.noBilling = HasFlag(args, "--no-billing");
 		EtceteraAndroid.answer = Option(args, "--answer");
 		NativeCallbacks.latency = ServiceLatency;
+		string noFill = Option(args, "--no-fill") ?? "";
+		AdMobAndroid.noFill = noFill.Contains("AdMob");
+		HeyzapAds.noFill = noFill.Contains("Heyzap");
+		AppLovin.noFill = noFill.Contains("AppLovin");
 		if (prefsFile != null)
 		{
 			PlayerPrefs.ReadFile(prefsFile);
@@ -106,10 +113,12 @@ static class Program
 			if (scene == "InitScreen" && Option(args, "--level") != null)
 			{
 				ValleRa.fyb60f0o.x628j359 = int.Parse(Option(args, "--level"));
+				ValleRa.ScoreIntegrity.Store();
 			}
 			if (scene == "InitScreen" && Option(args, "--keys") != null)
 			{
 				ValleRa.fyb60f0o.quk6jzny = int.Parse(Option(args, "--keys"));
+				ValleRa.ScoreIntegrity.Store();
 			}
 			if (scene == "DetailScreen")
 			{
@@ -267,10 +276,11 @@ static class Program
 		return 0;
 	}
 
-	// Scene "InitScreen": the billing plugin's listener, then the title screen with its textures (blank here).
+	// Scene "InitScreen": the billing plugin's and AppLovin's listeners, then the title screen with its textures (blank here).
 	static void BuildInitScreen()
 	{
 		new GameObject("IABAndroidEventListener").AddComponent<IABAndroidEventListener>();
+		new GameObject("AppLovinEventManager").AddComponent<AppLovinEventManager>();
 		InitScreen screen = new GameObject("InitScreen").AddComponent<InitScreen>();
 		screen.customSkin = Blank<GUISkin>("customSkin");
 		screen.bg = Blank<Texture2D>("bg");
@@ -346,7 +356,7 @@ static class Program
 	static void PrintProfile(string when)
 	{
 		Console.WriteLine("profile " + when + ": score " + ValleRa.fyb60f0o.b7i9l2r7 + ", level " + ValleRa.fyb60f0o.x628j359 + ", keys " + ValleRa.fyb60f0o.quk6jzny
-			+ ", missions " + ValleRa.fyb60f0o.r211ky64 + ", campaign year " + ValleRa.fyb60f0o.r1q73t6d + " with " + ValleRa.fyb60f0o.tvm02qdl + " kills"
+			+ ", missions " + ValleRa.fyb60f0o.r211ky64 + ", campaign year " + ValleRa.fyb60f0o.r1q73t6d + " with " + ValleRa.fyb60f0o.tvm02qdl + " stars"
 			+ "; stored: " + (PlayerPrefs.GetString("Code1").Length > 0 ? "yes" : "no"));
 	}
 

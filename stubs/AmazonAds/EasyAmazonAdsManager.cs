@@ -1,5 +1,6 @@
-// Stand-in for the Amazon ads plugin (EasyAmazonAdsManager): no network. Caching loads an interstitial on a later frame
-// (NativeCallbacks); showing it records it in NativeCallbacks.log, then the ad is dismissed.
+// Stand-in for the Amazon ads plugin (EasyAmazonAdsManager): no network. The app key that sets it up is recorded in
+// NativeCallbacks.log. Caching loads an interstitial on a later frame (NativeCallbacks), or fails when the host or a test
+// sets `noFill`; showing it records it in NativeCallbacks.log, then the ad is dismissed.
 using System;
 
 public static class EasyAmazonAdsManager
@@ -8,14 +9,28 @@ public static class EasyAmazonAdsManager
 	public static event Action<AmazonAdProperties> onInterstitialLoaded;
 	public static event Action onInterstitialDismissed;
 
+	public static bool noFill;
+
 	private static bool cached;
+
+	public static void SetAppKey(string appKey)
+	{
+		NativeCallbacks.log.Add("Amazon: set up with app key " + appKey);
+	}
 
 	public static void CacheInterstitial(bool isTesting)
 	{
 		NativeCallbacks.Post(delegate
 		{
-			cached = true;
-			if (onInterstitialLoaded != null) onInterstitialLoaded(new AmazonAdProperties());
+			cached = !noFill;
+			if (cached)
+			{
+				if (onInterstitialLoaded != null) onInterstitialLoaded(new AmazonAdProperties());
+			}
+			else
+			{
+				if (onInterstitialFailedToLoad != null) onInterstitialFailedToLoad("no fill", null);
+			}
 		});
 	}
 

@@ -10,27 +10,28 @@ namespace ValleRa.Tests
 	[Collection("Profile")]
 	public class AdsTests
 	{
+		private static readonly FieldInfo networks = typeof(f25818jr).GetField("networks", BindingFlags.Static | BindingFlags.NonPublic);
+
 		// A new process leaves the title: the ad manager is set up and the mediator preloads from new network adapters (the
 		// last process's let go of their listeners), the networks answering at once.
 		private static void Preload()
 		{
-			FieldInfo networks = typeof(f25818jr).GetField("networks", BindingFlags.Static | BindingFlags.NonPublic);
 			foreach (j6lh97na network in (j6lh97na[])networks.GetValue(null) ?? new j6lh97na[0])
 			{
 				network.gq6rc31y();
 			}
 			networks.SetValue(null, null);
 			NativeCallbacks.latency = 0f;
-			NativeCallbacks.log.Clear();
 			ssp43133.jezdk34l();
 			f25818jr.mi91rwmt(6);
 			f25818jr.n62z81kf();
 			Answer();
+			NativeCallbacks.log.Clear();
 		}
 
 		private static void Answer()
 		{
-			for (int i = 0; i < 5; i++)
+			for (int i = 0; i < 10; i++)
 			{
 				NativeCallbacks.Deliver();
 			}
@@ -48,21 +49,40 @@ namespace ValleRa.Tests
 
 			Answer();
 			Assert.True(f25818jr.gv051f5c());
+
+			AdMobAndroid.tapped = true;
+			f25818jr.u8915880(false);
+			AdMobAndroid.tapped = false;
+			Assert.False(f25818jr.gv051f5c());
+			Answer();
+			Assert.True(f25818jr.gv051f5c());
 		}
 
 		[Fact]
-		public void MediatorMovesToTheNextNetworkWhenOneFails()
+		public void MediatorMovesToTheNextNetworkWhenOneFailsAndHearsAppLovinThroughItsListener()
 		{
-			AdMobAndroid.noFill = true;
+			AdMobAndroid.noFill = HeyzapAds.noFill = true;
 			try
 			{
+				new GameObject("AppLovinEventManager").AddComponent<AppLovinEventManager>();
 				Preload();
 				f25818jr.u8915880(false);
-				Assert.Equal(new List<string> { "Heyzap: video shown" }, NativeCallbacks.log);
+				Assert.Equal(new List<string> { "AppLovin: interstitial shown" }, NativeCallbacks.log);
+
+				AppLovin.noFill = true;
+				Answer();
+				NativeCallbacks.log.Clear();
+				f25818jr.u8915880(false);
+				Assert.Equal(new List<string> { "Amazon: interstitial shown" }, NativeCallbacks.log);
+
+				EasyAmazonAdsManager.noFill = true;
+				Answer();
+				Assert.False(f25818jr.gv051f5c());
+				Assert.True(((j6lh97na[])networks.GetValue(null))[3].fu1p12lw);
 			}
 			finally
 			{
-				AdMobAndroid.noFill = false;
+				AdMobAndroid.noFill = HeyzapAds.noFill = AppLovin.noFill = EasyAmazonAdsManager.noFill = false;
 			}
 		}
 
@@ -75,10 +95,13 @@ namespace ValleRa.Tests
 			k8bta003.rl1u86vj(false);
 			Assert.Equal(Screen.height - 50f, k8bta003.dg2s90ss(new Rect(0f, 0f, 480f, 320f)).height);
 
+			NativeCallbacks.log.Clear();
 			ssp43133.pmjkof2h();
+			ssp43133.Refresh();
 			Assert.Equal(0f, ssp43133.e501z4tn());
 			ohtw5a85.oti56962();
 			Assert.Equal(50f, ssp43133.e501z4tn());
+			Assert.Equal(new List<string> { "AdMob: banner hidden", "AdMob: banner shown" }, NativeCallbacks.log);
 
 			fyb60f0o.eab6m6a7 = true;
 			ssp43133.cfv23a4k();
