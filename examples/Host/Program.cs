@@ -7,13 +7,13 @@
 //   dotnet run --project examples/Host -- Europe1
 //
 // DebriefScreen: the game starts at InitScreen as always; where it asks for the main screen, which the project has no
-// script for, the host stands in for the main screen, the detail screen and the mission: it leaves the mission's result
-// as the mission scene does (a success with kills, or with --failed a failure) and loads scene "DebriefScreen".
-// --failed         the player is shot down without a kill;
+// script for, the host stands in for it and opens the detail screen, whose start loads the mission; the player brings
+// the opponent down, and the mission's end loads the debrief.
+// --failed         the player holds the stick forward, into the ground;
 // --share-replay   the "ShareReplay" setting is on, and the mission leaves a replay;
-// --tap NAME@S     S seconds into the debrief the player taps the button whose texture is NAME, or "screen", or "back"
+// --tap NAME@S     S seconds into a screen the player taps the button whose texture is NAME, or "screen", or "back"
 //                  (the back key), or "pause" (the game goes to the background and is back on the next frame); without
-//                  --tap, acceptIcon at 8 s.
+//                  --tap, startIcon at 2 s, then in the debrief detailIcon at 6 s and acceptIcon at 10 s.
 //
 // DetailScreen: the game starts at InitScreen as always; where it asks for the main screen, the host stands in for the
 // main screen and opens the detail screen. --tap works as above (without it: rightIcon at 2 s, leftIcon at 3 s, startIcon
@@ -62,23 +62,23 @@ static class Program
 		scenes["Europe1"] = BuildMission;
 
 		string scene = args.Length > 0 && !args[0].StartsWith("--") ? args[0] : "InitScreen";
-		ValleRa.t1gkv909 mission = null;
 		bool resumeNext = false;
+		List<string> taps = Options(args, "--tap");
+		if (taps.Count == 0)
+		{
+			taps.AddRange(scene == "DetailScreen" ? new string[] { "rightIcon@2", "leftIcon@3", "startIcon@4" } : new string[] { "startIcon@2", "detailIcon@6", "acceptIcon@10" });
+		}
 		if (scene == "DebriefScreen")
 		{
-			mission = Mission(HasFlag(args, "--failed"));
-			scene = "InitScreen";
+			scene = "DetailScreen";
+			burst = 0.3f;
+			dive = HasFlag(args, "--failed");
 		}
 		string standIn = null;
 		if (scene == "DetailScreen" || scene == "Europe1")
 		{
 			standIn = scene;
 			scene = "InitScreen";
-		}
-		List<string> taps = Options(args, "--tap");
-		if (taps.Count == 0)
-		{
-			taps.AddRange(standIn != null ? new string[] { "rightIcon@2", "leftIcon@3", "startIcon@4" } : new string[] { "acceptIcon@8" });
 		}
 		if (HasFlag(args, "--share-replay"))
 		{
@@ -223,6 +223,18 @@ static class Program
 				Console.WriteLine("== no scene load after " + sceneTime + " s");
 				break;
 			}
+			if (scene == "Europe1")
+			{
+				ValleRa.t1gkv909 mission = ValleRa.tu01pcmf.q4elicbm;
+				List<string> events = new List<string>();
+				foreach (ValleRa.f6e47232 missionEvent in mission.pvsh9y55)
+				{
+					events.Add(string.Format("{0:0.00} s {1}", missionEvent.n677d5gv / 1000.0, missionEvent.ez59q959) + (missionEvent.tzwd456w != null ? " " + missionEvent.tzwd456w.w644g5m0 : "") + (missionEvent.fa98en54 != null ? " " + missionEvent.fa98en54.x6z07926 : ""));
+				}
+				Console.WriteLine(string.Format("mission over after {0:0.00} s: the player {1}, {2} kills, score {3}, a campaign mission: {4}, replay: {5}; events: {6}", mission.nvu627mb / 1000.0,
+					mission.fkse1294 ? "down" : "returned", mission.feu2zw31, mission.crb02n2g, mission.pwwg6893, ValleRa.jopy7jv9.jo2a015z, string.Join("; ", events)));
+				PrintProfile("before the debrief");
+			}
 			if (scene == "DebriefScreen")
 			{
 				PrintProfile("after the debrief");
@@ -251,18 +263,6 @@ static class Program
 				Application.levelLoad.isDone = true;
 				scene = standIn;
 				standIn = null;
-				continue;
-			}
-			if (!scenes.ContainsKey(scene) && mission != null)
-			{
-				Console.WriteLine(string.Format("== at {0:0.00} s scene \"{1}\" requested: the host flies a mission in its place ({2}, {3} kills, score {4})", Time.time, scene,
-					mission.fkse1294 ? "shot down" : "returned", mission.feu2zw31, mission.crb02n2g));
-				ValleRa.tu01pcmf.q4elicbm = mission;
-				ValleRa.jopy7jv9.jo2a015z = HasFlag(args, "--share-replay");
-				mission = null;
-				PrintProfile("before the debrief");
-				Application.levelLoad.isDone = true;
-				scene = "DebriefScreen";
 				continue;
 			}
 			Console.WriteLine(string.Format("== at {0:0.00} s scene \"{1}\" requested", Time.time, scene) + (scenes.ContainsKey(scene) ? "" : "; the project has no script for it: stop"));
@@ -318,41 +318,6 @@ static class Program
 		}
 	}
 
-	// A mission in the campaign's first year, flown in the F-100A, as the mission scene leaves its result.
-	static ValleRa.t1gkv909 Mission(bool failed)
-	{
-		ValleRa.t1gkv909 mission = new ValleRa.t1gkv909();
-		mission.f76qcvef = ValleRa.sxc1ihj3.s1b6zns0("F-100A");
-		mission.pwwg6893 = true;
-		mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.xvrco9o4, 41000, "MiG-17", null));
-		if (failed)
-		{
-			mission.fkse1294 = true;
-			mission.nvu627mb = 95000;
-			mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.n1756966, 88000, "MiG-17", ValleRa.FighterPlanforms.GetPlanformByName("37MM_N37D")));
-			mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.y146b53v, 95000, null, null));
-		}
-		else
-		{
-			mission.crb02n2g = 350;
-			mission.feu2zw31 = 2;
-			mission.nvu627mb = 185000;
-			mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.j0q5xxnc, 92000, "MiG-17", ValleRa.MissileCatalog.FindByName("AIM-9B")));
-			mission.pvsh9y55.Add(Event(ValleRa.f6e47232.p18e8469.mslko4l2, 170000, "MiG-17F", ValleRa.FighterPlanforms.GetPlanformByName("20MM_M39")));
-		}
-		return mission;
-	}
-
-	static ValleRa.f6e47232 Event(ValleRa.f6e47232.p18e8469 type, int timeMs, string aircraft, ValleRa.f13gimnr weapon)
-	{
-		ValleRa.f6e47232 missionEvent = new ValleRa.f6e47232();
-		missionEvent.ez59q959 = type;
-		missionEvent.n677d5gv = timeMs;
-		missionEvent.tzwd456w = aircraft != null ? ValleRa.sxc1ihj3.s1b6zns0(aircraft) : null;
-		missionEvent.fa98en54 = weapon;
-		return missionEvent;
-	}
-
 	static void PrintProfile(string when)
 	{
 		Console.WriteLine("profile " + when + ": score " + ValleRa.fyb60f0o.b7i9l2r7 + ", level " + ValleRa.fyb60f0o.x628j359 + ", keys " + ValleRa.fyb60f0o.quk6jzny
@@ -362,6 +327,8 @@ static class Program
 
 	static AircraftCamera chaseCamera;
 	static GameObject flare;
+	static float burst = 0.01f;	// how long the player holds the fire button
+	static bool dive;	// the player holds the stick forward
 	static readonly Dictionary<object, string> seen = new Dictionary<object, string>();
 	static readonly string[] Phases = { "on its rail", "released", "guided", "ballistic", "detonated" };
 
@@ -379,7 +346,7 @@ static class Program
 		bullet.AddComponent<BulletObject>();
 		GameObject.all.Remove(bullet);
 		Resources.folder["GameObject_Bullet"] = bullet;
-		new GameObject("GameManager").AddComponent<FlightEngine>();
+		new GameObject("GameManager").AddComponent<FlightEngine>().fadeTexture = Blank<Texture2D>("fadeTexture");
 		chaseCamera = new GameObject("Main Camera").AddComponent<AircraftCamera>();
 
 		qusno486 gun = new qusno486();
@@ -435,11 +402,12 @@ static class Program
 		return matrix;
 	}
 
-	// What the player does: presses the fire button at 0.3 s and the flare button at 1 s, each for one frame.
+	// What the player does: holds the fire button from 0.3 s (for one frame, or in the debrief's run 0.3 s), presses the
+	// flare button at 1 s, and in the debrief's failed run holds the stick forward from 1 s.
 	static void MissionFrame(int frame)
 	{
 		Input.buttons.Clear();
-		if (frame == 30)
+		if (!dive && frame > 30 && frame <= 30 + burst / MissionFrameTime)
 		{
 			Input.buttons.Add("Fire1");
 		}
@@ -447,6 +415,7 @@ static class Program
 		{
 			Input.buttons.Add("Fire3");
 		}
+		Input.axes["km_Vertical"] = dive && frame >= 100 ? 1f : 0f;
 	}
 
 	static void PrintWorld()

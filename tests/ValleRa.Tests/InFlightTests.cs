@@ -15,7 +15,7 @@ namespace ValleRa.Tests
 		// The mission scene as its file holds it: the terrain, the bullet prefab and "GameManager" with the world, which
 		// puts the player's aircraft from the settings (the F-100A) at 1000 m and the opponent for the campaign's first
 		// year 300 m ahead of it. The flight input is the phone's tilt where the device has an accelerometer, else the keyboard.
-		private static FlightEngine BuildWorld(bool phone = false)
+		private static FlightEngine BuildWorld(bool phone = false, string aircraft = "F-100A")
 		{
 			BuildTerrain();
 			SystemInfo.supportsAccelerometer = phone;
@@ -27,7 +27,7 @@ namespace ValleRa.Tests
 			bullet.AddComponent<BulletObject>();
 			GameObject.all.Remove(bullet);
 			Resources.folder["GameObject_Bullet"] = bullet;
-			nc7324g8.za65sd42 = sxc1ihj3.c65dj7tj("F-100A");
+			nc7324g8.za65sd42 = sxc1ihj3.c65dj7tj(aircraft);
 			nc7324g8.v4agc9uj = 1f;
 			nc7324g8.bcq2t3ee = 1f;
 			g3i2g4x1.m763c153("Europe1");
@@ -37,12 +37,11 @@ namespace ValleRa.Tests
 			return engine;
 		}
 
-		// The world without its opponent, for what the player does alone.
+		// The world with its opponent far off, for what the player does alone.
 		private static FlightEngine BuildWorldAlone(bool phone = false)
 		{
 			FlightEngine engine = BuildWorld(phone);
-			GameObject.all.Remove(engine.aircraft[1].gameObject);
-			engine.aircraft.RemoveAt(1);
+			engine.aircraft[1].rigidBody.position = new Vector3D(0, -50000, 1000);
 			return engine;
 		}
 
@@ -92,6 +91,7 @@ namespace ValleRa.Tests
 				foreach (MonoBehaviour behaviour in behaviours)
 				{
 					Send(behaviour, "LateUpdate");
+					Send(behaviour, "OnGUI");
 				}
 			}
 		}
@@ -211,6 +211,52 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
+		public void WithNoOpponentLeftTheMissionHandsItsRecordToTheDebrief()
+		{
+			Application.levelRequested = null;
+			nc7324g8.w35ko88e = true;
+			FlightEngine engine = BuildWorld();
+			AircraftObject opponent = engine.aircraft[1];
+			Hold("Fire1", 0.5);
+			t1gkv909 mission = tu01pcmf.q4elicbm;
+			Assert.Same(engine.mission, mission);
+			Assert.Equal(1, mission.feu2zw31);
+			Assert.Equal(FlightEngine.KillScore, mission.crb02n2g);
+			Assert.True(!mission.fkse1294 && mission.pwwg6893);
+			Assert.InRange(mission.nvu627mb, 300, 500);
+			Assert.Equal(new f6e47232.p18e8469[] { f6e47232.p18e8469.xvrco9o4, f6e47232.p18e8469.mslko4l2 }, mission.pvsh9y55.ConvertAll(delegate(f6e47232 e) { return e.ez59q959; }).ToArray());
+			Assert.Same(opponent.data, mission.pvsh9y55[1].tzwd456w);
+			Assert.Same(engine.player.data.j0q9724d(0), mission.pvsh9y55[1].fa98en54);
+			Assert.True(jopy7jv9.jo2a015z);
+			Assert.Null(Application.levelRequested);
+
+			Run(1);
+			Assert.Equal("DebriefScreen", Application.levelRequested);
+			Assert.False(tu01pcmf.hu973f17);
+			Assert.True(opponent.rigidBody.velocity.z < -5 && opponent.rigidBody.GetOrientationVectorJ().z < 0);
+			Run(30);
+			Assert.DoesNotContain(opponent, engine.aircraft);
+			Assert.DoesNotContain(opponent.gameObject, GameObject.all);
+			nc7324g8.w35ko88e = false;
+		}
+
+		[Fact]
+		public void ThePlayerFlownIntoTheGroundIsDownAndTheMissionEnds()
+		{
+			Application.levelRequested = null;
+			FlightEngine engine = BuildWorld(false, "F-4E");
+			Input.axes["km_Vertical"] = 1f;
+			Run(20);
+			Input.ResetInputAxes();
+			t1gkv909 mission = engine.mission;
+			Assert.True(mission.fkse1294 && mission.feu2zw31 == 0 && mission.crb02n2g == 0);
+			Assert.False(mission.pwwg6893);
+			Assert.Equal(f6e47232.p18e8469.y146b53v, mission.pvsh9y55[mission.pvsh9y55.Count - 1].ez59q959);
+			Assert.Equal("DebriefScreen", Application.levelRequested);
+			Assert.False(jopy7jv9.jo2a015z);
+		}
+
+		[Fact]
 		public void BulletsThatMissExpireOrStopAtTheGroundAndReplaysReportNothing()
 		{
 			FlightEngine engine = BuildWorld();
@@ -250,6 +296,9 @@ namespace ValleRa.Tests
 			Assert.True(attacked);
 			Assert.True(opponent.flightState.GunRounds < opponent.data.thm4500b);
 			Assert.True(engine.player.ybeym3ct.ks4npznl.f8n05oy1 < 1.0);
+			f6e47232 hit = engine.mission.pvsh9y55.Find(delegate(f6e47232 e) { return e.ez59q959 == f6e47232.p18e8469.n1756966; });
+			Assert.Same(opponent.data, hit.tzwd456w);
+			Assert.Same(opponent.stations[0].jr211x1p, hit.fa98en54);
 		}
 
 		[Fact]

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
+using ValleRa.Environment;
 using ValleRa.Math;
 using ValleRa.Physics;
 
@@ -156,8 +157,14 @@ namespace ValleRa
 			return new Vector3D(0, data.bodyRadius, 0);
 		}
 
+		// A destroyed aircraft leaves the fight: it falls, its nose along its path, until it strikes the terrain.
 		void FixedUpdate()
 		{
+			if (flightState.rb2u441g && !tu01pcmf.r36n7b2p)
+			{
+				rigidBody.SetConstantForce(rigidBody.GetMass() * Gravity.vector);
+				rigidBody.UpdateNoRotation(Time.deltaTime, true);
+			}
 			flightModel.xlc5rh27(Time.deltaTime);
 			UpdateTransform();
 		}

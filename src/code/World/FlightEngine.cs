@@ -6,11 +6,13 @@ using ValleRa.Physics;
 namespace ValleRa
 {
 	/// <summary>The world in flight: the player's aircraft, the other aircraft and the ground units, the terrain, the
-	/// flight input, and the hit tests of the bullets, whose hits it takes from the units' condition.</summary>
+	/// flight input, and the hit tests of the bullets, whose hits it takes from the units' condition; and the mission's
+	/// record, which it hands to the debrief when the player is down or no opponent is left.</summary>
 	public class FlightEngine : MonoBehaviour
 	{
 		public const double GroundUnitRadius = 5.0;	// [m.]
 		public const double DestroyEnergy = 50.0;	// hit energy that destroys a unit, per kg of its mass [J/kg]
+		public const int KillScore = 100;	// the score of a kill: a star of the debrief
 
 		public class Settings
 		{
@@ -34,7 +36,11 @@ namespace ValleRa
 		public TerrainFollower p1941cje;
 		public GamePrefabsManager prefabs;
 		public readonly Settings q3or96uy = new Settings();
+		public Texture2D fadeTexture;	// what the screen fades to when the mission ends
+		public readonly t1gkv909 mission = new t1gkv909();
 		private RecenterTapDetector tapDetector;
+		private double missionTime;
+		private GamePlayEffect fade;
 
 		public AircraftObject ph04qgfq
 		{
@@ -57,10 +63,12 @@ namespace ValleRa
 			tu01pcmf.hu973f17 = true;
 			player = Spawn(sxc1ihj3.cvsv677p(nc7324g8.za65sd42), new Vector3D(0, 0, 1000), 0, true);
 			int year = fyb60f0o.r1q73t6d;
+			mission.f76qcvef = player.data;
+			mission.pwwg6893 = player.data.pec09tgt <= year;
 			int opponent = m7fz3230.m41w891v(player.data, year, g3i2g4x1.k8mc6l70.qtoil4br(player.data, year));
 			if (opponent >= 0)
 			{
-				Spawn(sxc1ihj3.cvsv677p(opponent), player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), 0, false);
+				Record(f6e47232.p18e8469.xvrco9o4, Spawn(sxc1ihj3.cvsv677p(opponent), player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), 0, false).data, null);
 			}
 		}
 
@@ -89,6 +97,7 @@ namespace ValleRa
 		void FixedUpdate()
 		{
 			double deltaTime = Time.deltaTime;
+			missionTime += deltaTime;
 			mInputDevice.Poll();
 			tapDetector.CheckTap(true);
 			player.controls.n98w27f2.Target = mInputDevice.horizontal;
@@ -157,15 +166,85 @@ namespace ValleRa
 				RigidBody body = missile.tracker.Body;
 				if (missile.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.sui9020b)
 				{
-					if (Damage(missile.target.ybeym3ct.ks4npznl, missile.target.rigidBody, missile.tracker.Data, body.velocity))
-					{
-						missile.target.flightState.rb2u441g = true;
-					}
+					Hit(missile.target, missile.tracker.Data, missile.shooter, body.velocity, f6e47232.p18e8469.j0q5xxnc);
 					missiles.Remove(missile);
 				}
 				else if (body.position.z < GetTerrainHeight(body.position))
 				{
 					missiles.Remove(missile);
+				}
+			}
+
+			foreach (AircraftObject unit in aircraft.ToArray())
+			{
+				if (unit.rigidBody.position.z <= GetTerrainHeight(unit.rigidBody.position))
+				{
+					if (unit == player && !unit.flightState.rb2u441g)
+					{
+						mission.fkse1294 = true;
+						Record(f6e47232.p18e8469.y146b53v, null, null);
+					}
+					unit.flightState.rb2u441g = true;
+					prefabs.Create("eEA", unit.modelTransform.position, unit.modelTransform.rotation);
+					aircraft.Remove(unit);
+					Destroy(unit.gameObject);
+				}
+			}
+
+			if (fade == null && (player.flightState.rb2u441g || Nearest(true, player.rigidBody) == null))
+			{
+				mission.nvu627mb = (int)(missionTime * 1000.0);
+				tu01pcmf.q4elicbm = mission;
+				jopy7jv9.jo2a015z = nc7324g8.w35ko88e;
+				fade = new GamePlayEffect(fadeTexture);
+			}
+			if (fade != null && tu01pcmf.hu973f17 && fade.FadeOut((float)deltaTime))
+			{
+				tu01pcmf.ExitMission();
+				Application.LoadLevelAsync("DebriefScreen");
+			}
+		}
+
+		void OnGUI()
+		{
+			if (fade != null)
+			{
+				fade.Draw();
+			}
+		}
+
+		// An event of the mission, now, with the other aircraft and the weapon.
+		private void Record(f6e47232.p18e8469 type, liqp5wia other, f13gimnr weapon)
+		{
+			f6e47232 missionEvent = new f6e47232();
+			missionEvent.ez59q959 = type;
+			missionEvent.n677d5gv = (int)(missionTime * 1000.0);
+			missionEvent.tzwd456w = other;
+			missionEvent.fa98en54 = weapon;
+			mission.pvsh9y55.Add(missionEvent);
+		}
+
+		// A hit on the aircraft takes its condition; the player's hits are recorded, and the aircraft that it destroys: the
+		// player, or a kill where the player fired the weapon.
+		private void Hit(AircraftObject target, f13gimnr weapon, k41h7698 shooter, Vector3D velocity, f6e47232.p18e8469 kill)
+		{
+			bool destroyed = target.flightState.rb2u441g;
+			if (target == player)
+			{
+				Record(f6e47232.p18e8469.n1756966, shooter.uti8u5sg, weapon);
+			}
+			if (Damage(target.ybeym3ct.ks4npznl, target.rigidBody, weapon, velocity) && !destroyed)
+			{
+				target.flightState.rb2u441g = true;
+				if (target == player)
+				{
+					mission.fkse1294 = true;
+				}
+				else if (shooter.n4hili41())
+				{
+					mission.feu2zw31++;
+					mission.crb02n2g += KillScore;
+					Record(kill, target.data, weapon);
 				}
 			}
 		}
@@ -248,10 +327,7 @@ namespace ValleRa
 		/// <summary>A bullet of the gun hit the aircraft at the velocity: once its condition is gone it is destroyed.</summary>
 		public void n85dog9g(AircraftObject target, jehkl86m gun, k41h7698 shooter, Vector3D velocity)
 		{
-			if (Damage(target.ybeym3ct.ks4npznl, target.rigidBody, gun, velocity))
-			{
-				target.flightState.rb2u441g = true;
-			}
+			Hit(target, gun, shooter, velocity, f6e47232.p18e8469.mslko4l2);
 		}
 
 		/// <summary>A bullet of the gun hit the ground unit at the velocity: once its condition is gone it is destroyed.</summary>
