@@ -391,6 +391,17 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
+		public void ThePlayersMissileButtonLaunchesAHeatSeekerFirstAtTheOpponent()
+		{
+			FlightEngine engine = BuildWorld(false, "F-4E");
+			Hold("Fire2", 0.02);
+			FlightEngine.Missile missile = engine.missiles[0];
+			Assert.Equal(MissileType.GuidanceType.Infrared, missile.tracker.Data.guidance);
+			Assert.Same(engine.aircraft[1], missile.target);
+			Assert.Equal(7, engine.player.flightState.MissileCount);
+		}
+
+		[Fact]
 		public void TheFlareButtonDropsFlaresThatFallBehindAndBurnOut()
 		{
 			FlightEngine engine = BuildWorldAlone();

@@ -104,8 +104,9 @@ namespace ValleRa
 			player.controls.v0793dcj.Target = nc7324g8.oc03v3u1 ? -mInputDevice.vertical : mInputDevice.vertical;
 			player.controls.vf9pm7a2.Target = h51bir6y.HoldSpeed(player.controls.vf9pm7a2.Target, player.data.x6lq3n9r - player.flightState.Speed, player.rigidBody,
 				player.data.j9164xrl ? player.data.gnqqa159 : 1.0, deltaTime);
+			int heatSeeker = player.FindStation(AICombatPilot.Maneuver.ShortRangeMissileAttack);
 			player.controls.WeaponIndex = mInputDevice.GetButton("Fire1") ? player.FindStation(AICombatPilot.Maneuver.GunAttack)
-				: mInputDevice.GetButton("Fire2") ? System.Math.Max(player.FindStation(AICombatPilot.Maneuver.ShortRangeMissileAttack), player.FindStation(AICombatPilot.Maneuver.MediumRangeMissileAttack))
+				: mInputDevice.GetButton("Fire2") ? (heatSeeker >= 0 ? heatSeeker : player.FindStation(AICombatPilot.Maneuver.MediumRangeMissileAttack))
 				: mInputDevice.GetButton("Fire3") ? player.stations.Count - 1 : -1;
 			player.controls.FireWeapon = player.controls.WeaponIndex >= 0;
 
