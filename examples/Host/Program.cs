@@ -3,7 +3,7 @@
 //
 //   dotnet run --project examples/Host -- InitScreen [--offline] [--no-billing] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE] [--no-fill NETWORKS]
 //   dotnet run --project examples/Host -- DebriefScreen [--failed] [--share-replay] [--tap NAME@SECONDS]... [options above]
-//   dotnet run --project examples/Host -- DetailScreen [--all-years] [--level N] [--keys N] [--tap NAME@SECONDS]... [options above]
+//   dotnet run --project examples/Host -- DetailScreen [--all-years] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- Europe1
 //
 // DebriefScreen: the game starts at InitScreen as always; where it asks for the main screen, which the project has no
@@ -18,9 +18,8 @@
 // DetailScreen: the game starts at InitScreen as always; where it asks for the main screen, the host stands in for the
 // main screen and opens the detail screen. --tap works as above (without it: rightIcon at 2 s, leftIcon at 3 s, startIcon
 // at 4 s); the dialog's buttons are named by their text.
-// --all-years      the "DisableYearLimit" setting is on: the list holds the aircraft of every year;
-// --level N        the loaded profile has reached level N, and
-// --keys N         holds N keys, as earlier missions leave it.
+// --all-years      the "DisableYearLimit" setting is on: the list holds the aircraft of every year. A profile with a
+//                  higher level and more keys is the one that earlier runs leave in a --prefs file.
 //
 // Europe1: the game starts at InitScreen as always; where it asks for the main screen, the host opens the mission in its
 // place. The host holds the scene's objects and is the player on a device without an accelerometer: the keyboard's stick
@@ -108,17 +107,7 @@ static class Program
 			StartNew();
 			if (scene == "InitScreen" && HasFlag(args, "--all-years"))
 			{
-				ValleRa.nc7324g8.x3ssz2a8("DisableYearLimit", true);
-			}
-			if (scene == "InitScreen" && Option(args, "--level") != null)
-			{
-				ValleRa.fyb60f0o.x628j359 = int.Parse(Option(args, "--level"));
-				ValleRa.ScoreIntegrity.Store();
-			}
-			if (scene == "InitScreen" && Option(args, "--keys") != null)
-			{
-				ValleRa.fyb60f0o.quk6jzny = int.Parse(Option(args, "--keys"));
-				ValleRa.ScoreIntegrity.Store();
+				PlayerPrefs.SetInt("DisableYearLimit", 1);
 			}
 			if (scene == "DetailScreen")
 			{

@@ -28,14 +28,14 @@ namespace ValleRa
 			controls = flightModel.m17t797e;
 			flightState = flightModel.t4v79cv3;
 			modelTransform = transform;
-			for (int i = 0; i < data.gunCount(); i++)
+			for (int i = 0; i < data.GetStationCount(); i++)
 			{
 				if (data.j0q9724d(i) != null)
 				{
 					stations.Add(new xsrd107f(data.nouh0rv0[i], data.t1476ma0[i], i));
 				}
 			}
-			for (int i = 0; i < data.missilesCount(); i++)
+			for (int i = 0; i < data.GetEngineSlotCount(); i++)
 			{
 				if (data.j08bi981(i) != null)
 				{

@@ -178,7 +178,7 @@ namespace ValleRa
 
 			foreach (AircraftObject unit in aircraft.ToArray())
 			{
-				if (unit.rigidBody.position.z <= GetTerrainHeight(unit.rigidBody.position))
+				if (unit.flightState.g36bqfcg <= 0.0)
 				{
 					if (unit == player && !unit.flightState.rb2u441g)
 					{

@@ -27,11 +27,9 @@ namespace ValleRa.Math
 			roll = SafeTrig.Atan2(-m.i.z, m.k.z);
 		}
 
-		/// <summary>Moves pitch towards Target by at most MaxStep, within Min..Max when Limit is set; true once reached.</summary>
+		/// <summary>Moves pitch towards Target by at most MaxStep, within Min..Max (every caller limits); true once reached.</summary>
 		public bool PanPitch(double Target, double MaxStep, double Min, double Max, bool Limit) {
-			if (Limit) {
-				Target = Misc.Clamp(Min, Max, Target);
-			}
+			Target = Misc.Clamp(Min, Max, Target);
 			return Step(ref pitch, Target, Target - pitch, MaxStep);
 		}
 
@@ -42,11 +40,8 @@ namespace ValleRa.Math
 			return reached;
 		}
 
-		/// <summary>Turns yaw towards Target by at most MaxStep, staying within Min..Max when Limit is set; true once reached.</summary>
+		/// <summary>Turns yaw towards Target by at most MaxStep, staying within Min..Max (every caller limits); true once reached.</summary>
 		public bool PanYaw(double Target, double MaxStep, double Min, double Max, bool Limit) {
-			if (!Limit) {
-				return PanYaw(Target, MaxStep);
-			}
 			Target = Misc.Clamp(Min, Max, Angle.Normalize(Target));
 			return Step(ref yaw, Target, Target - yaw, MaxStep);
 		}

@@ -12,7 +12,6 @@ namespace ValleRa.Math
 
 		private double deltaX = 1.0;
 		private double[] values;
-		private bool extrapolate;
 
 		public Table1D() {
 		}
@@ -21,12 +20,11 @@ namespace ValleRa.Math
 			Set(DeltaX, ZeroX, Values, false);
 		}
 
-		/// <summary>Values at ZeroX, ZeroX + DeltaX, ...; past the ends they are held, or extended when Extrapolate is set.</summary>
+		/// <summary>Values at ZeroX, ZeroX + DeltaX, ...; past the ends they are held (no caller asks to extend them).</summary>
 		public void Set(double DeltaX, double ZeroX, double[] Values, bool Extrapolate) {
 			deltaX = DeltaX;
 			zeroX = ZeroX;
 			values = (double[])Values.Clone();
-			extrapolate = Extrapolate;
 		}
 
 		public void MultiplyValues(double Factor) {
@@ -55,15 +53,12 @@ namespace ValleRa.Math
 			}
 			double position = (X - zeroX) / deltaX;
 			int index = (int)System.Math.Floor(position);
-			if (!extrapolate) {
-				if (index < 0) {
-					return values[0];
-				}
-				if (index >= size - 1) {
-					return values[size - 1];
-				}
+			if (index < 0) {
+				return values[0];
 			}
-			index = Misc.Clamp(0, size - 2, index);
+			if (index >= size - 1) {
+				return values[size - 1];
+			}
 			double fraction = position - index;
 			return values[index] + fraction * (values[index + 1] - values[index]);
 		}

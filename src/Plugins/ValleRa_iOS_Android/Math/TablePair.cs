@@ -7,9 +7,8 @@ namespace ValleRa.Math
 	{
 		private readonly double[] keys;
 		private readonly double[] values;
-		private readonly bool extrapolate;
 
-		/// <summary>Pairs is N x 2: x then y; past the ends the values are held, or extended when Extrapolate is set.</summary>
+		/// <summary>Pairs is N x 2: x then y; past the ends the values are held (no caller asks to extend them).</summary>
 		public TablePair(double[,] Pairs, bool Extrapolate) {
 			int count = Pairs.GetLength(0);
 			keys = new double[count];
@@ -18,7 +17,6 @@ namespace ValleRa.Math
 				keys[n] = Pairs[n, 0];
 				values[n] = Pairs[n, 1];
 			}
-			extrapolate = Extrapolate;
 		}
 
 		/// <summary>Scales the x keys (e.g. degrees to radians).</summary>
@@ -36,13 +34,11 @@ namespace ValleRa.Math
 			if (count == 1) {
 				return values[0];
 			}
-			if (!extrapolate) {
-				if (X <= keys[0]) {
-					return values[0];
-				}
-				if (X >= keys[count - 1]) {
-					return values[count - 1];
-				}
+			if (X <= keys[0]) {
+				return values[0];
+			}
+			if (X >= keys[count - 1]) {
+				return values[count - 1];
 			}
 			int index = 0;
 			while (index < count - 2 && X > keys[index + 1]) {
