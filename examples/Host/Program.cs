@@ -65,7 +65,7 @@ static class Program
 		List<string> taps = Options(args, "--tap");
 		if (taps.Count == 0)
 		{
-			taps.AddRange(scene == "DetailScreen" ? new string[] { "rightIcon@2", "leftIcon@3", "startIcon@4" } : new string[] { "startIcon@2", "detailIcon@6", "acceptIcon@10" });
+			taps.AddRange(scene == "DetailScreen" ? new string[] { "rightIcon@2", "leftIcon@3", "startIcon@4", "acceptIcon@10" } : new string[] { "startIcon@2", "detailIcon@6", "acceptIcon@10" });
 		}
 		if (scene == "DebriefScreen")
 		{
