@@ -379,16 +379,11 @@ static class Program
 	static void Site(string name, qusno486 data, Vector3D position, double heading)
 	{
 		GameObject site = new GameObject(name);
+		Matrix3D facing = new Matrix3D();
+		facing.SetFromAngles(heading, 0);
 		site.transform.position = Coordinates.ValleRaEngine.toUnity(position);
-		site.transform.rotation = Coordinates.ValleRaEngine.toUnity(Matrix(new Angles3D(heading, 0, 0)));
+		site.transform.rotation = Coordinates.ValleRaEngine.toUnity(facing);
 		site.AddComponent<GroundObject>().data = data;
-	}
-
-	static Matrix3D Matrix(Angles3D angles)
-	{
-		Matrix3D matrix = new Matrix3D();
-		matrix.SetFromAngles(angles);
-		return matrix;
 	}
 
 	// What the player does: holds the fire button from 0.3 s (for one frame, or in the debrief's run 0.3 s), presses the
@@ -507,34 +502,28 @@ static class Program
 	static List<MonoBehaviour> Behaviours()
 	{
 		List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
-		foreach (GameObject gameObject in GameObject.all.ToArray())
+		foreach (MonoBehaviour behaviour in UnityEngine.Object.FindObjectsOfType(typeof(MonoBehaviour)))
 		{
-			foreach (Component component in gameObject.components)
-			{
-				if (component is MonoBehaviour)
-				{
-					behaviours.Add((MonoBehaviour)component);
-				}
-			}
+			behaviours.Add(behaviour);
 		}
 		return behaviours;
 	}
 
 	// Sends an engine message to every behaviour that has a method of that name, as the engine does.
-	static void Send(string message)
+	static void Send(string message, params object[] values)
 	{
 		foreach (MonoBehaviour behaviour in Behaviours())
 		{
-			Send(behaviour, message);
+			Send(behaviour, message, values);
 		}
 	}
 
-	static void Send(MonoBehaviour behaviour, string message)
+	static void Send(MonoBehaviour behaviour, string message, params object[] values)
 	{
-		MethodInfo method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+		MethodInfo method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.GetTypeArray(values), null);
 		if (method != null)
 		{
-			method.Invoke(behaviour, null);
+			method.Invoke(behaviour, values);
 		}
 	}
 
@@ -548,18 +537,6 @@ static class Program
 			foreach (MonoBehaviour behaviour in fresh)
 			{
 				Send(behaviour, message);
-			}
-		}
-	}
-
-	static void Send(string message, bool value)
-	{
-		foreach (MonoBehaviour behaviour in Behaviours())
-		{
-			MethodInfo method = behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[] { typeof(bool) }, null);
-			if (method != null)
-			{
-				method.Invoke(behaviour, new object[] { value });
 			}
 		}
 	}

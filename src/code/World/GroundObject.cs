@@ -4,9 +4,8 @@ using ValleRa.Physics;
 
 namespace ValleRa
 {
-	/// <summary>A ground unit in the world: the turreted unit made from its spawn setup, or on the opposing side from the
-	/// data and the place that the scene gives it; its transform, which follows the unit's body; and its gun's rounds and
-	/// launcher's missiles, fired as the unit's turret asks.</summary>
+	/// <summary>A ground unit in the world: the turreted unit on the opposing side, made from the data and the place that
+	/// the scene gives it; and its gun's rounds and launcher's missiles, fired as the unit's turret asks.</summary>
 	public class GroundObject : MonoBehaviour
 	{
 		public qusno486 data;
@@ -17,32 +16,23 @@ namespace ValleRa
 		private readonly RigidBody radar = new RigidBody();	// its tracking radar, which looks at its target: the launcher's missiles leave along it and it guides them
 		private int launches;
 
-		public void Init(k41h7698 setup)
-		{
-			w80j6876 = setup;
-			unit = new tx15444k(setup);
-			transform.position = Coordinates.ValleRaEngine.toUnity(unit.rigidBody.position);
-			if (unit.data.x58i2z63 != null)
-			{
-				gun = new xsrd107f(unit.data.t8v54ea1.Length, unit.data.x58i2z63.vyqjf91m, 0);
-			}
-		}
-
 		void Start()
 		{
-			if (unit == null)
+			k41h7698 setup = new k41h7698();
+			setup.ks4npznl = new m77eh4b9();
+			setup.ks4npznl.d8x53828 = true;
+			setup.a2i8pql7 = new RigidBody();
+			setup.a2i8pql7.position = Coordinates.Unity.toValleRa(transform.position);
+			setup.a2i8pql7.SetOrientation(Coordinates.Unity.toValleRa(transform.rotation));
+			setup.oua06kq2 = data;
+			setup.unsr6ye4 = h87890pk.p18e8469.Veteran;
+			w80j6876 = setup;
+			unit = new tx15444k(setup);
+			if (data.x58i2z63 != null)
 			{
-				k41h7698 setup = new k41h7698();
-				setup.ks4npznl = new m77eh4b9();
-				setup.ks4npznl.d8x53828 = true;
-				setup.a2i8pql7 = new RigidBody();
-				setup.a2i8pql7.position = Coordinates.Unity.toValleRa(transform.position);
-				setup.a2i8pql7.SetOrientation(Coordinates.Unity.toValleRa(transform.rotation));
-				setup.oua06kq2 = data;
-				setup.unsr6ye4 = h87890pk.p18e8469.Veteran;
-				Init(setup);
-				Globals.flightEngine.groundUnits.Add(this);
+				gun = new xsrd107f(data.t8v54ea1.Length, data.x58i2z63.vyqjf91m, 0);
 			}
+			Globals.flightEngine.groundUnits.Add(this);
 		}
 
 		/// <summary>The direction in which its gun points.</summary>
