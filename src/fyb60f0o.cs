@@ -30,7 +30,7 @@ namespace ValleRa
 
 		public static int quk6jzny { get { return record.quk6jzny; } set { record.quk6jzny = value; } }
 
-		public static int iy5tz449 { get { return record.iy5tz449; } set { record.iy5tz449 = value; } }
+		public static int iy5tz449 { get { return record.iy5tz449; } }
 
 		//premium: no ads:
 		public static bool eab6m6a7 { get { return record.eab6m6a7; } set { record.eab6m6a7 = value; } }

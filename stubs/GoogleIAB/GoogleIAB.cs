@@ -28,9 +28,7 @@ public static class GoogleIAB
 		List<GoogleSkuInfo> products = new List<GoogleSkuInfo>();
 		foreach (string sku in skus)
 		{
-			GoogleSkuInfo product = new GoogleSkuInfo();
-			product.productId = sku;
-			products.Add(product);
+			products.Add(new GoogleSkuInfo());
 		}
 		NativeCallbacks.log.Add("billing: inventory asked for " + string.Join(", ", skus));
 		if (Application.internetReachability == NetworkReachability.NotReachable)
