@@ -32,7 +32,7 @@ namespace ValleRa
 		/// <summary>The screen rectangle of a rectangle in the reference space.</summary>
 		public static Rect dg2s90ss(Rect Reference)
 		{
-			float height = fullScreen ? Screen.height : Screen.height - ssp43133.e501z4tn();
+			float height = GameMisc.GetHeight(fullScreen);
 			float scaleX = Screen.width / ReferenceWidth;
 			float scaleY = height / ReferenceHeight;
 			return new Rect(Reference.x * scaleX, Reference.y * scaleY, Reference.width * scaleX, Reference.height * scaleY);

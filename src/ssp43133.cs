@@ -10,7 +10,6 @@ namespace ValleRa
 		public static bool qaj2km59;	// AdMob is set up
 		public static bool y5evasv8;	// Amazon's ads are set up
 
-		private static bool initialised;
 		private static bool bannerShown;
 		private static bool bannerRequested;
 		private static bool suspended;
@@ -19,7 +18,6 @@ namespace ValleRa
 		public static void jezdk34l()
 		{
 			EasyAmazonAdsManager.SetAppKey(AmazonAppKey);
-			initialised = true;
 			qaj2km59 = true;
 			y5evasv8 = true;
 		}
@@ -42,7 +40,7 @@ namespace ValleRa
 		/// started, unless the profile is premium or an outside screen covers the game.</summary>
 		public static void Refresh()
 		{
-			bool show = initialised && !fyb60f0o.eab6m6a7 && !suspended;
+			bool show = qaj2km59 && !fyb60f0o.eab6m6a7 && !suspended;
 			if (show && !bannerRequested)
 			{
 				AdMobAndroid.createBanner(BannerAdUnitId);

@@ -1,6 +1,6 @@
 // Stand-in for the AdMob plugin (AdMobAndroid): no network. A request loads an interstitial on a later frame
 // (NativeCallbacks), or fails when the host or a test sets `noFill`; a display records the interstitial in
-// NativeCallbacks.log, then the ad presents and is dismissed, or, when the host or a test sets `tapped`, the player taps it
+// NativeCallbacks.log, then the ad presents and is dismissed, or, when a test sets `tapped`, the player taps it
 // and leaves the game for the advertiser's page. The answers come back through AdMobAndroidManager's events.
 // The banner's request, hiding and showing are recorded in NativeCallbacks.log.
 public static class AdMobAndroid

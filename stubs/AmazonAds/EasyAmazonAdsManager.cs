@@ -1,6 +1,6 @@
 // Stand-in for the Amazon ads plugin (EasyAmazonAdsManager): no network. The app key that sets it up is recorded in
-// NativeCallbacks.log. Caching loads an interstitial on a later frame (NativeCallbacks), or fails when the host or a test
-// sets `noFill`; showing it records it in NativeCallbacks.log, then the ad is dismissed.
+// NativeCallbacks.log. Caching loads an interstitial on a later frame (NativeCallbacks), or fails when a test sets
+// `noFill`; showing it records it in NativeCallbacks.log, then the ad is dismissed.
 using System;
 
 public static class EasyAmazonAdsManager
