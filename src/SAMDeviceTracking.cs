@@ -673,7 +673,7 @@ namespace ValleRa
                 {
                     if (Missile.p0c8ck1f || Missile.at8m1177 == cy1502br.z0j0xpux.j3tx73u1 || targetDistance <= Data.b89el98z)
                     {
-                        if (MissileGuidance.IsCommandGuided(Data))
+                        if (MissileGuidance.r557r32x(Data))
                         {
                             // Aim a little above the target
                             double offset = ValleRa.Math.Misc.Clamp<double>(1.0, 50.0, targetDistance / 60.0);
@@ -762,7 +762,7 @@ namespace ValleRa
             if (UpdateLineOfSight(targetBody, targetData))
             {
                 // Our enemy is valid
-                if (MissileGuidance.IsCommandGuided(Data))
+                if (MissileGuidance.r557r32x(Data))
                 {
                     // Redirect the missile
                     SteerTowards(deltaTime, lineOfSight);

@@ -47,7 +47,6 @@ namespace ValleRa
 			cfg6jc2m _nrecord = new cfg6jc2m();
 			record = _nrecord.a7wk9obm(text) ? _nrecord : new cfg6jc2m();
 			c597486u = false;
-			ScoreIntegrity.Store();
 		}
 
 		//stores the profile in the settings:

@@ -4,16 +4,17 @@
 //   dotnet run --project examples/Host -- InitScreen [--offline] [--no-billing] [--sign-in-fails] [--back] [--answer BUTTON] [--prefs FILE] [--no-fill NETWORKS]
 //   dotnet run --project examples/Host -- DebriefScreen [--failed] [--share-replay] [--tap NAME@SECONDS]... [options above]
 //   dotnet run --project examples/Host -- DetailScreen [--all-years] [--tap NAME@SECONDS]... [options above]
-//   dotnet run --project examples/Host -- Europe1
+//   dotnet run --project examples/Host -- Europe1 [options of DebriefScreen]
 //
 // DebriefScreen: the game starts at InitScreen as always; where it asks for the main screen, which the project has no
 // script for, the host stands in for it and opens the detail screen, whose start loads the mission; the player brings
 // the opponent down, and the mission's end loads the debrief.
 // --failed         the player holds the stick forward, into the ground;
 // --share-replay   the "ShareReplay" setting is on, and the mission leaves a replay;
-// --tap NAME@S     S seconds into a screen the player taps the button whose texture is NAME, or "screen", or "back"
-//                  (the back key), or "pause" (the game goes to the background and is back on the next frame); without
-//                  --tap, startIcon at 2 s, then in the debrief detailIcon at 6 s and acceptIcon at 10 s.
+// --tap NAME@S     S seconds into a screen the player taps the button whose texture is NAME, or the point "X,Y", or
+//                  "screen", or "back" (the back key), or "pause" (the game goes to the background and is back on the
+//                  next frame), or in the mission presses Fire1, Fire2 or Fire3 for one frame; without another tap, the
+//                  start button's place at 2 s, then in the debrief detailIcon at 6 s and acceptIcon at 10 s.
 //
 // DetailScreen: the game starts at InitScreen as always; where it asks for the main screen, the host stands in for the
 // main screen and opens the detail screen. --tap works as above (without it: rightIcon at 2 s, leftIcon at 3 s, startIcon
@@ -21,9 +22,9 @@
 // --all-years      the "DisableYearLimit" setting is on: the list holds the aircraft of every year. A profile with a
 //                  higher level and more keys is the one that earlier runs leave in a --prefs file.
 //
-// Europe1: the game starts at InitScreen as always; where it asks for the main screen, the host opens the mission in its
-// place. The host holds the scene's objects and is the player on a device without an accelerometer: the keyboard's stick
-// centred, the fire button at 0.3 s and the flare button at 1 s.
+// Europe1: the DebriefScreen run with the fire button held for one frame. In the mission the host holds the scene's
+// objects and is the player on a device without an accelerometer: the keyboard's stick centred, the fire button at 0.3 s
+// and the flare button at 1 s.
 //
 // --offline        no network;
 // --no-billing     the device has no Google Play billing;
@@ -49,6 +50,7 @@ static class Program
 	const float MissionTime = 70f;
 	const float ServiceLatency = 2f;	// the store, Play Games and the player answer after two seconds
 	const int BackKeyFrame = 15;
+	const string StartButton = "738,380";	// the place of the detail screen's start button, whatever it shows: start, buy or unlock
 
 	static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>();
 	static readonly List<MonoBehaviour> started = new List<MonoBehaviour>();
@@ -63,25 +65,24 @@ static class Program
 		string scene = args.Length > 0 && !args[0].StartsWith("--") ? args[0] : "InitScreen";
 		bool resumeNext = false;
 		List<string> taps = Options(args, "--tap");
-		if (taps.Count == 0)
+		if (taps.TrueForAll(delegate(string tap) { return tap.StartsWith("Fire"); }))
 		{
-			taps.AddRange(scene == "DetailScreen" ? new string[] { "rightIcon@2", "leftIcon@3", "startIcon@4", "acceptIcon@10" } : new string[] { "startIcon@2", "detailIcon@6", "acceptIcon@10" });
+			taps.AddRange(scene == "DetailScreen" ? new string[] { "rightIcon@2", "leftIcon@3", "startIcon@4", "acceptIcon@10" } : new string[] { StartButton + "@2", "detailIcon@6", "acceptIcon@10" });
 		}
 		if (scene == "DebriefScreen")
 		{
-			scene = "DetailScreen";
 			burst = 0.3f;
+		}
+		if (scene == "DebriefScreen" || scene == "Europe1")
+		{
+			scene = "DetailScreen";
 			dive = HasFlag(args, "--failed");
 		}
 		string standIn = null;
-		if (scene == "DetailScreen" || scene == "Europe1")
+		if (scene == "DetailScreen")
 		{
 			standIn = scene;
 			scene = "InitScreen";
-		}
-		if (HasFlag(args, "--share-replay"))
-		{
-			PlayerPrefs.SetInt("ShareReplay", 1);
 		}
 		bool backKey = HasFlag(args, "--back");
 		string prefsFile = Option(args, "--prefs");
@@ -97,6 +98,10 @@ static class Program
 		if (prefsFile != null)
 		{
 			PlayerPrefs.ReadFile(prefsFile);
+		}
+		if (HasFlag(args, "--share-replay"))
+		{
+			PlayerPrefs.SetInt("ShareReplay", 1);
 		}
 
 		while (scenes.ContainsKey(scene))
@@ -140,6 +145,7 @@ static class Program
 				Time.deltaTime = frameTime;
 				Time.time += frameTime;
 				Input.keysUp.Clear();
+				Input.buttons.Clear();
 				Input.touchCount = 0;
 				GUI.tapped = null;
 				if (resumeNext)
@@ -148,13 +154,14 @@ static class Program
 					Send("OnApplicationFocus", true);
 					resumeNext = false;
 				}
-				foreach (string tap in scene != "InitScreen" && scene != "Europe1" ? taps : new List<string>())
+				foreach (string tap in scene != "InitScreen" ? taps : new List<string>())
 				{
 					string[] parts = tap.Split('@');
-					if ((int)(float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture) / FrameTime) == frame)
+					if (parts[0].StartsWith("Fire") == (scene == "Europe1") && (int)(float.Parse(parts[1], System.Globalization.CultureInfo.InvariantCulture) / frameTime) == frame)
 					{
 						Console.WriteLine("tap " + parts[0]);
-						if (parts[0] == "back") Input.keysUp.Add(KeyCode.Escape);
+						if (parts[0].StartsWith("Fire")) Input.buttons.Add(parts[0]);
+						else if (parts[0] == "back") Input.keysUp.Add(KeyCode.Escape);
 						else if (parts[0] == "screen") Input.touchCount = 1;
 						else if (parts[0] == "pause")
 						{
@@ -390,7 +397,6 @@ static class Program
 	// flare button at 1 s, and in the debrief's failed run holds the stick forward from 1 s.
 	static void MissionFrame(int frame)
 	{
-		Input.buttons.Clear();
 		if (!dive && frame > 30 && frame <= 30 + burst / MissionFrameTime)
 		{
 			Input.buttons.Add("Fire1");

@@ -187,7 +187,7 @@ namespace ValleRa {
 
 		// Command, lock-on-after-launch and target-of-opportunity guidance steer the air-to-ground missiles
 		public static bool IsAirToGround (MissileType missile) {
-			return IsCommandGuided(missile) || IsLockOnAfterLaunch(missile) || IsTargetOfOpportunity(missile);
+			return r557r32x(missile) || IsLockOnAfterLaunch(missile) || IsTargetOfOpportunity(missile);
 		}
 		
 		public static bool IsPassive (MissileType missile) {
@@ -197,7 +197,7 @@ namespace ValleRa {
 		}
 
 		// Command guided missiles are steered straight at a point a little above the target
-		public static bool IsCommandGuided (MissileType missile) {
+		public static bool r557r32x (MissileType missile) {
 			return missile.guidance == MissileType.GuidanceType.Command;
 		}
 

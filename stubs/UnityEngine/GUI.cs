@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's UnityEngine.GUI: what is drawn is recorded as text lines in `drawn`, which the host
 // prints and clears once a frame. A button answers a tap that the host names in `tapped` for the frame: the name of the
-// button's texture.
+// button's texture, or a point "x,y" of the screen that the button covers.
 using System.Collections.Generic;
 using System.Globalization;
 
@@ -55,6 +55,12 @@ namespace UnityEngine
 		{
 			string name = style.normal.background != null ? style.normal.background.name : text;
 			drawn.Add("button " + name + " " + position);
+			string[] point = (tapped ?? "").Split(',');
+			float x, y;
+			if (point.Length == 2 && float.TryParse(point[0], NumberStyles.Float, CultureInfo.InvariantCulture, out x) && float.TryParse(point[1], NumberStyles.Float, CultureInfo.InvariantCulture, out y))
+			{
+				return x >= position.x && x < position.x + position.width && y >= position.y && y < position.y + position.height;
+			}
 			return tapped == name;
 		}
 	}

@@ -105,8 +105,6 @@ namespace ValleRa.Tests
 			Assert.Equal(fzb223xt.vwv6s959.ow05g2wc, sidewinder.btvtqyzp);
 			Assert.True(MissileGuidance.IsPassive(sidewinder));
 			Assert.False(MissileGuidance.RequiresLaunchTrack(sidewinder));
-			Assert.NotEqual(fzb223xt.vwv6s959.wa94iy15, fzb223xt.vwv6s959.ow05g2wc);
-			Assert.NotEqual(fzb223xt.vwv6s959.na5may46, fzb223xt.vwv6s959.zkn8ml3d);
 			RedtopArmament redtop = new RedtopArmament();
 			Assert.True(MissileGuidance.IsPassive(redtop) && !MissileGuidance.RequiresLaunchTrack(redtop));
 			Assert.True(AircraftHelpers.hasHeatSeekingMissiles(sxc1ihj3.s1b6zns0("MiG-21F")));

@@ -54,6 +54,7 @@ namespace ValleRa.Tests
 		public void StartingTheCampaignSetsTheProfileOnce()
 		{
 			fyb60f0o.y39c1680(string.Empty);
+			ScoreIntegrity.Initialise();
 			g3i2g4x1.m763c153("Europe1");
 			g3i2g4x1.x28lee07();
 			Assert.Equal(1954, fyb60f0o.r1q73t6d);

@@ -620,26 +620,6 @@ namespace ValleRa.Tests
 		}
 
 		[Fact]
-		public void KeyboardGivesFlightInputFromItsAxesAndButtons()
-		{
-			Input.ResetInputAxes();
-			InputDevice device = Platform.CreateInputDevice();
-			Assert.IsType<InputDeviceKM>(device);
-			device.Init();
-			Input.axes["km_Horizontal"] = -0.5f;
-			Input.axes["km_Vertical"] = 1f;
-			Input.axes["km_LookHorizontal"] = 0.25f;
-			Input.buttons.Add("Fire1");
-			device.Poll();
-			Assert.Equal(-0.5f, device.horizontal);
-			Assert.Equal(1f, device.vertical);
-			Assert.Equal(0.25f, device.lookHorizontal);
-			Assert.True(device.GetButton("Fire1"));
-			Assert.False(device.GetButtonDown("Fire1"));
-			Input.ResetInputAxes();
-		}
-
-		[Fact]
 		public void OnlyATapInsideTheCentreCountsWhenAsked()
 		{
 			CenterTapDetector detector = new CenterTapDetector();

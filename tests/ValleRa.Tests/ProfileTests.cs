@@ -23,6 +23,7 @@ namespace ValleRa.Tests
 		public void ProfileSavedThroughTheSettingsReadsBackEqual()
 		{
 			fyb60f0o.y39c1680(string.Empty);
+			ScoreIntegrity.Initialise();
 			fyb60f0o.b7i9l2r7 = 12340;
 			fyb60f0o.x628j359 = 7;
 			fyb60f0o.anj05s6o = "Europe1";

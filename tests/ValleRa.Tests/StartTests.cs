@@ -217,6 +217,7 @@ namespace ValleRa.Tests
 		{
 			StartAgain(false);
 			fyb60f0o.y39c1680(string.Empty);
+			ScoreIntegrity.Initialise();
 			fyb60f0o.r9kv3q51(5000);
 			tu01pcmf.q4elicbm = new t1gkv909();
 			tu01pcmf.q4elicbm.crb02n2g = 4000;

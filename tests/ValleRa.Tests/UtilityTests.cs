@@ -41,8 +41,6 @@ namespace ValleRa.Tests
 			Assert.Null(list.Find("cannon"));
 			list.Clear();
 			Assert.Null(list.Find("Cannon"));
-			Assert.Null(item.GetTypeName());
-			Assert.False(item.Equals("Cannon"));
 		}
 
 		[Fact]

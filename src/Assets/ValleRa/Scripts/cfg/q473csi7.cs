@@ -11,9 +11,9 @@ namespace ValleRa {
 		private const float PowBase = 7.07F;
 		private const float Factor = 17.1F;
 
-		private static n9715ymp guardedBonus = new n9715ymp ();
-		private static n9715ymp guardedScore = new n9715ymp ();
-		private static n9715ymp guardedStage = new n9715ymp ();
+		private static n9715ymp guardedBonus;
+		private static n9715ymp guardedScore;
+		private static n9715ymp guardedStage;
 
 
 		private static void MarkTampered ()
