@@ -256,13 +256,11 @@ static class Program
 			if (scene == "MainScreen" && standIn != null)
 			{
 				Console.WriteLine(string.Format("== at {0:0.00} s scene \"MainScreen\" requested: the host opens the {1} in its place", Time.time, standIn));
-				Application.levelLoad.isDone = true;
 				scene = standIn;
 				standIn = null;
 				continue;
 			}
 			Console.WriteLine(string.Format("== at {0:0.00} s scene \"{1}\" requested", Time.time, scene) + (scenes.ContainsKey(scene) ? "" : "; the project has no script for it: stop"));
-			Application.levelLoad.isDone = true;
 		}
 
 		if (prefsFile != null)
@@ -277,12 +275,7 @@ static class Program
 	{
 		new GameObject("IABAndroidEventListener").AddComponent<IABAndroidEventListener>();
 		new GameObject("AppLovinEventManager").AddComponent<AppLovinEventManager>();
-		InitScreen screen = new GameObject("InitScreen").AddComponent<InitScreen>();
-		screen.customSkin = Blank<GUISkin>("customSkin");
-		screen.bg = Blank<Texture2D>("bg");
-		screen.title = Blank<Texture2D>("title");
-		screen.title2 = Blank<Texture2D>("title2");
-		screen.whiteTexture = Blank<Texture2D>("whiteTexture");
+		Blanks(new GameObject("InitScreen").AddComponent<InitScreen>());
 	}
 
 	// Scene "DebriefScreen": the debrief with its textures (blank here), and the star sound.

@@ -16,22 +16,23 @@ namespace ValleRa
 		public static void Prepare(liqp5wia Aircraft)
 		{
 			int price = Price(Aircraft);
+			int keys = ScoreIntegrity.GetBonus();
 			canUnlock = false;
 			if (price == 0)
 			{
 				message = "The " + Aircraft.wnm1rm5c + " is sold on Google Play.";
 			}
-			else if (fyb60f0o.x628j359 < Aircraft.requiredLevel)
+			else if (ScoreIntegrity.GetGuardedStage() < Aircraft.requiredLevel)
 			{
 				message = "Reach level " + Aircraft.requiredLevel + " to unlock the " + Aircraft.wnm1rm5c + ".";
 			}
-			else if (fyb60f0o.quk6jzny < price)
+			else if (keys < price)
 			{
-				message = "Unlocking the " + Aircraft.wnm1rm5c + " takes " + price + " keys. You have " + fyb60f0o.quk6jzny + ".";
+				message = "Unlocking the " + Aircraft.wnm1rm5c + " takes " + price + " keys. You have " + keys + ".";
 			}
 			else
 			{
-				message = "Unlock the " + Aircraft.wnm1rm5c + " for " + price + " keys? You have " + fyb60f0o.quk6jzny + ".";
+				message = "Unlock the " + Aircraft.wnm1rm5c + " for " + price + " keys? You have " + keys + ".";
 				canUnlock = true;
 			}
 		}

@@ -7,14 +7,12 @@ namespace UnityEngine
 		public static NetworkReachability internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 
 		public static string levelRequested;
-		public static AsyncOperation levelLoad;
 		public static bool quitRequested;
 
 		public static AsyncOperation LoadLevelAsync(string name)
 		{
 			levelRequested = name;
-			levelLoad = new AsyncOperation();
-			return levelLoad;
+			return new AsyncOperation();
 		}
 
 		public static void Quit()

@@ -1,8 +1,7 @@
-// Stand-in for the Unity engine's UnityEngine.AsyncOperation: a scene load under way; the host marks it done.
+// Stand-in for the Unity engine's UnityEngine.AsyncOperation: a scene load under way, which the host carries out.
 namespace UnityEngine
 {
 	public class AsyncOperation
 	{
-		public bool isDone;
 	}
 }

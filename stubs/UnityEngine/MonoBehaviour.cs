@@ -23,8 +23,7 @@ namespace UnityEngine
 		{
 			foreach (IEnumerator routine in coroutines.ToArray())
 			{
-				AsyncOperation operation = routine.Current as AsyncOperation;
-				if ((operation == null || operation.isDone) && !routine.MoveNext())
+				if (!routine.MoveNext())
 				{
 					coroutines.Remove(routine);
 				}

@@ -66,7 +66,7 @@ namespace UnityEngine
 		// Turns a towards b by the fraction t of the angle between them, the short way round.
 		public static Quaternion Slerp(Quaternion a, Quaternion b, float t)
 		{
-			t = Mathf.Clamp01(t);
+			t = System.Math.Clamp(t, 0f, 1f);
 			float cos = a.x * b.x + a.y * b.y + a.z * b.z + a.w * b.w;
 			if (cos < 0f)
 			{

@@ -50,14 +50,14 @@ namespace UnityEngine
 
 		public static Vector3 Lerp(Vector3 a, Vector3 b, float t)
 		{
-			t = Mathf.Clamp01(t);
+			t = System.Math.Clamp(t, 0f, 1f);
 			return a + (b - a) * t;
 		}
 
 		// Turns a towards b by the fraction t of the angle between them, while the length goes linearly from a's to b's.
 		public static Vector3 Slerp(Vector3 a, Vector3 b, float t)
 		{
-			t = Mathf.Clamp01(t);
+			t = System.Math.Clamp(t, 0f, 1f);
 			float lengthA = a.magnitude;
 			float lengthB = b.magnitude;
 			if (lengthA < 1e-5f || lengthB < 1e-5f)
@@ -66,7 +66,7 @@ namespace UnityEngine
 			}
 			Vector3 from = a / lengthA;
 			Vector3 to = b / lengthB;
-			float angle = (float)System.Math.Acos(Mathf.Clamp(Dot(from, to), -1f, 1f));
+			float angle = (float)System.Math.Acos(System.Math.Clamp(Dot(from, to), -1f, 1f));
 			Vector3 direction;
 			if (angle < 1e-4f)
 			{

@@ -24,12 +24,9 @@ namespace ValleRa.Tests
 				Assert.True(aircraft.cl3v62d3 > 0 && aircraft.cl3v62d3 < 1 && aircraft.egxm6gao > 0, aircraft.w644g5m0);
 			}
 			Assert.Equal(sxc1ihj3.c65dj7tj("MiG-27_aa"), sxc1ihj3.v26v1u62());
-			foreach (Type type in typeof(liqp5wia).Assembly.GetTypes())
+			foreach (Type type in ArmamentTests.ConcreteTypes(typeof(liqp5wia)))
 			{
-				if (type.IsSubclassOf(typeof(liqp5wia)) && !type.IsAbstract)
-				{
-					Assert.True(listed.Exists(t => type.IsAssignableFrom(t)), type.Name);
-				}
+				Assert.True(listed.Exists(t => type.IsAssignableFrom(t)), type.Name);
 			}
 		}
 

@@ -9,7 +9,7 @@ namespace ValleRa.Tests
 {
 	public class ArmamentTests
 	{
-		static List<Type> ConcreteTypes(Type root)
+		internal static List<Type> ConcreteTypes(Type root)
 		{
 			List<Type> types = new List<Type>();
 			foreach (Type type in root.Assembly.GetTypes())

@@ -7,20 +7,15 @@ namespace ValleRa.Tests
 	[Collection("Profile")]
 	public class CampaignTests
 	{
-		private static liqp5wia Named(string name)
-		{
-			return sxc1ihj3.cvsv677p(sxc1ihj3.c65dj7tj(name));
-		}
-
 		[Fact]
 		public void RequirementsAreTheOtherSideOfTheYear()
 		{
 			eqhxscf3 era = new eqhxscf3();
-			List<k3xs0is5.vw7djewh> forWest = era.qtoil4br(Named("F-4C"), 1965);
+			List<k3xs0is5.vw7djewh> forWest = era.qtoil4br(sxc1ihj3.s1b6zns0("F-4C"), 1965);
 			Assert.Contains(k3xs0is5.vw7djewh.SOVIET, forWest);
 			Assert.DoesNotContain(k3xs0is5.vw7djewh.USAF, forWest);
-			Assert.Contains(k3xs0is5.vw7djewh.FRANCE, era.qtoil4br(Named("MiG-17F"), 1966));
-			List<k3xs0is5.vw7djewh> late = era.qtoil4br(Named("MiG-17F"), 1967);
+			Assert.Contains(k3xs0is5.vw7djewh.FRANCE, era.qtoil4br(sxc1ihj3.s1b6zns0("MiG-17F"), 1966));
+			List<k3xs0is5.vw7djewh> late = era.qtoil4br(sxc1ihj3.s1b6zns0("MiG-17F"), 1967);
 			Assert.Contains(k3xs0is5.vw7djewh.USAF, late);
 			Assert.DoesNotContain(k3xs0is5.vw7djewh.FRANCE, late);
 		}
@@ -29,16 +24,16 @@ namespace ValleRa.Tests
 		public void OpponentsArePickedForTheYearOrNoneFits()
 		{
 			eqhxscf3 era = new eqhxscf3();
-			liqp5wia player = Named("F-4C");
+			liqp5wia player = sxc1ihj3.s1b6zns0("F-4C");
 			fyb60f0o.y39c1680(string.Empty);
 			fyb60f0o.x628j359 = 2;
 			List<k3xs0is5.vw7djewh> against = era.qtoil4br(player, 1965);
 			liqp5wia opponent = sxc1ihj3.cvsv677p(m7fz3230.r3w972q2(player, against));
 			Assert.Contains(opponent.t88om52o, against);
 			Assert.InRange(opponent.pec09tgt, 1964, 1965);
-			Assert.Equal(-1, m7fz3230.m41w891v(Named("F-4E"), 1975, new List<k3xs0is5.vw7djewh> { k3xs0is5.vw7djewh.CHAD }));
+			Assert.Equal(-1, m7fz3230.m41w891v(sxc1ihj3.s1b6zns0("F-4E"), 1975, new List<k3xs0is5.vw7djewh> { k3xs0is5.vw7djewh.CHAD }));
 
-			List<k3xs0is5.vw7djewh> allies = era.qtoil4br(Named("MiG-17F"), 1963);
+			List<k3xs0is5.vw7djewh> allies = era.qtoil4br(sxc1ihj3.s1b6zns0("MiG-17F"), 1963);
 			int self = sxc1ihj3.c65dj7tj("F-4C");
 			for (int n = 0; n < 40; n++)
 			{
@@ -68,8 +63,8 @@ namespace ValleRa.Tests
 			g3i2g4x1.k8mc6l70.b5cpd3ez();
 			Assert.Equal(1954, fyb60f0o.r1q73t6d);
 			fyb60f0o.r1q73t6d = 1965;
-			Assert.True(g3i2g4x1.c8lwi8tc(Named("F-4C")));
-			Assert.False(g3i2g4x1.c8lwi8tc(Named("F-15C")));
+			Assert.True(g3i2g4x1.c8lwi8tc(sxc1ihj3.s1b6zns0("F-4C")));
+			Assert.False(g3i2g4x1.c8lwi8tc(sxc1ihj3.s1b6zns0("F-15C")));
 			Assert.False(g3i2g4x1.wog71hi2());
 			fyb60f0o.r1q73t6d = 1980;
 			Assert.True(g3i2g4x1.wog71hi2());

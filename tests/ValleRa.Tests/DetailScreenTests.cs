@@ -177,6 +177,13 @@ namespace ValleRa.Tests
 				Assert.StartsWith("box \"" + string.Format(answer[1], aircraft.wnm1rm5c) + "\"", GUI.drawn[0]);
 				Assert.StartsWith("button " + answer[2], GUI.drawn[1]);
 			}
+
+			fyb60f0o.quk6jzny = 99;
+			UnlockWithCash.Prepare(sxc1ihj3.s1b6zns0("F-15A"));
+			GUI.drawn.Clear();
+			UnlockWithCash.CreateDialog(sxc1ihj3.s1b6zns0("F-15A")).Show();
+			Assert.Contains("You have 8.", GUI.drawn[0]);
+			Assert.Equal(8, fyb60f0o.quk6jzny);
 		}
 
 		[Fact]

@@ -60,17 +60,7 @@ namespace ValleRa.Tests
 			Time.deltaTime = Step;
 			for (int i = 0; i <= (int)(seconds / Step); i++)
 			{
-				List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
-				foreach (GameObject gameObject in GameObject.all.ToArray())
-				{
-					foreach (Component component in gameObject.components)
-					{
-						if (component is MonoBehaviour)
-						{
-							behaviours.Add((MonoBehaviour)component);
-						}
-					}
-				}
+				Object[] behaviours = Object.FindObjectsOfType(typeof(MonoBehaviour));
 				foreach (MonoBehaviour behaviour in behaviours)
 				{
 					if (!started.Contains(behaviour))

@@ -19,14 +19,12 @@ namespace ValleRa.Tests
 			return setup;
 		}
 
-		static SAMDeviceTracking Launch(string type, RigidBody launcher, bool onRail, cy1502br.z0j0xpux mode, k41h7698 target)
+		static SAMDeviceTracking Launch(string type, RigidBody launcher, cy1502br.z0j0xpux mode)
 		{
 			SAMDeviceTracking missile = new SAMDeviceTracking((fzb223xt)MissileCatalog.FindByName(type));
 			missile.StartLaunch(launcher, new Vector3D(0, 0, -1), false, new Angles3D(), false);
 			missile.UpdateAttachedPosition();
-			if (target != null)
-				missile.SelectTarget(target.ks4npznl.dilfau6q, target);
-			missile.Release(mode, onRail);
+			missile.Release(mode, false);
 			return missile;
 		}
 
@@ -42,7 +40,7 @@ namespace ValleRa.Tests
 		public void AnUnguidedRocketFliesBallisticWithItsNoseOnItsVelocity()
 		{
 			RigidBody launcher = Launcher();
-			SAMDeviceTracking rocket = Launch("HVAR_5", launcher, false, cy1502br.z0j0xpux.aybf2m3c, null);
+			SAMDeviceTracking rocket = Launch("HVAR_5", launcher, cy1502br.z0j0xpux.aybf2m3c);
 			Assert.False(rocket.Missile.za8tw45d);
 			double burnout = 0;
 			for (double time = 0; time < 10; time += 0.02)

@@ -100,6 +100,7 @@ namespace ValleRa
 			flightState.HasGun = FindStation(AICombatPilot.Maneuver.GunAttack) >= 0;
 			flightState.HasShortRangeMissile = FindStation(AICombatPilot.Maneuver.ShortRangeMissileAttack) >= 0;
 			flightState.HasMediumRangeMissile = FindStation(AICombatPilot.Maneuver.MediumRangeMissileAttack) >= 0;
+			flightState.HasOtherWeapon = FindStation(AICombatPilot.Maneuver.OtherWeaponAttack) >= 0;
 			flightState.MissileCount = 0;
 			foreach (xsrd107f station in stations)
 			{

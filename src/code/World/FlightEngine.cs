@@ -112,7 +112,7 @@ namespace ValleRa
 
 			foreach (AircraftObject unit in aircraft)
 			{
-				AircraftObject target = Nearest(!unit.ybeym3ct.ks4npznl.d8x53828, unit.rigidBody);
+				AircraftObject target = Nearest(unit.dm5r9427(), unit.rigidBody);
 				if (target != null)
 				{
 					unit.flightModel.on52fo66.SetTarget(target.flightModel);
@@ -129,13 +129,11 @@ namespace ValleRa
 				unit.flightState.g36bqfcg = unit.rigidBody.position.z - GetTerrainHeight(unit.rigidBody.position);
 				m77eh4b9 owner = unit.ybeym3ct.ks4npznl;
 				owner.t06k0397 = unit.flightState.g36bqfcg < u7630jy9.hu3hb85i;
-				owner.e1236e44 = unit.rigidBody.velocity.GetMagnitude() * 3.6;
+				owner.e1236e44 = unit.rigidBody.velocity.GetMagnitude() * UnitConversion.MPS.toKMPH;
 				owner.yawr3kv6 = 0;
 				if (target != null)
 				{
-					Vector3D seen = target.rigidBody - unit.rigidBody;
-					seen.Normalize();
-					owner.yawr3kv6 = System.Math.Acos(Misc.Clamp(-1.0, 1.0, -(unit.rigidBody.GetOrientationVectorJ() * seen)));
+					owner.yawr3kv6 = System.Math.Acos(Misc.Clamp(-1.0, 1.0, -unit.rigidBody.GetAngleOffset(target.rigidBody - unit.rigidBody)));
 				}
 			}
 
