@@ -47,7 +47,7 @@ static class Program
 	const float FrameTime = 1f / 30f;
 	const float MaxSceneTime = 600f;
 	const float MissionFrameTime = 0.01f;	// in flight a frame is one fixed step of the engine
-	const float MissionTime = 70f;
+	const float MissionTime = 120f;
 	const float ServiceLatency = 2f;	// the store, Play Games and the player answer after two seconds
 	const int BackKeyFrame = 15;
 	const string StartButton = "738,380";	// the place of the detail screen's start button, whatever it shows: start, buy or unlock

@@ -193,7 +193,7 @@ namespace ValleRa.Tests
 			double speed = player.t4v79cv3.d523yj8r;
 			Fly(60, player);
 			Assert.Equal(AICombatPilot.Maneuver.Default, player.on52fo66.CurrentManeuver);
-			Assert.InRange(player.quc4mf99.position.z, 3000, 3150);
+			Assert.InRange(player.quc4mf99.position.z, 2990, 3010);
 			Assert.InRange(player.quc4mf99.velocity.z, -1, 1);
 			Assert.InRange(player.t4v79cv3.d523yj8r, speed - 5, speed + 5);
 			Assert.InRange(player.quc4mf99.GetAngles().roll, -0.02, 0.02);

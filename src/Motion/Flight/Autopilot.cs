@@ -180,8 +180,9 @@ public class AltitudeHoldAutopilot : h51bir6y
 		ValleRa.Math.Angles3D angles = wn9ghwcv.p1x3koz8.GetAngles();
 
 		// reset z-target if below terrain
-		if( this.ze146i0u < wn9ghwcv.e112551j.rrb92b7q )
-			this.ze146i0u = wn9ghwcv.e112551j.rrb92b7q;
+		double terrainz = wn9ghwcv.p1x3koz8.position.z - wn9ghwcv.e112551j.g36bqfcg;
+		if( this.ze146i0u < terrainz )
+			this.ze146i0u = terrainz;
 
 		// manage throttle setting
 		xe066o16 (this.x4fta419 - wn9ghwcv.e112551j.d523yj8r, false);
