@@ -204,7 +204,7 @@ namespace ValleRa {
 		// For semi-active radar based missiles, account for energy lost in terrain return
 		public static double TerrainReturnFactor (MissileType missile, double range, ValleRa.liqp5wia environment) {
 			// No effect for IR and unactive AAM
-			if( IsRadarGuided(missile) || environment.q02p6x0n <= 0 )  return 1.0;
+			if( !IsRadarGuided(missile) || environment.q02p6x0n <= 0 )  return 1.0;
 			
 			// Start derating radar signal strength
 			double deratingStart = System.Math.Max (missile.minRange, missile.maxRange * 0.1);
