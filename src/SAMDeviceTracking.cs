@@ -723,7 +723,7 @@ namespace ValleRa
         /// <param name="targetInfo">Target data.</param>
         private bool IsWithinSamCone(ValleRa.Physics.RigidBody target, m77eh4b9 targetInfo)
         {
-            if (samBody != null)
+            if (samBody != null || noSamBody)
             {
                 if (!noSamBody)
                 {
