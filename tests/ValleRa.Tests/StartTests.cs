@@ -25,9 +25,10 @@ namespace ValleRa.Tests
 			behaviour.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(behaviour, null);
 		}
 
-		// A new device, or the same one started again: the process's memory of the settings is gone.
+		// A new device, or the same one started again: the process's memory of the settings and of the sign-in is gone.
 		internal static void StartAgain(bool keepSettings)
 		{
+			PlayGamesService.Disconnect();
 			if (!keepSettings)
 			{
 				PlayerPrefs.ReadFile(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()));

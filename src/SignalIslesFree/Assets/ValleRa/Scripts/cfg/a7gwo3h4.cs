@@ -688,6 +688,8 @@ namespace ValleRa
 		/// </summary>
 		private static void ActivateOnline()
 		{
+			platformSignedIn = true;
+
 			if (!signedIn)
 			{
 				signedIn = true;
