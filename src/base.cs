@@ -288,7 +288,7 @@ namespace ValleRa {
 
 		public static bool sf2b257p(u7630jy9.rrrkgmx1 check) {
 			double bar2 = check.o3k0c61s.uhmo8b2d * srfgc40o(check.llugelb8);
-			if(check.fk1n88le < bar2) {
+			if(check.zasf15ac < bar2) {
 				bar2 *= RangeFactor(check);
 				if(check.zasf15ac < bar2) {
 					return true;
