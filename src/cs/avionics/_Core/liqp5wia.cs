@@ -1026,7 +1026,7 @@ namespace ValleRa
             rating = System.Math.Round(rating);
             rating += ratingModifier;
 
-            double factor = 100.0 / rating;
+            double factor = rating != 0 ? 100.0 / rating : 1;
             costFactor = System.Math.Max(1, factor);
 
             egxm6gao = Convert.ToInt32(rating);
