@@ -269,7 +269,7 @@ namespace ValleRa
         /// <param name="deltaTime">Time in seconds since the last frame.</param>
         public void UpdatePhysics(double deltaTime)
         {
-            if (tu01pcmf.r36n7b2p)
+            if (GameSession.r36n7b2p)
             {
                 return;
             }

@@ -3,7 +3,7 @@ using ValleRa.Environment;
 using ValleRa.Physics;
 
 namespace ValleRa {
-	public class hm6e70do {
+	public class AircraftStats {
 		public static float h5rt8h9v(liqp5wia model) {
 			float ret = 0.0f;
 			if(model.j9164xrl) {
@@ -36,7 +36,7 @@ namespace ValleRa {
 				}
 				return ret;
 			} else if(index == 0) {
-				return hm6e70do.i9vk09u6;
+				return AircraftStats.i9vk09u6;
 			} else {
 				return string.Empty;
 			}
@@ -68,7 +68,7 @@ namespace ValleRa {
 				}
 			}
 			if(station <= 1) {
-				return hm6e70do.i9vk09u6;
+				return AircraftStats.i9vk09u6;
 			} else {
 				return string.Empty;
 			}

@@ -19,7 +19,7 @@ namespace ValleRa
 		{
 			fullTex = FullTex;
 			emptyTex = EmptyTex;
-			rect = k8bta003.dg2s90ss(Rect);
+			rect = ScreenAdjuster.dg2s90ss(Rect);
 			delay = Delay;
 			filled = Filled;
 		}

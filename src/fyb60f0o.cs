@@ -52,7 +52,7 @@ namespace ValleRa
 		//stores the profile in the settings:
 		public static void Save()
 		{
-			nc7324g8.l31j61j5(record.zbc7o9x4());
+			PlayerProfile.l31j61j5(record.zbc7o9x4());
 			c597486u = false;
 		}
 
@@ -68,9 +68,9 @@ namespace ValleRa
 		//the store's product of the given index: the aircraft of that index among those sold on Google Play (priced at no keys), or null:
 		public static string f040s5w7(int index)
 		{
-			for (int item = 0; item < sxc1ihj3.f7200dak(); item++)
+			for (int item = 0; item < AircraftList.f7200dak(); item++)
 			{
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(item);
+				liqp5wia aircraft = AircraftList.cvsv677p(item);
 				if (UnlockWithCash.Price(aircraft) == 0 && index-- == 0)
 				{
 					return aircraft.id;
@@ -161,7 +161,7 @@ namespace ValleRa
 		//the campaign's year limit holds unless the player lifts it: the listed aircraft then all fly in the campaign:
 		public static bool IsCampaignMode()
 		{
-			return !nc7324g8.yne0p64g(nc7324g8.ppve354m);
+			return !PlayerProfile.yne0p64g(PlayerProfile.ppve354m);
 		}
 	}
 }

@@ -3,11 +3,11 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>The review button: when offered it flies on with the others, and a tap asks the player to rate the game.</summary>
-	public class yc57k0el : js0a516a
+	public class yc57k0el : FlyingButton
 	{
 		private bool offered;
 
-		public yc57k0el(Texture2D icon, Texture2D iconHi, float width, float height, TextAnchor anchor, bsgyeg91.t4uh08f0 position) : base(icon, iconHi, width, height, anchor, position)
+		public yc57k0el(Texture2D icon, Texture2D iconHi, float width, float height, TextAnchor anchor, Layout.Point position) : base(icon, iconHi, width, height, anchor, position)
 		{
 		}
 
@@ -32,9 +32,9 @@ namespace ValleRa
 			if (offered && obbn4y82(true, false))
 			{
 				fyb60f0o.vm7fzja7 = true;
-				ohtw5a85.vn794754(false);
-				ohtw5a85.v0773mf4();
-				ohtw5a85.v04233eg = true;
+				SimpleMission.vn794754(false);
+				SimpleMission.v0773mf4();
+				SimpleMission.v04233eg = true;
 				UIViews.promptForReview(true);
 				return true;
 			}

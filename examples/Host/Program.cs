@@ -117,16 +117,16 @@ static class Program
 			if (scene == "DetailScreen")
 			{
 				List<string> listed = new List<string>();
-				for (int index = 0; index < ValleRa.sxc1ihj3.g435vh08(); index++)
+				for (int index = 0; index < ValleRa.AircraftList.g435vh08(); index++)
 				{
-					listed.Add(ValleRa.sxc1ihj3.se6x990v(ValleRa.sxc1ihj3.mmxuavk0(index)));
+					listed.Add(ValleRa.AircraftList.se6x990v(ValleRa.AircraftList.mmxuavk0(index)));
 				}
 				Console.WriteLine("aircraft listed (campaign year " + ValleRa.fyb60f0o.r1q73t6d + "): " + string.Join(", ", listed));
 				PrintProfile("on the detail screen");
 			}
 			if (scene == "InitScreen")
 			{
-				Console.WriteLine("player: " + (ValleRa.nc7324g8.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.sxc1ihj3.se6x990v(ValleRa.nc7324g8.za65sd42)
+				Console.WriteLine("player: " + (ValleRa.PlayerProfile.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.AircraftList.se6x990v(ValleRa.PlayerProfile.za65sd42)
 					+ "; campaign " + ValleRa.fyb60f0o.anj05s6o + ", year " + ValleRa.fyb60f0o.r1q73t6d + "; score " + ValleRa.fyb60f0o.b7i9l2r7);
 			}
 			if (scene == "Europe1")
@@ -221,33 +221,33 @@ static class Program
 			}
 			if (scene == "Europe1")
 			{
-				ValleRa.t1gkv909 mission = ValleRa.tu01pcmf.q4elicbm;
+				ValleRa.WorldManagerResults mission = ValleRa.GameSession.q4elicbm;
 				List<string> events = new List<string>();
 				foreach (ValleRa.f6e47232 missionEvent in mission.pvsh9y55)
 				{
 					events.Add(string.Format("{0:0.00} s {1}", missionEvent.n677d5gv / 1000.0, missionEvent.ez59q959) + (missionEvent.tzwd456w != null ? " " + missionEvent.tzwd456w.w644g5m0 : "") + (missionEvent.fa98en54 != null ? " " + missionEvent.fa98en54.x6z07926 : ""));
 				}
 				Console.WriteLine(string.Format("mission over after {0:0.00} s: the player {1}, {2} kills, score {3}, a campaign mission: {4}, replay: {5}; events: {6}", mission.nvu627mb / 1000.0,
-					mission.fkse1294 ? "down" : "returned", mission.feu2zw31, mission.crb02n2g, mission.pwwg6893, ValleRa.jopy7jv9.jo2a015z, string.Join("; ", events)));
+					mission.fkse1294 ? "down" : "returned", mission.feu2zw31, mission.crb02n2g, mission.pwwg6893, ValleRa.ReplayRecorder.jo2a015z, string.Join("; ", events)));
 				PrintProfile("before the debrief");
 			}
 			if (scene == "DebriefScreen")
 			{
 				PrintProfile("after the debrief");
-				if (ValleRa.jopy7jv9.Shared > 0)
+				if (ValleRa.ReplayRecorder.Shared > 0)
 				{
-					Console.WriteLine("replay shared: \"" + ValleRa.jopy7jv9.Title + "\", \"" + ValleRa.jopy7jv9.Description + "\"");
+					Console.WriteLine("replay shared: \"" + ValleRa.ReplayRecorder.Title + "\", \"" + ValleRa.ReplayRecorder.Description + "\"");
 				}
 			}
 			if (scene == "DetailScreen")
 			{
 				PrintProfile("after the detail screen");
 				List<string> owned = new List<string>();
-				for (int index = 0; index < ValleRa.sxc1ihj3.f7200dak(); index++)
+				for (int index = 0; index < ValleRa.AircraftList.f7200dak(); index++)
 				{
-					if (ValleRa.r2n56uca.sd6lls1q(index))
+					if (ValleRa.PurchaseManager.sd6lls1q(index))
 					{
-						owned.Add(ValleRa.sxc1ihj3.se6x990v(index));
+						owned.Add(ValleRa.AircraftList.se6x990v(index));
 					}
 				}
 				Console.WriteLine("owned: " + string.Join(", ", owned) + "; \"PlayerAircraft\": " + PlayerPrefs.GetString("PlayerAircraft"));

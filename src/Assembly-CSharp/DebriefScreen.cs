@@ -46,12 +46,12 @@ public class DebriefScreen : MonoBehaviour
 
 	// --------------------------------------
 
-	private js0a516a acceptButton;
-	private js0a516a detailButton;
+	private FlyingButton acceptButton;
+	private FlyingButton detailButton;
 	private kh8pupsg gcLeaderboardButton;
 	private kh8pupsg gcAchievementsButton;
 	private yc57k0el reviewButton;
-	private js0a516a replayButton;
+	private FlyingButton replayButton;
 
 	private Rect bgRect;
 
@@ -65,7 +65,7 @@ public class DebriefScreen : MonoBehaviour
 
 	private bool doDelayedLoading;
 
-	private t1gkv909 curMission;
+	private WorldManagerResults curMission;
 
 	private bool promoted;
 	private bool campaignAdvanced;
@@ -82,7 +82,7 @@ public class DebriefScreen : MonoBehaviour
 	private string logText;
 
 	private MenuScreenOpenFader openFader;
-	private m652k0p9 muteText;
+	private LuaMenuScreen muteText;
 
 	private bool showSuccess;
 
@@ -104,24 +104,24 @@ public class DebriefScreen : MonoBehaviour
 
 	private bool reviewPromptChecked;
 
-	private nwpxiu24 reviewManager;
+	private SimpleLuaDialog reviewManager;
 
 	private bool replayRequested;
 
 	private bool showSavingMessage = true;
 
-	private static k6dgk1pl perfSampler;
+	private static FPSDisplay perfSampler;
 
 	void _CheckEnableButtons(bool Activate)
 	{
 		if(Activate)
 		{
-			if(ohtw5a85.v04233eg)
+			if(SimpleMission.v04233eg)
 			{
-				ohtw5a85.oti56962();
-				ohtw5a85.v04233eg = false;
+				SimpleMission.oti56962();
+				SimpleMission.v04233eg = false;
 				reviewManager = null;
-			    mt2ziv7h.k5b7372k();
+			    SoundDirector.k5b7372k();
 
 			    AudioListener.volume = (1.0f);
 			}
@@ -133,7 +133,7 @@ public class DebriefScreen : MonoBehaviour
 		perfSampler.u97cnn98();
 		if(pause)
 		{
-			ohtw5a85.n4du8796();
+			SimpleMission.n4du8796();
 		}
 
 		perfSampler.thp5l6j3();
@@ -155,7 +155,7 @@ public class DebriefScreen : MonoBehaviour
 	{
 		perfSampler.u97cnn98();
 
-		tu01pcmf.ycy12rqy();
+		GameSession.ycy12rqy();
 
 		doDelayedLoading = true;
 
@@ -164,18 +164,18 @@ public class DebriefScreen : MonoBehaviour
 		reviewPromptChecked = false;
 		reviewButtonPressed = false;
 
-		curMission = tu01pcmf.q4elicbm;
+		curMission = GameSession.q4elicbm;
 
-		ledrkh9r.j2a9b504(0.0f);
-		k8bta003.rl1u86vj(fyb60f0o.eab6m6a7);
+		mx_audio.j2a9b504(0.0f);
+		ScreenAdjuster.rl1u86vj(fyb60f0o.eab6m6a7);
 
 		float hudWidth = 36.0f;
 		float hudHeight = 7.2f;
 		float hudDistance = 1300.0f;
 
-		ohtw5a85.kcf08ijz(hudWidth, hudHeight, hudDistance, 1.0f, 10.0f);
+		SimpleMission.kcf08ijz(hudWidth, hudHeight, hudDistance, 1.0f, 10.0f);
 
-		if (whiteTexture != null) ohtw5a85.tq5f82j4 = whiteTexture;
+		if (whiteTexture != null) SimpleMission.tq5f82j4 = whiteTexture;
 
 		bgRect = new Rect(0, 0, Screen.width, Screen.height);
 
@@ -188,36 +188,36 @@ public class DebriefScreen : MonoBehaviour
 		float pos2x = 5.0f;
 		float pos2y = pos1y;
 
-		acceptButton = new js0a516a(acceptIcon, acceptIconHi, buttonSize, buttonSize, TextAnchor.LowerRight, new bsgyeg91.t4uh08f0(pos1x, pos1y));
-		detailButton = new js0a516a(detailIcon, detailIconHi, buttonSize, buttonSize, TextAnchor.LowerLeft, new bsgyeg91.t4uh08f0(pos2x, pos2y));
+		acceptButton = new FlyingButton(acceptIcon, acceptIconHi, buttonSize, buttonSize, TextAnchor.LowerRight, new Layout.Point(pos1x, pos1y));
+		detailButton = new FlyingButton(detailIcon, detailIconHi, buttonSize, buttonSize, TextAnchor.LowerLeft, new Layout.Point(pos2x, pos2y));
 
 		float pos3x = HUDw;
 		float offsetx = pos3x - buttonSize;
 
 		float pos3y = 0.0f;
-		gcLeaderboardButton = new kh8pupsg(gcLeaderboardIcon, gcLeaderboardIconHi, buttonSize, buttonSize, TextAnchor.UpperRight, new bsgyeg91.t4uh08f0(offsetx, pos3y));
-		gcAchievementsButton = new kh8pupsg(gcAchievementsIcon, gcAchievementsIconHi, buttonSize, buttonSize, TextAnchor.UpperRight, new bsgyeg91.t4uh08f0(pos3x, pos3y));
+		gcLeaderboardButton = new kh8pupsg(gcLeaderboardIcon, gcLeaderboardIconHi, buttonSize, buttonSize, TextAnchor.UpperRight, new Layout.Point(offsetx, pos3y));
+		gcAchievementsButton = new kh8pupsg(gcAchievementsIcon, gcAchievementsIconHi, buttonSize, buttonSize, TextAnchor.UpperRight, new Layout.Point(pos3x, pos3y));
 
 		gcAchievementsButton.b54fjxzs(true);
 
 		float pos4x = 0.0f;
 		float offset4y = 0.0f;
-		reviewButton = new yc57k0el(reviewIcon, reviewIconHi, buttonSize, buttonSize, TextAnchor.UpperLeft, new bsgyeg91.t4uh08f0(pos4x, offset4y));
+		reviewButton = new yc57k0el(reviewIcon, reviewIconHi, buttonSize, buttonSize, TextAnchor.UpperLeft, new Layout.Point(pos4x, offset4y));
 
 		// want this button to the bottom left
-		replayButton = new js0a516a(replayIcon, replayIconHi, buttonSize, buttonSize, TextAnchor.LowerLeft, new bsgyeg91.t4uh08f0(pos2x, pos2y - buttonSize));
+		replayButton = new FlyingButton(replayIcon, replayIconHi, buttonSize, buttonSize, TextAnchor.LowerLeft, new Layout.Point(pos2x, pos2y - buttonSize));
 
 		startingKeys = ScoreIntegrity.GetBonus();
 
 		flyOutTimer = 1.0f;
 
-		ohtw5a85.oti56962();
+		SimpleMission.oti56962();
 
-		ohtw5a85.ReturnScreenLevel = "DebriefScreen";
+		SimpleMission.ReturnScreenLevel = "DebriefScreen";
 
 		if(!fyb60f0o.eab6m6a7)
 		{
-			muteText = new m652k0p9();
+			muteText = new LuaMenuScreen();
 		}
 
 		bonusKeysEarned = 0;
@@ -250,7 +250,7 @@ public class DebriefScreen : MonoBehaviour
 
 			_BuildDebriefText();
 
-			ohtw5a85.vn794754(true);
+			SimpleMission.vn794754(true);
 
 			sfmt24f8.m25z817p++;
 			sfmt24f8.s6g28y76 += curMission.crb02n2g;
@@ -294,7 +294,7 @@ public class DebriefScreen : MonoBehaviour
 
 		flyingOut = true;
 
-		ohtw5a85.v0773mf4();
+		SimpleMission.v0773mf4();
 	}
 
 	bool AllButtonsOffScreen()
@@ -314,7 +314,7 @@ public class DebriefScreen : MonoBehaviour
 
 	bool _ShouldOfferReviewAfterGoldSuccess()
 	{
-		if(!reviewButtonPressed && !nc7324g8.twtq9tn4 && tu01pcmf.m4ovqcz7 && GooglePlayStore.IsConnected())
+		if(!reviewButtonPressed && !PlayerProfile.twtq9tn4 && GameSession.m4ovqcz7 && GooglePlayStore.IsConnected())
 		{
             if(!sfmt24f8.k5498961 || promoted)
             {
@@ -381,7 +381,7 @@ public class DebriefScreen : MonoBehaviour
 		{
 			reviewPromptChecked = true;
 
-			if(tu01pcmf.m4ovqcz7)
+			if(GameSession.m4ovqcz7)
 			{
 				if(_ShouldOfferReviewAfterGoldSuccess())
 				{
@@ -411,7 +411,7 @@ public class DebriefScreen : MonoBehaviour
 
 		perfSampler.u97cnn98();
 
-		tu01pcmf.ycy12rqy();
+		GameSession.ycy12rqy();
 
 		PlayGamesService.Poll();
 
@@ -419,14 +419,14 @@ public class DebriefScreen : MonoBehaviour
 		{
 			if(startFrameCounter > 4)
 			{
-				ledrkh9r.v0g8981s();
+				mx_audio.v0g8981s();
 				if(showSuccess)
 				{
-					ledrkh9r.avd09tz8("DebriefSuccess");
+					mx_audio.avd09tz8("DebriefSuccess");
 				}
 				else
 				{
-					ledrkh9r.avd09tz8("DebriefFail");
+					mx_audio.avd09tz8("DebriefFail");
 				}
 				viewStarted = true;
 
@@ -439,7 +439,7 @@ public class DebriefScreen : MonoBehaviour
 			DelayedStart();
 		}
 
-		if(viewStarted && !buttonFlyOut && !ohtw5a85.a6595g59)
+		if(viewStarted && !buttonFlyOut && !SimpleMission.a6595g59)
 		{
 			if(backButtonPressed)
 			{
@@ -462,7 +462,7 @@ public class DebriefScreen : MonoBehaviour
 			}
 		}
 
-		if(buttonFlyOut && !ohtw5a85.c94w1ut3)
+		if(buttonFlyOut && !SimpleMission.c94w1ut3)
 		{
 			if(AllButtonsOffScreen() || flyOutTimer <= 0.0f)
 			{
@@ -470,11 +470,11 @@ public class DebriefScreen : MonoBehaviour
 				{
 					loading = true;
 					openFader = null;
-					ledrkh9r.j2a9b504(0.0f);
+					mx_audio.j2a9b504(0.0f);
 
-					tu01pcmf.ExitMission();
+					GameSession.ExitMission();
 
-					mt2ziv7h.nlb73x0n();
+					SoundDirector.nlb73x0n();
 
 					StartCoroutine(LoadLevel());
 					_PromptToReviewApp();
@@ -482,7 +482,7 @@ public class DebriefScreen : MonoBehaviour
 			}
 			else
 			{
-				ledrkh9r.j2a9b504(flyOutTimer);
+				mx_audio.j2a9b504(flyOutTimer);
 			}
 		}
 
@@ -540,7 +540,7 @@ public class DebriefScreen : MonoBehaviour
 				{
 					replayRequested = false;
 					replayOfferUsed = true;
-					jopy7jv9.ig962t99();
+					ReplayRecorder.ig962t99();
 				}
 			}
 		}
@@ -571,7 +571,7 @@ public class DebriefScreen : MonoBehaviour
 		{
 			if(customSkin != null)
 			{
-				ohtw5a85.unovapf7(customSkin);
+				SimpleMission.unovapf7(customSkin);
 				GUI.skin = customSkin;
 			}
 
@@ -579,7 +579,7 @@ public class DebriefScreen : MonoBehaviour
 			{
 				if(startFrameCounter == 0)
 				{
-					mt2ziv7h.k5b7372k();
+					SoundDirector.k5b7372k();
 				}
 				startFrameCounter++;
 			}
@@ -606,12 +606,12 @@ public class DebriefScreen : MonoBehaviour
 
 			if(gcLeaderboardButton.d0ciwr0m() && reviewManager == null)
 			{
-				reviewManager = new nwpxiu24();
+				reviewManager = new SimpleLuaDialog();
 			}
 
 			if(gcAchievementsButton.d0ciwr0m() && reviewManager == null)
 			{
-				reviewManager = new nwpxiu24();
+				reviewManager = new SimpleLuaDialog();
 			}
 
 			if(reviewButton.e747y0s9())
@@ -620,21 +620,21 @@ public class DebriefScreen : MonoBehaviour
 
 				if(reviewManager == null)
 				{
-					reviewManager = new nwpxiu24(0.6f);
+					reviewManager = new SimpleLuaDialog(0.6f);
 				}
 			}
 
-			if(nc7324g8.w35ko88e && jopy7jv9.jo2a015z && tu01pcmf.m4ovqcz7 && replayButton.obbn4y82(true, false))
+			if(PlayerProfile.w35ko88e && ReplayRecorder.jo2a015z && GameSession.m4ovqcz7 && replayButton.obbn4y82(true, false))
 			{
 				replayRequested = true;
 
 				if(reviewManager == null)
 				{
-					reviewManager = new nwpxiu24();
+					reviewManager = new SimpleLuaDialog();
 				}
 
-				ohtw5a85.v0773mf4();
-				ohtw5a85.v04233eg = true;
+				SimpleMission.v0773mf4();
+				SimpleMission.v04233eg = true;
 			}
 
 			if(acceptButton.obbn4y82(true, false) && viewStarted)
@@ -692,11 +692,11 @@ public class DebriefScreen : MonoBehaviour
 
 		if(showSavingMessage)
 		{
-			tf07j63k.ckm9bf9q("Saving data, please wait...", 240.0f);
+			LoadingText.ckm9bf9q("Saving data, please wait...", 240.0f);
 		}
 		else if(flyingOut)
 		{
-			tf07j63k.hgx3f9ko(true);
+			LoadingText.hgx3f9ko(true);
 		}
 
 		if(muteText != null)
@@ -718,15 +718,15 @@ public class DebriefScreen : MonoBehaviour
 
 		FlyOutAllButtons();
 
-		tu01pcmf.ShowDebriefScreen = true;
+		GameSession.ShowDebriefScreen = true;
 
 		if(showSuccess)
 		{
-			tu01pcmf.h6qf9sxu = bg;
+			GameSession.h6qf9sxu = bg;
 		}
 		else
 		{
-			tu01pcmf.h6qf9sxu = bg_red;
+			GameSession.h6qf9sxu = bg_red;
 		}
 
 		nextLevel = "MainScreen";
@@ -734,7 +734,7 @@ public class DebriefScreen : MonoBehaviour
 
 	void _BuildDebriefText()
 	{
-		if(tu01pcmf.q4elicbm == null) return;
+		if(GameSession.q4elicbm == null) return;
 
 		bonusKeysEarned = ScoreIntegrity.GetBonus() - startingKeys;
 
@@ -777,11 +777,11 @@ public class DebriefScreen : MonoBehaviour
 			{
 				if(showSuccess)
 				{
-					slidingImage1 = new MenuSlidingImage(successTex, k8bta003.qxj4dtwf(), 0.0f);
+					slidingImage1 = new MenuSlidingImage(successTex, ScreenAdjuster.qxj4dtwf(), 0.0f);
 				}
 				else
 				{
-					slidingImage1 = new MenuSlidingImage(failedTex, k8bta003.qxj4dtwf(), 0.0f);
+					slidingImage1 = new MenuSlidingImage(failedTex, ScreenAdjuster.qxj4dtwf(), 0.0f);
 				}
 
 				debriefStage = 1;
@@ -899,7 +899,7 @@ public class DebriefScreen : MonoBehaviour
 
 	void _BuildDetailLogText()
 	{
-		if(tu01pcmf.q4elicbm == null) return;
+		if(GameSession.q4elicbm == null) return;
 
 		logText = "Mission Log:\n";
 
@@ -934,7 +934,7 @@ public class DebriefScreen : MonoBehaviour
 			case f6e47232.p18e8469.mslko4l2:
 				if(ev.tzwd456w != null)
 				{
-					logText += "\n(" + wvij2qz2.on252611(ev.n677d5gv) + ") " + ev.tzwd456w.wnm1rm5c + " killed";
+					logText += "\n(" + DateTimeUtils.on252611(ev.n677d5gv) + ") " + ev.tzwd456w.wnm1rm5c + " killed";
 					if(ev.fa98en54 != null)
 					{
 						logText += " with " + ev.fa98en54.x6z07926;
@@ -944,7 +944,7 @@ public class DebriefScreen : MonoBehaviour
 			case f6e47232.p18e8469.n1756966:
 				if(ev.fa98en54 != null)
 				{
-					logText += "\n(" + wvij2qz2.on252611(ev.n677d5gv) + ") Hit by " + ev.fa98en54.x6z07926;
+					logText += "\n(" + DateTimeUtils.on252611(ev.n677d5gv) + ") Hit by " + ev.fa98en54.x6z07926;
 					if(ev.tzwd456w != null)
 					{
 						logText += " from " + ev.tzwd456w.wnm1rm5c;
@@ -952,12 +952,12 @@ public class DebriefScreen : MonoBehaviour
 				}
 				break;
 			case f6e47232.p18e8469.y146b53v:
-				logText += "\n(" + wvij2qz2.on252611(ev.n677d5gv) + ") Crashed into the ground";
+				logText += "\n(" + DateTimeUtils.on252611(ev.n677d5gv) + ") Crashed into the ground";
 				break;
 			case f6e47232.p18e8469.xvrco9o4:
 				if(!hasEngageNotice && ev.tzwd456w != null)
 				{
-					logText += "\n(" + wvij2qz2.on252611(ev.n677d5gv) + ") Engaged enemy " + ev.tzwd456w.wnm1rm5c;
+					logText += "\n(" + DateTimeUtils.on252611(ev.n677d5gv) + ") Engaged enemy " + ev.tzwd456w.wnm1rm5c;
 				}
 				break;
 			}
@@ -965,7 +965,7 @@ public class DebriefScreen : MonoBehaviour
 
 		if(curMission.feu2zw31 <= 0 && !curMission.fkse1294)
 		{
-			logText += "\n(" + wvij2qz2.on252611(curMission.nvu627mb) + ") Disengaged without scoring any kills";
+			logText += "\n(" + DateTimeUtils.on252611(curMission.nvu627mb) + ") Disengaged without scoring any kills";
 		}
 	}
 }

@@ -64,7 +64,7 @@ public class BulletObject : MonoBehaviour
     //---- MonoBehaviour methods
     private void Initialize()
     {
-        m_Engine = ValleRa.tu01pcmf.p19f46n8;
+        m_Engine = ValleRa.GameSession.p19f46n8;
         m_BulletTransform = transform;
     }
 
@@ -88,7 +88,7 @@ public class BulletObject : MonoBehaviour
     {
         if (m_Engine != null && m_Bullet != null)
         {
-            if (ValleRa.tu01pcmf.hu973f17 && !ValleRa.tu01pcmf.r36n7b2p)
+            if (ValleRa.GameSession.hu973f17 && !ValleRa.GameSession.r36n7b2p)
             {
                 // Check for initialized objects
                 if (m_World == null || m_BulletTransform == null)

@@ -47,7 +47,7 @@ public class DecoyObject : MonoBehaviour
 
     private void UpdateDecoy()
     {
-        if (ValleRa.tu01pcmf.hu973f17 && !ValleRa.tu01pcmf.r36n7b2p)
+        if (ValleRa.GameSession.hu973f17 && !ValleRa.GameSession.r36n7b2p)
         {
             // Check for initialized objects
             if (m_DecoyTransform == null)

@@ -25,10 +25,10 @@ public class DetailScreen : MonoBehaviour {
   public Texture2D levelIcon;
   public Texture2D keyIcon;
   public Texture2D lockedIcon2;
-  js0a516a start_button;
-  js0a516a back_button;
-  js0a516a left_button;
-  js0a516a right_button;
+  FlyingButton start_button;
+  FlyingButton back_button;
+  FlyingButton left_button;
+  FlyingButton right_button;
   Rect bgRect;
   Rect infoRect;
   Rect infoRect1;
@@ -50,36 +50,36 @@ public class DetailScreen : MonoBehaviour {
   UnlockWithCashDialog unlockDialog;
   ErrorMessage errorMessage;
   LoadingTransition loadingTransition;
-  nwpxiu24 simple_lua_dialog;
-  m652k0p9 lua_mod_menu_screen;
-  static k6dgk1pl fps_display;
+  SimpleLuaDialog simple_lua_dialog;
+  LuaMenuScreen lua_mod_menu_screen;
+  static FPSDisplay fps_display;
   float flyOutTimer = 1.0f;
 
   void try_to_stop_unity_when_not_paused(bool b) {
     if (!b) return;
-    if (!ohtw5a85.v04233eg)
+    if (!SimpleMission.v04233eg)
       return;
-    ohtw5a85.oti56962();
-    ohtw5a85.v04233eg = false;
+    SimpleMission.oti56962();
+    SimpleMission.v04233eg = false;
     simple_lua_dialog = null;
-    mt2ziv7h.k5b7372k();
+    SoundDirector.k5b7372k();
     AudioListener.volume = 1.0f;
   }
 
   void OnApplicationPause(bool pause_val) {
     fps_display.u97cnn98();
     if (pause_val) {
-      ohtw5a85.n4du8796();
+      SimpleMission.n4du8796();
       pop_old_plane_title();
     }
-    if (ohtw5a85.a6595g59 && simple_lua_dialog != null)
+    if (SimpleMission.a6595g59 && simple_lua_dialog != null)
       simple_lua_dialog.record_state_if_in_add_to_queue_mode();
     fps_display.thp5l6j3();
   }
 
   void OnApplicationFocus(bool focus_val) {
     fps_display.u97cnn98();
-    if (ohtw5a85.a6595g59) {
+    if (SimpleMission.a6595g59) {
       if (simple_lua_dialog != null)
         simple_lua_dialog.record_state_if_in_add_to_queue_mode();
     } else {
@@ -95,13 +95,13 @@ public class DetailScreen : MonoBehaviour {
   void Start() {
     fps_display.u97cnn98();
 
-    tu01pcmf.ycy12rqy();
+    GameSession.ycy12rqy();
     doDelayedLoading = true;
-    k8bta003.rl1u86vj(fyb60f0o.eab6m6a7);
+    ScreenAdjuster.rl1u86vj(fyb60f0o.eab6m6a7);
     float sceneParam1 = 36f;
     float sceneParam2 = 7.2f;
     float sceneParam3 = 1300f;
-    ohtw5a85.kcf08ijz(sceneParam1, sceneParam2, sceneParam3, 1f, 10f);
+    SimpleMission.kcf08ijz(sceneParam1, sceneParam2, sceneParam3, 1f, 10f);
 
     {
       float bg_w = 320.0f;
@@ -116,57 +116,57 @@ public class DetailScreen : MonoBehaviour {
 
       const float left_icon_dest_x = 0f;
       float left_icon_dest_y = pad;
-      float right_icon_dest_x = k8bta003.ReferenceWidth;
+      float right_icon_dest_x = ScreenAdjuster.ReferenceWidth;
       float right_icon_dest_y = pad;
 
-      start_button = new js0a516a(
+      start_button = new FlyingButton(
         startIcon,          startIconHi,     bg_h, bg_h,
         TextAnchor.LowerRight,
-        new bsgyeg91.t4uh08f0(backIcon_startX, backIcon_startY)
+        new Layout.Point(backIcon_startX, backIcon_startY)
       );
-      back_button = new js0a516a(
+      back_button = new FlyingButton(
         backIcon,           backIconHi,      bg_h, bg_h,
         TextAnchor.LowerLeft,
-        new bsgyeg91.t4uh08f0(icon_pad, backIcon_destY)
+        new Layout.Point(icon_pad, backIcon_destY)
       );
-      left_button = new js0a516a(
+      left_button = new FlyingButton(
         leftIcon,           leftIconHi,      bg_h, bg_h,
         TextAnchor.MiddleLeft,
-        new bsgyeg91.t4uh08f0(left_icon_dest_x, left_icon_dest_y)
+        new Layout.Point(left_icon_dest_x, left_icon_dest_y)
       );
-      right_button = new js0a516a(
+      right_button = new FlyingButton(
         rightIcon,          rightIconHi,     bg_h, bg_h,
         TextAnchor.MiddleRight,
-        new bsgyeg91.t4uh08f0(right_icon_dest_x, right_icon_dest_y)
+        new Layout.Point(right_icon_dest_x, right_icon_dest_y)
       );
     }
-    bool displayFullList = nc7324g8.yne0p64g("DisplayFullList");
-    bool disableYearLimit = nc7324g8.yne0p64g("DisableYearLimit");
+    bool displayFullList = PlayerProfile.yne0p64g("DisplayFullList");
+    bool disableYearLimit = PlayerProfile.yne0p64g("DisableYearLimit");
     int yearLimit = fyb60f0o.r1q73t6d;
     if (disableYearLimit || DebugOptions.isUnlimited()) {
       yearLimit = -1;
     }
-    sxc1ihj3.lzw6ml24(yearLimit, displayFullList, 0);
+    AircraftList.lzw6ml24(yearLimit, displayFullList, 0);
     selectableAircraftIcon = new SelectableAircraftIcon(whiteTexture, levelIcon, keyIcon, null, null, true, null);
-    currentAircraftIndex = sxc1ihj3.j590ycxk(nc7324g8.za65sd42);
+    currentAircraftIndex = AircraftList.j590ycxk(PlayerProfile.za65sd42);
     GoToAircraft();
     buyMissileMode = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
     FlyOnAllButtons();
 
     flyOutTimer = 1.0f;
 
-    ohtw5a85.oti56962();
-    ohtw5a85.ReturnScreenLevel = "DetailScreen";
+    SimpleMission.oti56962();
+    SimpleMission.ReturnScreenLevel = "DetailScreen";
 
     if (!fyb60f0o.eab6m6a7) {
-      lua_mod_menu_screen = new m652k0p9();
+      lua_mod_menu_screen = new LuaMenuScreen();
     }
     fps_display.thp5l6j3();
   }
 
   void DelayedStart() {
     doDelayedLoading = false;
-    ledrkh9r.avd09tz8("MenuMusic");
+    mx_audio.avd09tz8("MenuMusic");
     Resources.UnloadUnusedAssets();
   }
 
@@ -188,7 +188,7 @@ public class DetailScreen : MonoBehaviour {
     buttonFlyOut = true;
     showLoadingText = true;
 
-    ohtw5a85.v0773mf4();
+    SimpleMission.v0773mf4();
   }
 
   void FlyInScrollButtons() {
@@ -213,7 +213,7 @@ public class DetailScreen : MonoBehaviour {
 
     fps_display.u97cnn98();
 
-    tu01pcmf.ycy12rqy();
+    GameSession.ycy12rqy();
     GooglePlayStore.UpdateTransaction();
     PlayGamesService.Poll();
     if (simple_lua_dialog != null)
@@ -221,34 +221,34 @@ public class DetailScreen : MonoBehaviour {
     if (!PlayerRules.IsBusy()) {
       string error;
       if (GooglePlayStore.EndTransaction(out error)) {
-        mt2ziv7h.k5b7372k();
+        SoundDirector.k5b7372k();
         if (currentAircraft != null && g3i2g4x1.c8lwi8tc(currentAircraft)) {
-          ohtw5a85.SetInGameBoot(false);
+          SimpleMission.SetInGameBoot(false);
           AircraftSelection.apply(currentAircraftIndex);
-          k8bta003.rl1u86vj(true);
+          ScreenAdjuster.rl1u86vj(true);
           UpdateBuyMissileMode();
           SetInfoRect();
         } else {
-          ssp43133.cfv23a4k();
+          MenuState.cfv23a4k();
         }
-        ohtw5a85.v04233eg = true;
-        ohtw5a85.a6595g59 = false;
+        SimpleMission.v04233eg = true;
+        SimpleMission.a6595g59 = false;
         try_to_stop_unity_when_not_paused(true);
         if (!String.IsNullOrEmpty(error)) {
           errorMessage = new ErrorMessage(error);
           if (simple_lua_dialog == null) {
-            simple_lua_dialog = new nwpxiu24();
+            simple_lua_dialog = new SimpleLuaDialog();
             simple_lua_dialog.record_state_if_in_add_to_queue_mode();
           }
         }
-        tf07j63k.reset();
+        LoadingText.reset();
       }
-      if (r2n56uca.t2q84f86 && GooglePlayStore.FinishRestore()) {
-        ssp43133.Refresh();
+      if (PurchaseManager.t2q84f86 && GooglePlayStore.FinishRestore()) {
+        MenuState.Refresh();
         UpdateBuyMissileMode();
         SetInfoRect();
       }
-      ssp43133.Refresh();
+      MenuState.Refresh();
 
       if (doDelayedLoading && start_button.pbu4s97r()) {
         DelayedStart();
@@ -268,15 +268,15 @@ public class DetailScreen : MonoBehaviour {
           if (!loading) {
             loading = true;
             pop_old_plane_title();
-            ohtw5a85.SetInGameBoot(false);
+            SimpleMission.SetInGameBoot(false);
             if (fadeMusic)
-              ledrkh9r.j2a9b504(0f);
-            mt2ziv7h.nlb73x0n();
+              mx_audio.j2a9b504(0f);
+            SoundDirector.nlb73x0n();
             StartCoroutine(LoadLevel());
           }
         } else if (fadeMusic) {
           // The music fades out while the buttons fly away.
-          ledrkh9r.j2a9b504(flyOutTimer);
+          mx_audio.j2a9b504(flyOutTimer);
         }
       }
 
@@ -319,7 +319,7 @@ public class DetailScreen : MonoBehaviour {
     GUI.DrawTexture(bgRect, bg, ScaleMode.StretchToFill, false);
     if (!loading) {
       if (customSkin != null) {
-        ohtw5a85.unovapf7(customSkin);
+        SimpleMission.unovapf7(customSkin);
         GUI.skin = customSkin;
       }
       if (dirStyle == null) {
@@ -331,7 +331,7 @@ public class DetailScreen : MonoBehaviour {
       if (currentAircraft != null) {
         DisplayDetailSheet();
         if (!buyMissileMode) {
-          if (r2n56uca.v7t8ty9g(currentAircraft.id)) {
+          if (PurchaseManager.v7t8ty9g(currentAircraft.id)) {
             if (start_button.gpt4ba7u(unlockIcon, unlockIconHi, true, false)) {
               StartMission();
             }
@@ -356,10 +356,10 @@ public class DetailScreen : MonoBehaviour {
           loadingTransition = new LoadingTransition();
           currentAircraft = null;
           nextLevel = CampaignScreens.NextLevel();
-          ssp43133.pmjkof2h();
+          MenuState.pmjkof2h();
           fadeMusic = true;
-          if (nc7324g8.j0i292z7 <= 0f)
-            ledrkh9r.v0g8981s();
+          if (PlayerProfile.j0i292z7 <= 0f)
+            mx_audio.v0g8981s();
         }
       }
 
@@ -384,27 +384,27 @@ public class DetailScreen : MonoBehaviour {
     if (closeSlide != null)
       closeSlide.OnGUI();
     if (showLoadingText) {
-      tf07j63k.hgx3f9ko(true);
+      LoadingText.hgx3f9ko(true);
       if (loadingTransition != null && closeSlide != null && closeSlide.Closed)
         loadingTransition.begin();
     }
     if (lua_mod_menu_screen != null)
       lua_mod_menu_screen.b58dp7iz();
 
-    ohtw5a85.OnGUI();
+    SimpleMission.OnGUI();
     fps_display.thp5l6j3();
   }
 
   void CreateOutroScreen() {
-    tu01pcmf.h6qf9sxu = LoadingScreen.GetLoadingScreenTexture(currentAircraft);
-    closeSlide = new MenuScreenCloseSlide(tu01pcmf.h6qf9sxu, true);
+    GameSession.h6qf9sxu = LoadingScreen.GetLoadingScreenTexture(currentAircraft);
+    closeSlide = new MenuScreenCloseSlide(GameSession.h6qf9sxu, true);
   }
 
   void DisplayDetailSheet() {
     if (currentAircraft != null) {
       GUI.Box(infoRect, AircraftHelpers.getAircraftDescription(currentAircraft)); // box
-      float infoRowHeight = k8bta003.dg2s90ss(new Rect(0f, 0f, 0f, 15f)).height;
-      float halfWidth = k8bta003.AdjustX(5f);
+      float infoRowHeight = ScreenAdjuster.dg2s90ss(new Rect(0f, 0f, 0f, 15f)).height;
+      float halfWidth = ScreenAdjuster.AdjustX(5f);
       Rect r1 = new Rect(infoRect1.x, infoRect1.y,
         infoRect1.width, infoRect1.height);
       Rect r2 = new Rect(infoRect2.x, infoRect2.y,
@@ -437,7 +437,7 @@ public class DetailScreen : MonoBehaviour {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Thrust-to-weight ratio:");
         r2.y = r1.y;
-        GUI.Label(r2, hm6e70do.h5rt8h9v(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " at loaded weight");
+        GUI.Label(r2, AircraftStats.h5rt8h9v(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " at loaded weight");
       } else {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Total engine power:");
@@ -446,7 +446,7 @@ public class DetailScreen : MonoBehaviour {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Power-to-weight ratio:");
         r2.y = r1.y;
-        GUI.Label(r2, hm6e70do.qr6u8gt8(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " hp/lb at loaded weight");
+        GUI.Label(r2, AircraftStats.qr6u8gt8(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " hp/lb at loaded weight");
       }
       r1.y += infoRowHeight;
       GUI.Label(r1, "Max speed");
@@ -475,11 +475,11 @@ public class DetailScreen : MonoBehaviour {
       r1.y += infoRowHeight;
       GUI.Label(r1, "Guns:");
       r2.y = r1.y;
-      GUI.Label(r2, hm6e70do.w71e5o08(currentAircraft, 0));
+      GUI.Label(r2, AircraftStats.w71e5o08(currentAircraft, 0));
       if (currentAircraft.gunCount() > 1) {
         r1.y += infoRowHeight;
         r2.y = r1.y;
-        GUI.Label(r2, hm6e70do.w71e5o08(currentAircraft, 1));
+        GUI.Label(r2, AircraftStats.w71e5o08(currentAircraft, 1));
       }
 
       // MISSILES.
@@ -490,18 +490,18 @@ public class DetailScreen : MonoBehaviour {
         GUI.Label(r1, "Heat-seeking missiles:");
         r2.y = r1.y;
         if (AircraftHelpers.hasHeatSeekingMissiles(currentAircraft)) {
-          GUI.Label(r2, hm6e70do.s7i0or34(currentAircraft, ri)); ++ri;
+          GUI.Label(r2, AircraftStats.s7i0or34(currentAircraft, ri)); ++ri;
         } else {
-          GUI.Label(r2, hm6e70do.s7i0or34(null, 0));
+          GUI.Label(r2, AircraftStats.s7i0or34(null, 0));
         }
         r1.y += infoRowHeight;
         GUI.Label(r1, "Radar-guided missiles:");
         r2.y = r1.y;
-        GUI.Label(r2, hm6e70do.s7i0or34(currentAircraft, ri)); ++ri;
+        GUI.Label(r2, AircraftStats.s7i0or34(currentAircraft, ri)); ++ri;
         if (missileWeaponsCount > 2) {
           r1.y += infoRowHeight;
           r2.y = r1.y;
-          GUI.Label(r2, hm6e70do.ygl29669(currentAircraft, ri));
+          GUI.Label(r2, AircraftStats.ygl29669(currentAircraft, ri));
         }
       } else {
         bool rocketDisplayed = false;
@@ -514,11 +514,11 @@ public class DetailScreen : MonoBehaviour {
           GUI.Label(r1, "Unguided rockets:");
           r2.y = r1.y;
           if (unguided) {
-            GUI.Label(r2, hm6e70do.s7i0or34(currentAircraft, 0) + "s");
+            GUI.Label(r2, AircraftStats.s7i0or34(currentAircraft, 0) + "s");
           } else if (currentAircraft.rocketSalvo != null) {
-            GUI.Label(r2, hm6e70do.dt670x5k(currentAircraft) + "s");
+            GUI.Label(r2, AircraftStats.dt670x5k(currentAircraft) + "s");
           } else {
-            GUI.Label(r2, hm6e70do.i9vk09u6);
+            GUI.Label(r2, AircraftStats.i9vk09u6);
           }
         }
 
@@ -537,7 +537,7 @@ public class DetailScreen : MonoBehaviour {
               else
                 GUI.Label(r1, "Air-to-air missiles:");
               r2.y = r1.y;
-              GUI.Label(r2, hm6e70do.ygl29669(currentAircraft, displayedMissiles));
+              GUI.Label(r2, AircraftStats.ygl29669(currentAircraft, displayedMissiles));
               missileShown = true;
             }
             ++displayedMissiles;
@@ -548,19 +548,19 @@ public class DetailScreen : MonoBehaviour {
           r1.y += infoRowHeight;
           GUI.Label(r1, "Air-to-ground missiles:");
           r2.y = r1.y;
-          GUI.Label(r2, hm6e70do.i9vk09u6);
+          GUI.Label(r2, AircraftStats.i9vk09u6);
         }
       }
 
       r1.y += infoRowHeight;
       GUI.Label(r1, "Countermeasures:");
       r2.y = r1.y;
-      GUI.Label(r2, hm6e70do.xv9tk259(currentAircraft));
+      GUI.Label(r2, AircraftStats.xv9tk259(currentAircraft));
 
       r1.y += infoRowHeight;
       GUI.Label(r1, "Mission Time:");
       r2.y = r1.y;
-      GUI.Label(r2, wvij2qz2.on252611(currentAircraft.missionTime));
+      GUI.Label(r2, DateTimeUtils.on252611(currentAircraft.missionTime));
     }
   }
 
@@ -575,9 +575,9 @@ public class DetailScreen : MonoBehaviour {
     float infoRect1_left = pad; float infoRect1_WidthPx = widthPx * .42f;
     float infoRect2_left = pad + infoRect1_WidthPx; float infoRect2_widthPx = widthPx - infoRect1_WidthPx;
     // Map resolutions.
-    infoRect = k8bta003.dg2s90ss(new Rect(pad, topPx, widthPx, textBoxHeightPx));
-    infoRect1 = k8bta003.dg2s90ss(new Rect(infoRect1_left, topPx, infoRect1_WidthPx, textBoxHeightPx));
-    infoRect2 = k8bta003.dg2s90ss(new Rect(infoRect2_left, topPx, infoRect2_widthPx, textBoxHeightPx));
+    infoRect = ScreenAdjuster.dg2s90ss(new Rect(pad, topPx, widthPx, textBoxHeightPx));
+    infoRect1 = ScreenAdjuster.dg2s90ss(new Rect(infoRect1_left, topPx, infoRect1_WidthPx, textBoxHeightPx));
+    infoRect2 = ScreenAdjuster.dg2s90ss(new Rect(infoRect2_left, topPx, infoRect2_widthPx, textBoxHeightPx));
   }
 
   string ParseWeightString(double pounds) {
@@ -609,10 +609,10 @@ public class DetailScreen : MonoBehaviour {
     recordAircraft();
   }
   void NextShip() {
-    SelectAircraft(sxc1ihj3.l188onuz(currentAircraftIndex));
+    SelectAircraft(AircraftList.l188onuz(currentAircraftIndex));
   }
   void PreviousShip() {
-    SelectAircraft(sxc1ihj3.uduracpb(currentAircraftIndex));
+    SelectAircraft(AircraftList.uduracpb(currentAircraftIndex));
   }
   void recordAircraft() {
     if (currentAircraft != null) {
@@ -625,31 +625,31 @@ public class DetailScreen : MonoBehaviour {
   }
   void pop_old_plane_title() {
     if (pushedOldPlayerAircraftForMode && !String.IsNullOrEmpty(currentAircraftId_forMode)) {
-      nc7324g8.vdu0821m("PlayerAircraft", currentAircraftId_forMode);
-      nc7324g8.wd717cay();
+      PlayerProfile.vdu0821m("PlayerAircraft", currentAircraftId_forMode);
+      PlayerProfile.wd717cay();
     }
     currentAircraftId_forMode = null;
     pushedOldPlayerAircraftForMode = false;
   }
   void GoToAircraft() {
     if (currentAircraftIndex != -1) {
-      currentAircraft = sxc1ihj3.cvsv677p(currentAircraftIndex);
-      nc7324g8.za65sd42 = currentAircraftIndex;
+      currentAircraft = AircraftList.cvsv677p(currentAircraftIndex);
+      PlayerProfile.za65sd42 = currentAircraftIndex;
     }
   }
   void StartMission() {
-    ohtw5a85.SwitchToNextScreen(currentAircraft.id);
+    SimpleMission.SwitchToNextScreen(currentAircraft.id);
     UpdateBuyMissileMode();
   }
   void BuyAndStartMission() {
-    ohtw5a85.v0773mf4();
-    ohtw5a85.v04233eg = false;
-    ohtw5a85.a6595g59 = true;
-    mt2ziv7h.nlb73x0n();
+    SimpleMission.v0773mf4();
+    SimpleMission.v04233eg = false;
+    SimpleMission.a6595g59 = true;
+    SoundDirector.nlb73x0n();
     if (simple_lua_dialog == null) {
-      simple_lua_dialog = new nwpxiu24();
+      simple_lua_dialog = new SimpleLuaDialog();
     }
-    ssp43133.pmjkof2h();
+    MenuState.pmjkof2h();
     GooglePlayStore.StartTransaction(currentAircraft.id);
   }
   void UpdateBuyMissileMode() {
@@ -667,7 +667,7 @@ public class DetailScreen : MonoBehaviour {
       Color oldColor = GUI.color;
       float boxWidth = 59f;
       float boxHeight = 24f;
-      Rect box = k8bta003.dg2s90ss(new Rect(475f - boxWidth, 251f - boxHeight - 2f, boxWidth, boxHeight));
+      Rect box = ScreenAdjuster.dg2s90ss(new Rect(475f - boxWidth, 251f - boxHeight - 2f, boxWidth, boxHeight));
       GUI.color = Color.yellow;
       GUI.DrawTexture(box, whiteTexture, ScaleMode.StretchToFill);
       GUI.color = oldColor;

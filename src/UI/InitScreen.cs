@@ -32,64 +32,64 @@ public class InitScreen : MonoBehaviour {
 		Screen.fullScreen=true;
 		Screen.sleepTimeout=SleepTimeout.NeverSleep;
 		ValleRa.UIViews.Init();
-		tu01pcmf.i551e0u9=true;
-		tu01pcmf.m4ovqcz7=Application.internetReachability!=NetworkReachability.NotReachable;
+		GameSession.i551e0u9=true;
+		GameSession.m4ovqcz7=Application.internetReachability!=NetworkReachability.NotReachable;
 		
-		ssp43133.jezdk34l();
+		MenuState.jezdk34l();
 		GooglePlayStore.Initialize();
 		GPSConnecting=true
 	&& (Application.internetReachability!=NetworkReachability.NotReachable);
 		if(GPSConnecting){
 			SessionMessage="Connecting to Google Play online store...";
 		}
-		k8bta003.rl1u86vj(true);
+		ScreenAdjuster.rl1u86vj(true);
 		
 		if(whiteTexture!=null){
-			ohtw5a85.tq5f82j4=whiteTexture;
+			SimpleMission.tq5f82j4=whiteTexture;
 		}
 		
 		int w=480;
 		int h=320;
-		screenRect=k8bta003.dg2s90ss(new Rect(0,0,w,h));
+		screenRect=ScreenAdjuster.dg2s90ss(new Rect(0,0,w,h));
 		
-		titleAnimation=new k009kl6d(title,(!tu01pcmf.vo5411v4));
+		titleAnimation=new k009kl6d(title,(!GameSession.vo5411v4));
 		
-		if(!tu01pcmf.vo5411v4){
-			nc7324g8.j87h8273();
+		if(!GameSession.vo5411v4){
+			PlayerProfile.j87h8273();
 		}
-		r2n56uca.h708r30t(nc7324g8.ygfcn44f());
-		r2n56uca.z4p81vyt(nc7324g8.qfi0k9x2(),false);
+		PurchaseManager.h708r30t(PlayerProfile.ygfcn44f());
+		PurchaseManager.z4p81vyt(PlayerProfile.qfi0k9x2(),false);
 		
-		fyb60f0o.y39c1680(nc7324g8.vdu0wbf5());
+		fyb60f0o.y39c1680(PlayerProfile.vdu0wbf5());
 		
 		g3i2g4x1.m763c153(fyb60f0o.anj05s6o);
 		g3i2g4x1.k8mc6l70.b5cpd3ez();
 		ScoreIntegrity.Initialise();
 		
-		if(nc7324g8.twtq9tn4){
+		if(PlayerProfile.twtq9tn4){
 			g3i2g4x1.x28lee07();
-			ohtw5a85.vn794754(false);
+			SimpleMission.vn794754(false);
 		}
 		
 		// Make sure we're set to the correct jet for the main image display.
-		string aircraftName=nc7324g8.p7wjsh07("PlayerAircraft");
+		string aircraftName=PlayerProfile.p7wjsh07("PlayerAircraft");
 		
-		int aircraftIndex=sxc1ihj3.c65dj7tj(aircraftName);
+		int aircraftIndex=AircraftList.c65dj7tj(aircraftName);
 		
 		if(aircraftIndex==-1){
-			aircraftIndex=sxc1ihj3.c65dj7tj("F-100A");
+			aircraftIndex=AircraftList.c65dj7tj("F-100A");
 			
 			if(aircraftIndex==-1){
 				aircraftIndex=0;
 			}
 		}
 		
-		nc7324g8.za65sd42=aircraftIndex;
+		PlayerProfile.za65sd42=aircraftIndex;
 		
 		fyb60f0o.m50k77im();
 		
 		sfmt24f8.dmmozx7b();
-		flybySound=new m37u805o("flyby",(!tu01pcmf.vo5411v4),true);
+		flybySound=new m37u805o("flyby",(!GameSession.vo5411v4),true);
 		startSound=new m37u805o("StartSound",false,false);
 	}
 
@@ -101,7 +101,7 @@ public class InitScreen : MonoBehaviour {
 			
 			PlayGamesService.Connect();
 
-			if(nc7324g8.twtq9tn4 || Application.internetReachability!=NetworkReachability.ReachableViaLocalAreaNetwork){
+			if(PlayerProfile.twtq9tn4 || Application.internetReachability!=NetworkReachability.ReachableViaLocalAreaNetwork){
 				f25818jr.mi91rwmt(4);
 			}else{
 				f25818jr.mi91rwmt(6);
@@ -127,18 +127,18 @@ public class InitScreen : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update() {
-		tu01pcmf.ycy12rqy();
+		GameSession.ycy12rqy();
 		PlayGamesService.Poll();
 		
-		ohtw5a85.Update();
+		SimpleMission.Update();
 		
 		if(Input.GetKeyUp(KeyCode.Escape)){
-			ohtw5a85.QuitApplication(false);
+			SimpleMission.QuitApplication(false);
 		}
 		
-		if(!ohtw5a85.c94w1ut3 && !levelLoadStarted && titleAnimation.rg9huj63()){
+		if(!SimpleMission.c94w1ut3 && !levelLoadStarted && titleAnimation.rg9huj63()){
 			if(!titleShown){
-				mt2ziv7h.nlb73x0n();
+				SoundDirector.nlb73x0n();
 				titleShown=true;
 			}
 			if(!NetworkCheckDone){
@@ -205,7 +205,7 @@ public class InitScreen : MonoBehaviour {
 						if(!NMsgDone){
 							if(PlayGamesService.DidSignInFail() || TimeWaitingForSignIn>=MaxSignInDelay){
 								PlayGamesService.Disconnect();
-								nc7324g8.k9b4zzd7=false;
+								PlayerProfile.k9b4zzd7=false;
 								GPSLogginMessageInstance=new ValleRa.NetworkDownMessage("Unable to sign into Google Play Games!");
 								SessionMessage=null;
 							}else{
@@ -218,7 +218,7 @@ public class InitScreen : MonoBehaviour {
 						}
 					}else{
 						// Backend services not available - run in single-player mode.
-						nc7324g8.k9b4zzd7=false;
+						PlayerProfile.k9b4zzd7=false;
 					}
 				}
 				
@@ -236,9 +236,9 @@ public class InitScreen : MonoBehaviour {
 					
 					StartCoroutine(LoadLevel());
 					
-					ssp43133.cfv23a4k();
+					MenuState.cfv23a4k();
 					f25818jr.n62z81kf();
-					jopy7jv9.gi8d0k21();
+					ReplayRecorder.gi8d0k21();
 					
 					if(startSound!=null && startSound.k0k67gcr && !startSound.nxh2vn77){
 						startSound.q4cu3eyi();
@@ -262,7 +262,7 @@ public class InitScreen : MonoBehaviour {
 	void OnGUI() {
 		
 		if(customSkin!=null){
-			ohtw5a85.unovapf7(customSkin);
+			SimpleMission.unovapf7(customSkin);
 			GUI.skin=customSkin;
 		}
 		
@@ -274,11 +274,11 @@ public class InitScreen : MonoBehaviour {
 			GUI.DrawTexture(screenRect,title2,ScaleMode.ScaleToFit,true,1.5f);
 		}
 		
-		if(!ohtw5a85.c94w1ut3 && titleShown && NetworkDownMessageInstance==null && GPSLogginMessageInstance==null && !NetworkDownMessageDisplayed){
+		if(!SimpleMission.c94w1ut3 && titleShown && NetworkDownMessageInstance==null && GPSLogginMessageInstance==null && !NetworkDownMessageDisplayed){
 			if(GPSConnecting && TimeWaitingForConnect<MaxBackendConnectDelay){
-				tf07j63k.gww3t0l5(SessionMessage,0);
+				LoadingText.gww3t0l5(SessionMessage,0);
 			}else{
-				tf07j63k.hgx3f9ko(false);
+				LoadingText.hgx3f9ko(false);
 			}
 		}
 		
@@ -290,6 +290,6 @@ public class InitScreen : MonoBehaviour {
 			NetworkDownMessageInstance.OnGUI();
 		}
 		
-		ohtw5a85.OnGUI();
+		SimpleMission.OnGUI();
 	}
 }

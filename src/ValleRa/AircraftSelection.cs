@@ -5,9 +5,9 @@ namespace ValleRa
 	{
 		public static void apply(int Index)
 		{
-			nc7324g8.za65sd42 = Index;
-			nc7324g8.vdu0821m(nc7324g8.g2cpux4u, sxc1ihj3.se6x990v(Index));
-			nc7324g8.wd717cay();
+			PlayerProfile.za65sd42 = Index;
+			PlayerProfile.vdu0821m(PlayerProfile.g2cpux4u, AircraftList.se6x990v(Index));
+			PlayerProfile.wd717cay();
 		}
 	}
 }

@@ -3,7 +3,7 @@ namespace ValleRa
 	/// <summary>Lets one caller at a time into the Play Games service, through the game's lock; a caller may enter again from a callback.</summary>
 	public struct CallGuard
 	{
-		private static readonly k6dgk1pl gate;
+		private static readonly FPSDisplay gate;
 
 		public void Enter()
 		{

@@ -19,7 +19,7 @@ namespace ValleRa
 		/// <summary>The plain texture that fades are drawn with, tinted.</summary>
 		public static Texture2D TextureBackground
 		{
-			get { return ohtw5a85.tq5f82j4; }
+			get { return SimpleMission.tq5f82j4; }
 		}
 
 		public static Font GetStandardFont()
@@ -30,7 +30,7 @@ namespace ValleRa
 		/// <summary>The game stops for an outside screen: the settings are saved.</summary>
 		public static void OnStop()
 		{
-			nc7324g8.wd717cay();
+			PlayerProfile.wd717cay();
 		}
 	}
 }

@@ -3,7 +3,7 @@ namespace ValleRa
 	/// <summary>Lets one thread at a time at the state of the native dialogs, which their events change, through the game's lock.</summary>
 	public struct CriticalSection
 	{
-		private static readonly k6dgk1pl gate;
+		private static readonly FPSDisplay gate;
 
 		public void Enter()
 		{

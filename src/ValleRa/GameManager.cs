@@ -6,7 +6,7 @@ namespace ValleRa
 		/// <summary>The mission is a quick mission, outside the campaign.</summary>
 		public static bool IsQuickMissionRun()
 		{
-			return tu01pcmf.q4elicbm != null && !tu01pcmf.q4elicbm.pwwg6893;
+			return GameSession.q4elicbm != null && !GameSession.q4elicbm.pwwg6893;
 		}
 	}
 }

@@ -6,7 +6,7 @@ namespace ValleRa
 		/// <summary>The box shown at the end goes with the quit dialog.</summary>
 		public static bool ShouldShowEndingBox
 		{
-			get { return ohtw5a85.c94w1ut3; }
+			get { return SimpleMission.c94w1ut3; }
 		}
 	}
 }

@@ -35,23 +35,23 @@ namespace ValleRa
 			{
 				return;
 			}
-			GUI.Box(k8bta003.dg2s90ss(new Rect(90f, 100f, 300f, 120f)), message);
+			GUI.Box(ScreenAdjuster.dg2s90ss(new Rect(90f, 100f, 300f, 120f)), message);
 			if (!canUnlock)
 			{
-				done = GUI.Button(k8bta003.dg2s90ss(new Rect(180f, 170f, 120f, 40f)), "OK");
+				done = GUI.Button(ScreenAdjuster.dg2s90ss(new Rect(180f, 170f, 120f, 40f)), "OK");
 			}
-			else if (GUI.Button(k8bta003.dg2s90ss(new Rect(110f, 170f, 120f, 40f)), "Unlock"))
+			else if (GUI.Button(ScreenAdjuster.dg2s90ss(new Rect(110f, 170f, 120f, 40f)), "Unlock"))
 			{
-				if (ohtw5a85.pj1h755d(aircraftId, true))
+				if (SimpleMission.pj1h755d(aircraftId, true))
 				{
 					fyb60f0o.SpendKeys(price);
-					ohtw5a85.vn794754(false);
+					SimpleMission.vn794754(false);
 				}
 				done = true;
 			}
 			else
 			{
-				done = GUI.Button(k8bta003.dg2s90ss(new Rect(250f, 170f, 120f, 40f)), "Cancel");
+				done = GUI.Button(ScreenAdjuster.dg2s90ss(new Rect(250f, 170f, 120f, 40f)), "Cancel");
 			}
 		}
 	}

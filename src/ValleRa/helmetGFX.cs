@@ -7,12 +7,12 @@ namespace ValleRa
 	{
 		public static float scaleCenter(float X)
 		{
-			return k8bta003.AdjustX(X);
+			return ScreenAdjuster.AdjustX(X);
 		}
 
 		public static float scaleCenterVertical(float Y)
 		{
-			return Y * Screen.height / k8bta003.ReferenceHeight;
+			return Y * Screen.height / ScreenAdjuster.ReferenceHeight;
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace ValleRa.Tests
 			}
 			networks.SetValue(null, null);
 			NativeCallbacks.latency = 0f;
-			ssp43133.jezdk34l();
+			MenuState.jezdk34l();
 			f25818jr.mi91rwmt(6);
 			f25818jr.n62z81kf();
 			Answer();
@@ -90,22 +90,22 @@ namespace ValleRa.Tests
 		public void BannerTakesItsHeightFromTheLayoutUnlessPremiumOrCovered()
 		{
 			fyb60f0o.y39c1680(string.Empty);
-			ssp43133.jezdk34l();
-			ssp43133.cfv23a4k();
-			k8bta003.rl1u86vj(false);
-			Assert.Equal(Screen.height - 50f, k8bta003.dg2s90ss(new Rect(0f, 0f, 480f, 320f)).height);
+			MenuState.jezdk34l();
+			MenuState.cfv23a4k();
+			ScreenAdjuster.rl1u86vj(false);
+			Assert.Equal(Screen.height - 50f, ScreenAdjuster.dg2s90ss(new Rect(0f, 0f, 480f, 320f)).height);
 
 			NativeCallbacks.log.Clear();
-			ssp43133.pmjkof2h();
-			ssp43133.Refresh();
-			Assert.Equal(0f, ssp43133.e501z4tn());
-			ohtw5a85.oti56962();
-			Assert.Equal(50f, ssp43133.e501z4tn());
+			MenuState.pmjkof2h();
+			MenuState.Refresh();
+			Assert.Equal(0f, MenuState.e501z4tn());
+			SimpleMission.oti56962();
+			Assert.Equal(50f, MenuState.e501z4tn());
 			Assert.Equal(new List<string> { "AdMob: banner hidden", "AdMob: banner shown" }, NativeCallbacks.log);
 
 			fyb60f0o.eab6m6a7 = true;
-			ssp43133.cfv23a4k();
-			Assert.Equal(0f, ssp43133.e501z4tn());
+			MenuState.cfv23a4k();
+			Assert.Equal(0f, MenuState.e501z4tn());
 			fyb60f0o.y39c1680(string.Empty);
 		}
 
@@ -118,7 +118,7 @@ namespace ValleRa.Tests
 			ads.StartRegistering();
 			Assert.False(ads.ShowAdBox());
 
-			ohtw5a85.c94w1ut3 = true;
+			SimpleMission.c94w1ut3 = true;
 			try
 			{
 				Assert.True(ads.ShowAdBox());
@@ -135,7 +135,7 @@ namespace ValleRa.Tests
 			}
 			finally
 			{
-				ohtw5a85.c94w1ut3 = false;
+				SimpleMission.c94w1ut3 = false;
 				fyb60f0o.y39c1680(string.Empty);
 			}
 		}
@@ -143,7 +143,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void MenuTransitionsSlideIntoPlaceAndFade()
 		{
-			k8bta003.rl1u86vj(true);
+			ScreenAdjuster.rl1u86vj(true);
 			Time.deltaTime = 0.1f;
 			MenuSlidingTextBox text = new MenuSlidingTextBox("Hello", new Rect(40f, 10f, 400f, 60f), 0.5f, Color.white, false);
 			MenuScreenOpenFader fader = new MenuScreenOpenFader();
@@ -158,7 +158,7 @@ namespace ValleRa.Tests
 				text.OnGUI();
 				positions.Add(GUI.drawn.Count > 0 ? float.Parse(GUI.drawn[1].Split('(')[1].Split(',')[0]) : float.NaN);
 			}
-			float place = (float)System.Math.Round(k8bta003.AdjustX(40f));
+			float place = (float)System.Math.Round(ScreenAdjuster.AdjustX(40f));
 			Assert.True(text.IsStopped());
 			Assert.Equal(place, positions[positions.Count - 1]);
 			Assert.True(float.IsNaN(positions[3]) && positions[6] < 0f);
@@ -174,7 +174,7 @@ namespace ValleRa.Tests
 			background.name = "loadingBackground";
 			Loading.audioHolder = new GameObject("LoadingSound");
 			Loading.audioHolder.AddComponent<AudioSource>().clip = new AudioClip();
-			nc7324g8.x550b51u = 0.5f;
+			PlayerProfile.x550b51u = 0.5f;
 			Loading loading = new Loading(background, new Texture2D(), new Rect(0f, 0f, 480f, 320f), 0.25f, true);
 			for (int i = 0; i < 4; i++)
 			{
@@ -195,7 +195,7 @@ namespace ValleRa.Tests
 			HelpMessages help = new HelpMessages();
 			MessageInfo message = help.CheckHelpMessage3();
 			Assert.NotNull(message);
-			Assert.True(nc7324g8.yne0p64g("Help3Shown"));
+			Assert.True(PlayerProfile.yne0p64g("Help3Shown"));
 			Assert.Null(help.CheckHelpMessage3());
 
 			Time.deltaTime = 1f;
@@ -270,8 +270,8 @@ namespace ValleRa.Tests
 				fyb60f0o.y39c1680(string.Empty);
 				fyb60f0o.r211ky64 = c[0];
 				fyb60f0o.b7i9l2r7 = c[1];
-				jopy7jv9.gi8d0k21();
-				Assert.Equal(c[2], jopy7jv9.Quality);
+				ReplayRecorder.gi8d0k21();
+				Assert.Equal(c[2], ReplayRecorder.Quality);
 			}
 			fyb60f0o.y39c1680(string.Empty);
 		}

@@ -12,18 +12,18 @@ namespace ValleRa.Tests
 		public void EveryDefinitionIsListedWithItsTablesAndDerivedValues()
 		{
 			List<Type> listed = new List<Type>();
-			for (int i = 0; i < sxc1ihj3.f7200dak(); i++)
+			for (int i = 0; i < AircraftList.f7200dak(); i++)
 			{
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(i);
+				liqp5wia aircraft = AircraftList.cvsv677p(i);
 				listed.Add(aircraft.GetType());
-				Assert.Equal(i, sxc1ihj3.c65dj7tj(aircraft.w644g5m0));
+				Assert.Equal(i, AircraftList.c65dj7tj(aircraft.w644g5m0));
 				Assert.True(aircraft.k958kly2.GetSize() > 0 && aircraft.dohq5x42 != null && aircraft.bl7i5f38.GetSize() > 0, aircraft.w644g5m0);
 				Assert.True(aircraft.u44n9482.GetSize() > 0 && aircraft.r7y7k55s.GetSize() > 0, aircraft.w644g5m0);
 				Assert.True(aircraft.izs6k2yl > aircraft.u6gg61o8 + aircraft.eis4v7kn, aircraft.w644g5m0);
 				Assert.True(aircraft.x8y95l78 > 0 && aircraft.t7q7s6id > aircraft.x8y95l78 && aircraft.x6lq3n9r > 0, aircraft.w644g5m0);
 				Assert.True(aircraft.cl3v62d3 > 0 && aircraft.cl3v62d3 < 1 && aircraft.egxm6gao > 0, aircraft.w644g5m0);
 			}
-			Assert.Equal(sxc1ihj3.c65dj7tj("MiG-27_aa"), sxc1ihj3.v26v1u62());
+			Assert.Equal(AircraftList.c65dj7tj("MiG-27_aa"), AircraftList.v26v1u62());
 			foreach (Type type in ArmamentTests.ConcreteTypes(typeof(liqp5wia)))
 			{
 				Assert.True(listed.Exists(t => type.IsAssignableFrom(t)), type.Name);
@@ -33,39 +33,39 @@ namespace ValleRa.Tests
 		[Fact]
 		public void MasterListFindsFiltersByYearAndSteps()
 		{
-			int f4j = sxc1ihj3.c65dj7tj("f-4j");
-			Assert.Equal("F-4J", sxc1ihj3.se6x990v(f4j));
-			Assert.Same(sxc1ihj3.cvsv677p(f4j), sxc1ihj3.s1b6zns0("F-4J"));
-			Assert.Null(sxc1ihj3.s1b6zns0("F-4X"));
+			int f4j = AircraftList.c65dj7tj("f-4j");
+			Assert.Equal("F-4J", AircraftList.se6x990v(f4j));
+			Assert.Same(AircraftList.cvsv677p(f4j), AircraftList.s1b6zns0("F-4J"));
+			Assert.Null(AircraftList.s1b6zns0("F-4X"));
 
-			int hunter1 = sxc1ihj3.c65dj7tj("Hunter1");
-			int hunter2 = sxc1ihj3.c65dj7tj("Hunter2");
-			sxc1ihj3.lzw6ml24(1955, false, 0);
+			int hunter1 = AircraftList.c65dj7tj("Hunter1");
+			int hunter2 = AircraftList.c65dj7tj("Hunter2");
+			AircraftList.lzw6ml24(1955, false, 0);
 			List<int> shown = new List<int>();
-			for (int i = 0; i < sxc1ihj3.g435vh08(); i++)
+			for (int i = 0; i < AircraftList.g435vh08(); i++)
 			{
-				shown.Add(sxc1ihj3.mmxuavk0(i));
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(shown[i]);
+				shown.Add(AircraftList.mmxuavk0(i));
+				liqp5wia aircraft = AircraftList.cvsv677p(shown[i]);
 				Assert.True(aircraft.pec09tgt <= 1955 && !aircraft.q41brd93, aircraft.w644g5m0);
 			}
 			Assert.Contains(hunter1, shown);
 			Assert.DoesNotContain(hunter2, shown);
 			Assert.DoesNotContain(f4j, shown);
 			int at = shown.IndexOf(hunter1);
-			Assert.Equal(hunter1, sxc1ihj3.j590ycxk(hunter2));
-			Assert.Equal(shown[at + 1], sxc1ihj3.l188onuz(hunter2));
-			Assert.Equal(shown[0], sxc1ihj3.l188onuz(shown[shown.Count - 1]));
-			Assert.Equal(shown[shown.Count - 1], sxc1ihj3.uduracpb(shown[0]));
+			Assert.Equal(hunter1, AircraftList.j590ycxk(hunter2));
+			Assert.Equal(shown[at + 1], AircraftList.l188onuz(hunter2));
+			Assert.Equal(shown[0], AircraftList.l188onuz(shown[shown.Count - 1]));
+			Assert.Equal(shown[shown.Count - 1], AircraftList.uduracpb(shown[0]));
 
-			sxc1ihj3.lzw6ml24(1955, true, 0);
-			Assert.Equal(hunter2, sxc1ihj3.l188onuz(hunter1));
+			AircraftList.lzw6ml24(1955, true, 0);
+			Assert.Equal(hunter2, AircraftList.l188onuz(hunter1));
 		}
 
 		[Fact]
 		public void F4JDerivedValuesMatchFiguresWorkedFromItsData()
 		{
 			// empty 13960.9 + fuel 6163.1 + 2 crew x 90 + 4 AIM-9G x 89.36 + 4 AIM-7E-2 x 193.69
-			liqp5wia f4j = sxc1ihj3.s1b6zns0("F-4J");
+			liqp5wia f4j = AircraftList.s1b6zns0("F-4J");
 			Assert.Equal(21436.2, f4j.izs6k2yl, 6);
 			Assert.Equal(15273.1, f4j.q1ku9o24(), 6);
 			// span 11.79^2 / area 49.24
@@ -79,7 +79,7 @@ namespace ValleRa.Tests
 			// 0.2 (23 - 5) / 55 + 0.41 D / 6.5 + 0.28 (0.05 x 3 decoys + 40 % ECM) + 0.19 x RWR 2 / 10, D = 3.96299
 			Assert.Equal(51, f4j.agilityRating);
 			// the 1974 upgrade's own ECM (50 %) and decoys (6)
-			Assert.Equal(58, sxc1ihj3.s1b6zns0("F-4J_74").agilityRating);
+			Assert.Equal(58, AircraftList.s1b6zns0("F-4J_74").agilityRating);
 		}
 	}
 }

@@ -107,7 +107,7 @@ namespace ValleRa.Tests
 			Assert.False(MissileGuidance.RequiresLaunchTrack(sidewinder));
 			RedtopArmament redtop = new RedtopArmament();
 			Assert.True(MissileGuidance.IsPassive(redtop) && !MissileGuidance.RequiresLaunchTrack(redtop));
-			Assert.True(AircraftHelpers.hasHeatSeekingMissiles(sxc1ihj3.s1b6zns0("MiG-21F")));
+			Assert.True(AircraftHelpers.hasHeatSeekingMissiles(AircraftList.s1b6zns0("MiG-21F")));
 			Assert.Equal(0.0, sidewinder.moz4a579);
 			AA3C anab = new AA3C();
 			Assert.Equal(IMissile.GuidanceType.SARH, anab.guidance);

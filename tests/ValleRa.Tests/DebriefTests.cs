@@ -20,17 +20,17 @@ namespace ValleRa.Tests
 		}
 
 		// The game starts on a new device, then a campaign mission in the F-100A leaves its result.
-		internal static t1gkv909 Fly(int kills, int score, bool killed)
+		internal static WorldManagerResults Fly(int kills, int score, bool killed)
 		{
 			StartNewDevice();
-			t1gkv909 result = new t1gkv909();
-			result.f76qcvef = sxc1ihj3.s1b6zns0("F-100A");
+			WorldManagerResults result = new WorldManagerResults();
+			result.f76qcvef = AircraftList.s1b6zns0("F-100A");
 			result.feu2zw31 = kills;
 			result.crb02n2g = score;
 			result.fkse1294 = killed;
 			result.nvu627mb = 185000;
 			result.pwwg6893 = true;
-			tu01pcmf.q4elicbm = result;
+			GameSession.q4elicbm = result;
 			return result;
 		}
 
@@ -111,7 +111,7 @@ namespace ValleRa.Tests
 			f6e47232 missionEvent = new f6e47232();
 			missionEvent.ez59q959 = type;
 			missionEvent.n677d5gv = timeMs;
-			missionEvent.tzwd456w = aircraft != null ? sxc1ihj3.s1b6zns0(aircraft) : null;
+			missionEvent.tzwd456w = aircraft != null ? AircraftList.s1b6zns0(aircraft) : null;
 			missionEvent.fa98en54 = weapon;
 			return missionEvent;
 		}
@@ -133,8 +133,8 @@ namespace ValleRa.Tests
 			Assert.Contains("You've been promoted to Level 1!\nNew keys earned: 1", frames[79]);
 			Assert.DoesNotContain("bg_red", frames[79]);
 			Assert.Equal("MainScreen", Application.levelRequested);
-			Assert.True(tu01pcmf.ShowDebriefScreen);
-			Assert.Equal("bg", tu01pcmf.h6qf9sxu.name);
+			Assert.True(GameSession.ShowDebriefScreen);
+			Assert.Equal("bg", GameSession.h6qf9sxu.name);
 		}
 
 		[Fact]
@@ -149,7 +149,7 @@ namespace ValleRa.Tests
 			Assert.Contains("You were killed\nMission score: 0\nMission kills: 0", frames[79]);
 			Assert.Contains("New keys earned: 0", frames[79]);
 			Assert.Equal("MainScreen", Application.levelRequested);
-			Assert.Equal("bg_red", tu01pcmf.h6qf9sxu.name);
+			Assert.Equal("bg_red", GameSession.h6qf9sxu.name);
 		}
 
 		[Fact]
@@ -169,7 +169,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void DetailButtonShowsTheEventLogWithTimesAndReturnShowsTheResultsAgain()
 		{
-			t1gkv909 result = Fly(1, 150, false);
+			WorldManagerResults result = Fly(1, 150, false);
 			result.pvsh9y55.Add(Event(f6e47232.p18e8469.xvrco9o4, 41000, "MiG-17", null));
 			result.pvsh9y55.Add(Event(f6e47232.p18e8469.n1756966, 88000, "MiG-17", FighterPlanforms.GetPlanformByName("37MM_N37D")));
 			result.pvsh9y55.Add(Event(f6e47232.p18e8469.j0q5xxnc, 92000, "MiG-17", MissileCatalog.FindByName("AIM-9B")));
@@ -196,7 +196,7 @@ namespace ValleRa.Tests
 
 			StartTests.StartAgain(true);
 			cfg6jc2m record = new cfg6jc2m();
-			Assert.True(record.a7wk9obm(nc7324g8.vdu0wbf5()));
+			Assert.True(record.a7wk9obm(PlayerProfile.vdu0wbf5()));
 			Assert.Equal(new int[] { 600, 2, 1, 1, 2, 185000 },
 				new int[] { record.b7i9l2r7, record.x628j359, record.r211ky64, record.oq42s16g, record.n2pk1762, record.a5w880x7 });
 		}
@@ -269,7 +269,7 @@ namespace ValleRa.Tests
 
 			Assert.Contains("texture whiteTexture", frames[84]);
 			Assert.DoesNotContain("texture whiteTexture", frames[86]);
-			Assert.False(ohtw5a85.v04233eg);
+			Assert.False(SimpleMission.v04233eg);
 			Assert.Equal(1f, AudioListener.volume);
 		}
 
@@ -293,7 +293,7 @@ namespace ValleRa.Tests
 		public void AGoodMissionOfAReturningPlayerAsksForAReviewInstead()
 		{
 			Fly(2, 400, false);
-			nc7324g8.twtq9tn4 = false;
+			PlayerProfile.twtq9tn4 = false;
 			fyb60f0o.r9kv3q51(2600);
 			sfmt24f8.nal6hj5s = 1200;
 			RunDebrief("acceptIcon@80");
@@ -306,7 +306,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void TheReviewButtonIsNotOfferedAgainOnceTaken()
 		{
-			t1gkv909 result = Fly(2, 350, false);
+			WorldManagerResults result = Fly(2, 350, false);
 			fyb60f0o.r9kv3q51(500);
 			List<string> frames = RunDebrief("reviewIcon@80", "pause@85", "acceptIcon@100");
 			Assert.Contains("button reviewIcon", frames[79]);
@@ -314,7 +314,7 @@ namespace ValleRa.Tests
 
 			StartTests.StartAgain(true);
 			StartTests.RunInitScreen(-1, 2f);
-			tu01pcmf.q4elicbm = result;
+			GameSession.q4elicbm = result;
 			Assert.DoesNotContain("reviewIcon", string.Join("\n", RunDebrief("acceptIcon@80")));
 		}
 
@@ -322,18 +322,18 @@ namespace ValleRa.Tests
 		public void ReplayButtonNeedsTheSettingAReplayAndTheNetworkAndSharesTheMissionText()
 		{
 			Fly(2, 350, false);
-			jopy7jv9.jo2a015z = true;
+			ReplayRecorder.jo2a015z = true;
 			Assert.DoesNotContain("replayIcon", string.Join("\n", RunDebrief("acceptIcon@80")));
 
 			Fly(2, 350, false);
-			nc7324g8.w35ko88e = true;
-			jopy7jv9.jo2a015z = true;
-			int shared = jopy7jv9.Shared;
+			PlayerProfile.w35ko88e = true;
+			ReplayRecorder.jo2a015z = true;
+			int shared = ReplayRecorder.Shared;
 			RunDebrief("replayIcon@70", "acceptIcon@90");
-			Assert.Equal(shared + 1, jopy7jv9.Shared);
-			Assert.Equal("[Strike Fighters] F-100A Super Sabre scores 2 victories!", jopy7jv9.Title);
-			Assert.Equal("F-100A Super Sabre", jopy7jv9.CustomKeys["Type"]);
-			nc7324g8.w35ko88e = false;
+			Assert.Equal(shared + 1, ReplayRecorder.Shared);
+			Assert.Equal("[Strike Fighters] F-100A Super Sabre scores 2 victories!", ReplayRecorder.Title);
+			Assert.Equal("F-100A Super Sabre", ReplayRecorder.CustomKeys["Type"]);
+			PlayerProfile.w35ko88e = false;
 		}
 	}
 }

@@ -13,7 +13,7 @@ namespace ValleRa.Tests
 		private static void Start(bool allYears, int level, int keys)
 		{
 			DebriefTests.StartNewDevice();
-			nc7324g8.x3ssz2a8("DisableYearLimit", allYears);
+			PlayerProfile.x3ssz2a8("DisableYearLimit", allYears);
 			fyb60f0o.x628j359 = level;
 			fyb60f0o.quk6jzny = keys;
 			ScoreIntegrity.Store();
@@ -22,7 +22,7 @@ namespace ValleRa.Tests
 		// Runs scene "DetailScreen", opened on the aircraft given as the player's last, as DebriefTests.Run does.
 		private static List<string> Detail(string aircraft, params string[] taps)
 		{
-			nc7324g8.za65sd42 = sxc1ihj3.c65dj7tj(aircraft);
+			PlayerProfile.za65sd42 = AircraftList.c65dj7tj(aircraft);
 			GameObject.all.RemoveAll(delegate(GameObject gameObject) { return !gameObject.keptOnLoad; });
 			Application.levelRequested = null;
 			NativeCallbacks.log.Clear();
@@ -31,7 +31,7 @@ namespace ValleRa.Tests
 
 		private static string Name(string aircraft)
 		{
-			return "\"" + sxc1ihj3.s1b6zns0(aircraft).wnm1rm5c + "\"";
+			return "\"" + AircraftList.s1b6zns0(aircraft).wnm1rm5c + "\"";
 		}
 
 		[Fact]
@@ -74,19 +74,19 @@ namespace ValleRa.Tests
 			Assert.Contains("label \"Level 3\"", frames[5]);
 			Assert.Contains("box \"Reach level 3 to unlock the F-4E Phantom II.\"", frames[11]);
 			Assert.DoesNotContain("box \"Reach", frames[13]);
-			Assert.False(r2n56uca.v7t8ty9g("F-4E"));
+			Assert.False(PurchaseManager.v7t8ty9g("F-4E"));
 
 			Start(true, 3, 9);
 			frames = Detail("F-4E", "lockIcon@10", "Unlock@12");
 			Assert.DoesNotContain("label \"Level 3\"", frames[5]);
 			Assert.Contains("box \"Unlock the F-4E Phantom II for 9 keys? You have 9.\"", frames[11]);
 			Assert.Contains("button unlockIcon", frames[14]);
-			Assert.True(r2n56uca.v7t8ty9g("F-4E"));
+			Assert.True(PurchaseManager.v7t8ty9g("F-4E"));
 			Restart.Forget();
-			fyb60f0o.y39c1680(nc7324g8.vdu0wbf5());
-			r2n56uca.z4p81vyt(nc7324g8.qfi0k9x2(), false);
+			fyb60f0o.y39c1680(PlayerProfile.vdu0wbf5());
+			PurchaseManager.z4p81vyt(PlayerProfile.qfi0k9x2(), false);
 			Assert.Equal(0, fyb60f0o.quk6jzny);
-			Assert.True(r2n56uca.v7t8ty9g("F-4E"));
+			Assert.True(PurchaseManager.v7t8ty9g("F-4E"));
 		}
 
 		[Fact]
@@ -97,7 +97,7 @@ namespace ValleRa.Tests
 
 			Assert.True(StartTests.Logged("billing: purchase of yak38m asked"));
 			Assert.True(StartTests.Logged("alert \"Error\": Transaction Failed."));
-			Assert.False(r2n56uca.v7t8ty9g("Yak38M"));
+			Assert.False(PurchaseManager.v7t8ty9g("Yak38M"));
 			Assert.Contains("button buyIcon", frames[frames.Count - 1]);
 		}
 
@@ -113,7 +113,7 @@ namespace ValleRa.Tests
 			purchase.productId = "yak38m";
 			GoogleIABManager.purchaseSucceeded(purchase);
 			List<string> frames = Detail("Yak38M");
-			Assert.True(r2n56uca.v7t8ty9g("Yak38M"));
+			Assert.True(PurchaseManager.v7t8ty9g("Yak38M"));
 			Assert.Contains("button unlockIcon", frames[10]);
 			Assert.False(StartTests.Logged("Transaction Failed."));
 		}
@@ -126,11 +126,11 @@ namespace ValleRa.Tests
 			Assert.Equal("Europe1", Application.levelRequested);
 			Assert.Contains("label \"Loading...\"", frames[frames.Count - 1]);
 			Assert.Equal(2, NativeCallbacks.log.FindAll(delegate(string line) { return line == "engine: unused assets unloaded"; }).Count);
-			Assert.Equal(0f, ssp43133.e501z4tn());
+			Assert.Equal(0f, MenuState.e501z4tn());
 
 			Start(true, 0, 1);
 			Assert.Contains("button startIcon", Detail("F-100A")[10]);
-			r2n56uca.exx9p7v3("F-4E");
+			PurchaseManager.exx9p7v3("F-4E");
 			Detail("F-4E", "unlockIcon@10");
 			Assert.Equal("Europe1", Application.levelRequested);
 			Assert.Equal("F-4E", PlayerPrefs.GetString("PlayerAircraft"));
@@ -152,13 +152,13 @@ namespace ValleRa.Tests
 		public void PauseSavesTheChoiceAndComingBackFromAnOutsideScreenRestoresTheSound()
 		{
 			Start(false, 0, 1);
-			ohtw5a85.v04233eg = true;
+			SimpleMission.v04233eg = true;
 			AudioListener.volume = 0f;
 			Detail("F-100A", "rightIcon@10", "pause@20");
 
 			Assert.Null(Application.levelRequested);
 			Assert.Equal("F9F8", PlayerPrefs.GetString("PlayerAircraft"));
-			Assert.False(ohtw5a85.v04233eg);
+			Assert.False(SimpleMission.v04233eg);
 			Assert.Equal(1f, AudioListener.volume);
 		}
 
@@ -170,7 +170,7 @@ namespace ValleRa.Tests
 				new string[] { "Yak38M", "The {0} is sold on Google Play.", "OK" },
 				new string[] { "F-15A", "Unlocking the {0} takes 9 keys. You have 8.", "OK" } })
 			{
-				liqp5wia aircraft = sxc1ihj3.s1b6zns0(answer[0]);
+				liqp5wia aircraft = AircraftList.s1b6zns0(answer[0]);
 				UnlockWithCash.Prepare(aircraft);
 				GUI.drawn.Clear();
 				UnlockWithCash.CreateDialog(aircraft).Show();
@@ -179,9 +179,9 @@ namespace ValleRa.Tests
 			}
 
 			fyb60f0o.quk6jzny = 99;
-			UnlockWithCash.Prepare(sxc1ihj3.s1b6zns0("F-15A"));
+			UnlockWithCash.Prepare(AircraftList.s1b6zns0("F-15A"));
 			GUI.drawn.Clear();
-			UnlockWithCash.CreateDialog(sxc1ihj3.s1b6zns0("F-15A")).Show();
+			UnlockWithCash.CreateDialog(AircraftList.s1b6zns0("F-15A")).Show();
 			Assert.Contains("You have 8.", GUI.drawn[0]);
 			Assert.Equal(8, fyb60f0o.quk6jzny);
 		}

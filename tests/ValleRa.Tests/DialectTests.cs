@@ -25,7 +25,7 @@ namespace ValleRa.Tests
 		[InlineData("MiG-23MLD", 12.81 * 12.81 / 35.3)]        // MiG_23
 		public void EachDialectIsListedWithItsDerivedValues(string code, double aspectRatio)
 		{
-			liqp5wia aircraft = sxc1ihj3.cvsv677p(sxc1ihj3.c65dj7tj(code));
+			liqp5wia aircraft = AircraftList.cvsv677p(AircraftList.c65dj7tj(code));
 			Assert.Equal(code, aircraft.w644g5m0);
 			Assert.Equal(aspectRatio, aircraft.h8kceg15, 9);
 		}
@@ -33,36 +33,36 @@ namespace ValleRa.Tests
 		[Fact]
 		public void NationsResolveToTheMasterNations()
 		{
-			Assert.Equal(k3xs0is5.vw7djewh.USN, sxc1ihj3.s1b6zns0("F-14B").t88om52o);
-			Assert.Equal(k3xs0is5.vw7djewh.WGERMANY, sxc1ihj3.s1b6zns0("F-104G").t88om52o);
-			Assert.Equal(k3xs0is5.vw7djewh.SOVIET_PVO, sxc1ihj3.s1b6zns0("MiG-25P").t88om52o);
-			Assert.Equal(k3xs0is5.vw7djewh.RUSSIA_NEW, sxc1ihj3.s1b6zns0("T-50").t88om52o);
-			Assert.Equal(k3xs0is5.vw7djewh.RAF, sxc1ihj3.s1b6zns0("Typhoon4").t88om52o);
-			Assert.Equal(k3xs0is5.vw7djewh.USN, sxc1ihj3.s1b6zns0("F-8J").t88om52o);
-			Assert.Equal(k3xs0is5.vw7djewh.NETHERLANDS, sxc1ihj3.s1b6zns0("NF-5A").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.USN, AircraftList.s1b6zns0("F-14B").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.WGERMANY, AircraftList.s1b6zns0("F-104G").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.SOVIET_PVO, AircraftList.s1b6zns0("MiG-25P").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.RUSSIA_NEW, AircraftList.s1b6zns0("T-50").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.RAF, AircraftList.s1b6zns0("Typhoon4").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.USN, AircraftList.s1b6zns0("F-8J").t88om52o);
+			Assert.Equal(k3xs0is5.vw7djewh.NETHERLANDS, AircraftList.s1b6zns0("NF-5A").t88om52o);
 		}
 
 		[Fact]
 		public void TheMiGVocabularyNamesTheAltitudesAndCornerSpeedItsOwnWay()
 		{
-			liqp5wia mig27 = sxc1ihj3.s1b6zns0("MiG-27");
+			liqp5wia mig27 = AircraftList.s1b6zns0("MiG-27");
 			Assert.Equal(16800, mig27.x5rg5839);
 			Assert.Equal(14630.4, mig27.uti9697r);
 			Assert.Equal(639, mig27.cewt4ou1);
-			liqp5wia su9 = sxc1ihj3.s1b6zns0("Su-9");
+			liqp5wia su9 = AircraftList.s1b6zns0("Su-9");
 			Assert.Equal(16760, su9.x5rg5839);
 			Assert.Equal(13411.2, su9.uti9697r);
 			Assert.Equal(177.12, su9.lk2762l7);
-			Assert.Equal(12192, sxc1ihj3.s1b6zns0("F-104G").uti9697r);
+			Assert.Equal(12192, AircraftList.s1b6zns0("F-104G").uti9697r);
 		}
 
 		[Fact]
 		public void DialectTablesAreTheDefinitionsTables()
 		{
 			// afterburner thrust 162780 N times the factor 1.071 at Mach 0.5
-			Assert.Equal(162780 * 1.071, sxc1ihj3.s1b6zns0("MiG-29A").m67fu56b.Interpolate(0.5), 6);
+			Assert.Equal(162780 * 1.071, AircraftList.s1b6zns0("MiG-29A").m67fu56b.Interpolate(0.5), 6);
 			// no afterburner: military thrust only; the altitude curve the data made itself
-			liqp5wia yak38 = sxc1ihj3.s1b6zns0("Yak38");
+			liqp5wia yak38 = AircraftList.s1b6zns0("Yak38");
 			Assert.Null(yak38.m67fu56b);
 			Assert.Equal(59820.6 * 0.975, yak38.r7y7k55s.Interpolate(0.5), 6);
 			Assert.Equal(0.98, yak38.ue842w53.Interpolate(0), 6);
@@ -71,8 +71,8 @@ namespace ValleRa.Tests
 		[Fact]
 		public void TheAntiAirMiG27IsAnAIOnlyFighterWithoutRocketPods()
 		{
-			liqp5wia mig27 = sxc1ihj3.s1b6zns0("MiG-27");
-			liqp5wia mig27aa = sxc1ihj3.s1b6zns0("MiG-27_aa");
+			liqp5wia mig27 = AircraftList.s1b6zns0("MiG-27");
+			liqp5wia mig27aa = AircraftList.s1b6zns0("MiG-27_aa");
 			Assert.False(mig27.c6729364 || mig27.s6r6p6tp);
 			Assert.Equal("Rocket_57mm", mig27.uct3z70m);
 			Assert.True(mig27aa.c6729364 && mig27aa.s6r6p6tp);
@@ -93,7 +93,7 @@ namespace ValleRa.Tests
 		[InlineData("MiG-23MLD", typeof(MiG_23), "Soviet Union", 83846.9 * 0.975)]
 		public void DialectAircraftAreListedWithTheirNationAndThrust(string code, Type dialect, string nation, double military)
 		{
-			liqp5wia aircraft = sxc1ihj3.s1b6zns0(code);
+			liqp5wia aircraft = AircraftList.s1b6zns0(code);
 			Assert.IsAssignableFrom(dialect, aircraft);
 			Assert.Equal(nation, k3xs0is5.kbo05y6o(aircraft.t88om52o));
 			Assert.Equal(military, aircraft.r7y7k55s.Interpolate(0.5), 6);
@@ -106,7 +106,7 @@ namespace ValleRa.Tests
 		[InlineData("MiG-23MLA", "MiG-23ML", 54)]
 		public void UpgradeVariantsRecomputeWithTheirNewLoadout(string variant, string origin, double added)
 		{
-			Assert.Equal(added, sxc1ihj3.s1b6zns0(variant).izs6k2yl - sxc1ihj3.s1b6zns0(origin).izs6k2yl, 6);
+			Assert.Equal(added, AircraftList.s1b6zns0(variant).izs6k2yl - AircraftList.s1b6zns0(origin).izs6k2yl, 6);
 		}
 	}
 }

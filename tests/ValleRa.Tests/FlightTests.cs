@@ -21,7 +21,7 @@ namespace ValleRa.Tests
 		static k41h7698 Setup(string type, m77eh4b9 owner, double x, double y, double z, double yaw, bool player, h87890pk.p18e8469 skill)
 		{
 			k41h7698 setup = new k41h7698();
-			setup.uti8u5sg = sxc1ihj3.s1b6zns0(type);
+			setup.uti8u5sg = AircraftList.s1b6zns0(type);
 			setup.ks4npznl = owner;
 			setup.a2i8pql7 = new RigidBody();
 			setup.a2i8pql7.position = new Vector3D(x, y, z);
@@ -76,7 +76,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void StoredControlsReplayTheSameFlight()
 		{
-			nc7324g8.nla503i4 = true;
+			PlayerProfile.nla503i4 = true;
 			try
 			{
 				m77eh4b9 recorder = new m77eh4b9();
@@ -107,7 +107,7 @@ namespace ValleRa.Tests
 			}
 			finally
 			{
-				nc7324g8.nla503i4 = false;
+				PlayerProfile.nla503i4 = false;
 			}
 		}
 
@@ -292,14 +292,14 @@ namespace ValleRa.Tests
 		public void APausedOrDestroyedAircraftDoesNotMove()
 		{
 			cim34964 f4j = Spawn(0, 0, 3000, 0, false, h87890pk.p18e8469.Expert);
-			tu01pcmf.r36n7b2p = true;
+			GameSession.r36n7b2p = true;
 			try
 			{
 				Fly(1, f4j);
 			}
 			finally
 			{
-				tu01pcmf.r36n7b2p = false;
+				GameSession.r36n7b2p = false;
 			}
 			f4j.t4v79cv3.rb2u441g = true;
 			Fly(1, f4j);
@@ -314,16 +314,16 @@ namespace ValleRa.Tests
 			cim34964 rudder = Spawn(0, 0, 3000, 0, true, h87890pk.p18e8469.Expert);
 			coordinated.m17t797e.wl2e8f4j.e1r6q888 = 1;
 			rudder.m17t797e.wl2e8f4j.e1r6q888 = 1;
-			nc7324g8.nla503i4 = false;
+			PlayerProfile.nla503i4 = false;
 			Fly(2, coordinated);
-			nc7324g8.nla503i4 = true;
+			PlayerProfile.nla503i4 = true;
 			try
 			{
 				Fly(2, rudder);
 			}
 			finally
 			{
-				nc7324g8.nla503i4 = false;
+				PlayerProfile.nla503i4 = false;
 			}
 			Assert.InRange(coordinated.t4v79cv3.abjt0lmi, -0.001, 0.001);
 			Assert.True(System.Math.Abs(rudder.t4v79cv3.abjt0lmi) > 0.02);

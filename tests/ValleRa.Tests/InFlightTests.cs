@@ -27,9 +27,9 @@ namespace ValleRa.Tests
 			bullet.AddComponent<BulletObject>();
 			GameObject.all.Remove(bullet);
 			Resources.folder["GameObject_Bullet"] = bullet;
-			nc7324g8.za65sd42 = sxc1ihj3.c65dj7tj(aircraft);
-			nc7324g8.v4agc9uj = 1f;
-			nc7324g8.bcq2t3ee = 1f;
+			PlayerProfile.za65sd42 = AircraftList.c65dj7tj(aircraft);
+			PlayerProfile.v4agc9uj = 1f;
+			PlayerProfile.bcq2t3ee = 1f;
 			g3i2g4x1.m763c153("Europe1");
 			fyb60f0o.r1q73t6d = 1954;
 			FlightEngine engine = new GameObject("GameManager").AddComponent<FlightEngine>();
@@ -204,11 +204,11 @@ namespace ValleRa.Tests
 		public void WithNoOpponentLeftTheMissionHandsItsRecordToTheDebrief()
 		{
 			Application.levelRequested = null;
-			nc7324g8.w35ko88e = true;
+			PlayerProfile.w35ko88e = true;
 			FlightEngine engine = BuildWorld();
 			AircraftObject opponent = engine.aircraft[1];
 			Hold("Fire1", 0.5);
-			t1gkv909 mission = tu01pcmf.q4elicbm;
+			WorldManagerResults mission = GameSession.q4elicbm;
 			Assert.Same(engine.mission, mission);
 			Assert.Equal(1, mission.feu2zw31);
 			Assert.Equal(FlightEngine.KillScore, mission.crb02n2g);
@@ -217,17 +217,17 @@ namespace ValleRa.Tests
 			Assert.Equal(new f6e47232.p18e8469[] { f6e47232.p18e8469.xvrco9o4, f6e47232.p18e8469.mslko4l2 }, mission.pvsh9y55.ConvertAll(delegate(f6e47232 e) { return e.ez59q959; }).ToArray());
 			Assert.Same(opponent.data, mission.pvsh9y55[1].tzwd456w);
 			Assert.Same(engine.player.data.j0q9724d(0), mission.pvsh9y55[1].fa98en54);
-			Assert.True(jopy7jv9.jo2a015z);
+			Assert.True(ReplayRecorder.jo2a015z);
 			Assert.Null(Application.levelRequested);
 
 			Run(1);
 			Assert.Equal("DebriefScreen", Application.levelRequested);
-			Assert.False(tu01pcmf.hu973f17);
+			Assert.False(GameSession.hu973f17);
 			Assert.True(opponent.rigidBody.velocity.z < -5 && opponent.rigidBody.GetOrientationVectorJ().z < 0);
 			Run(30);
 			Assert.DoesNotContain(opponent, engine.aircraft);
 			Assert.DoesNotContain(opponent.gameObject, GameObject.all);
-			nc7324g8.w35ko88e = false;
+			PlayerProfile.w35ko88e = false;
 		}
 
 		[Fact]
@@ -238,12 +238,12 @@ namespace ValleRa.Tests
 			Input.axes["km_Vertical"] = 1f;
 			Run(20);
 			Input.ResetInputAxes();
-			t1gkv909 mission = engine.mission;
+			WorldManagerResults mission = engine.mission;
 			Assert.True(mission.fkse1294 && mission.feu2zw31 == 0 && mission.crb02n2g == 0);
 			Assert.False(mission.pwwg6893);
 			Assert.Equal(f6e47232.p18e8469.y146b53v, mission.pvsh9y55[mission.pvsh9y55.Count - 1].ez59q959);
 			Assert.Equal("DebriefScreen", Application.levelRequested);
-			Assert.False(jopy7jv9.jo2a015z);
+			Assert.False(ReplayRecorder.jo2a015z);
 		}
 
 		[Fact]
@@ -276,7 +276,7 @@ namespace ValleRa.Tests
 		public void TheOpponentTurnsOnThePlayerAndFiresItsGun()
 		{
 			FlightEngine engine = BuildWorldAlone();
-			AircraftObject opponent = engine.Spawn(sxc1ihj3.s1b6zns0("MiG-17PF"), engine.player.rigidBody.GetWorldPosition(new Vector3D(300, -600, 0)), 0.4, false);
+			AircraftObject opponent = engine.Spawn(AircraftList.s1b6zns0("MiG-17PF"), engine.player.rigidBody.GetWorldPosition(new Vector3D(300, -600, 0)), 0.4, false);
 			bool attacked = false;
 			for (int i = 0; i < 6000 && engine.player.ybeym3ct.ks4npznl.f8n05oy1 == 1.0; i++)
 			{
@@ -295,7 +295,7 @@ namespace ValleRa.Tests
 		public void AnOpponentLaunchesItsHeatSeekerAtThePlayerAndItsFuseJudgesTheHit()
 		{
 			FlightEngine engine = BuildWorldAlone();
-			AircraftObject opponent = engine.Spawn(sxc1ihj3.s1b6zns0("MiG-21F"), engine.player.rigidBody.GetWorldPosition(new Vector3D(0, -1500, 0)), 0, false);
+			AircraftObject opponent = engine.Spawn(AircraftList.s1b6zns0("MiG-21F"), engine.player.rigidBody.GetWorldPosition(new Vector3D(0, -1500, 0)), 0, false);
 			Assert.True(opponent.flightState.HasShortRangeMissile);
 			FlightEngine.Missile missile = null;
 			for (int i = 0; i < 600 && missile == null; i++)
@@ -461,7 +461,7 @@ namespace ValleRa.Tests
 		public void ObjectsAreBuiltFromPrefabsAndTeamsSorted()
 		{
 			FlightEngine engine = BuildWorld();
-			AircraftObject ally = engine.Spawn(sxc1ihj3.s1b6zns0("F-4E"), new Vector3D(0, 0, 500), 0, false);
+			AircraftObject ally = engine.Spawn(AircraftList.s1b6zns0("F-4E"), new Vector3D(0, 0, 500), 0, false);
 			ally.ybeym3ct.ks4npznl.d8x53828 = false;
 			Assert.Equal(GameObjectBuilder.PlayerCategory, GameObjectBuilder.GetCategory(engine.player.ybeym3ct));
 			Assert.Equal(GameObjectBuilder.OpposingCategory, GameObjectBuilder.GetCategory(engine.aircraft[1].ybeym3ct));
@@ -736,7 +736,7 @@ namespace ValleRa.Tests
 		{
 			Screen.width = 800;
 			Screen.height = 480;
-			float banner = ssp43133.e501z4tn();
+			float banner = MenuState.e501z4tn();
 			Assert.Equal(new Rect(0, 480 - banner, 800, banner), GameMisc.GetMenuBarRect());
 			Assert.Equal(480 - banner, GameMisc.GetHeight(false));
 			Assert.Equal(480, GameMisc.GetHeight(true));

@@ -4,7 +4,7 @@ using Xunit;
 namespace ValleRa.Tests
 {
 	// Forgets what the settings hold in memory, as a restart does, so the next read deciphers the stored text.
-	internal class Restart : nc7324g8
+	internal class Restart : PlayerProfile
 	{
 		public static void Forget()
 		{
@@ -40,7 +40,7 @@ namespace ValleRa.Tests
 			fyb60f0o.b7i9l2r7 = 0;
 			fyb60f0o.r1q73t6d = 1945;
 			Restart.Forget();
-			fyb60f0o.y39c1680(nc7324g8.vdu0wbf5());
+			fyb60f0o.y39c1680(PlayerProfile.vdu0wbf5());
 
 			Assert.Equal(12340, fyb60f0o.b7i9l2r7);
 			Assert.Equal(7, fyb60f0o.x628j359);
@@ -52,7 +52,7 @@ namespace ValleRa.Tests
 			Assert.Equal(2, fyb60f0o.iy5tz449);
 			Assert.True(fyb60f0o.q79y432z("Europe1"));
 
-			fyb60f0o.y39c1680(nc7324g8.vdu0wbf5().Replace("12340", "99990"));
+			fyb60f0o.y39c1680(PlayerProfile.vdu0wbf5().Replace("12340", "99990"));
 			Assert.Equal(0, fyb60f0o.b7i9l2r7);
 			Assert.Equal(1945, fyb60f0o.r1q73t6d);
 		}
@@ -100,17 +100,17 @@ namespace ValleRa.Tests
 		[Fact]
 		public void SettingsGetDefaultsOnFirstRunAndKeepChanges()
 		{
-			nc7324g8.j87h8273();
-			Assert.True(nc7324g8.twtq9tn4);
-			Assert.Equal("F-100A", nc7324g8.p7wjsh07(nc7324g8.g2cpux4u));
-			Assert.Equal(0.2f, nc7324g8.j0i292z7);
-			Assert.False(nc7324g8.nla503i4);
+			PlayerProfile.j87h8273();
+			Assert.True(PlayerProfile.twtq9tn4);
+			Assert.Equal("F-100A", PlayerProfile.p7wjsh07(PlayerProfile.g2cpux4u));
+			Assert.Equal(0.2f, PlayerProfile.j0i292z7);
+			Assert.False(PlayerProfile.nla503i4);
 
-			nc7324g8.x3ssz2a8(nc7324g8.hj6x144y, true);
-			nc7324g8.q6vzqty6(nc7324g8.abnkh74t, 0.5f);
-			nc7324g8.j87h8273();
-			Assert.True(nc7324g8.nla503i4);
-			Assert.Equal(0.5f, nc7324g8.j0i292z7);
+			PlayerProfile.x3ssz2a8(PlayerProfile.hj6x144y, true);
+			PlayerProfile.q6vzqty6(PlayerProfile.abnkh74t, 0.5f);
+			PlayerProfile.j87h8273();
+			Assert.True(PlayerProfile.nla503i4);
+			Assert.Equal(0.5f, PlayerProfile.j0i292z7);
 		}
 
 		[Fact]

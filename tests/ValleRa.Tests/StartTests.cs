@@ -34,7 +34,7 @@ namespace ValleRa.Tests
 				PlayerPrefs.ReadFile(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString()));
 			}
 			Restart.Forget();
-			nc7324g8.twtq9tn4 = false;
+			PlayerProfile.twtq9tn4 = false;
 			GameState.IsTampered = false;
 		}
 
@@ -90,12 +90,12 @@ namespace ValleRa.Tests
 			StartAgain(false);
 			List<string> drawn = RunInitScreen(-1, 2f);
 
-			Assert.True(nc7324g8.twtq9tn4);
+			Assert.True(PlayerProfile.twtq9tn4);
 			Assert.Equal("F-100A", PlayerPrefs.GetString("PlayerAircraft"));
 			Assert.True(PlayerPrefs.HasKey("Code1"));
 			Assert.Equal(1954, fyb60f0o.r1q73t6d);
 			Assert.Equal(1, fyb60f0o.quk6jzny);
-			Assert.Equal(System.Math.Max(0, sxc1ihj3.c65dj7tj("F-100A")), nc7324g8.za65sd42);
+			Assert.Equal(System.Math.Max(0, AircraftList.c65dj7tj("F-100A")), PlayerProfile.za65sd42);
 			Assert.Contains(drawn, delegate(string line) { return line.Contains("Connecting to Google Play online store..."); });
 			Assert.Equal("MainScreen", Application.levelRequested);
 		}
@@ -107,18 +107,18 @@ namespace ValleRa.Tests
 			RunInitScreen(-1, 2f);
 			fyb60f0o.tvm02qdl = 4;
 			fyb60f0o.Save();
-			nc7324g8.vdu0821m("PlayerAircraft", sxc1ihj3.se6x990v(3));
+			PlayerProfile.vdu0821m("PlayerAircraft", AircraftList.se6x990v(3));
 
 			StartAgain(true);
 			RunInitScreen(-1, 2f);
-			Assert.False(nc7324g8.twtq9tn4);
+			Assert.False(PlayerProfile.twtq9tn4);
 			Assert.Equal(4, fyb60f0o.tvm02qdl);
-			Assert.Equal(3, nc7324g8.za65sd42);
+			Assert.Equal(3, PlayerProfile.za65sd42);
 
-			nc7324g8.vdu0821m("PlayerAircraft", "no such aircraft");
+			PlayerProfile.vdu0821m("PlayerAircraft", "no such aircraft");
 			StartAgain(true);
 			RunInitScreen(-1, 2f);
-			Assert.Equal(System.Math.Max(0, sxc1ihj3.c65dj7tj("F-100A")), nc7324g8.za65sd42);
+			Assert.Equal(System.Math.Max(0, AircraftList.c65dj7tj("F-100A")), PlayerProfile.za65sd42);
 		}
 
 		[Fact]
@@ -147,8 +147,8 @@ namespace ValleRa.Tests
 			NativeCallbacks.Deliver();
 			Assert.True(GooglePlayStore.HasConnectionFailed());
 
-			r2n56uca.z4p81vyt(string.Empty, false);
-			string aircraft = sxc1ihj3.se6x990v(0);
+			PurchaseManager.z4p81vyt(string.Empty, false);
+			string aircraft = AircraftList.se6x990v(0);
 			GooglePlayStore.Initialize();
 			NativeCallbacks.Deliver();
 			Assert.True(GooglePlayStore.IsConnected());
@@ -157,8 +157,8 @@ namespace ValleRa.Tests
 			purchase.productId = aircraft.ToLower().Replace('-', '_');
 			GoogleIABManager.queryInventorySucceeded(new List<GooglePurchase>(new GooglePurchase[] { purchase }), new List<GoogleSkuInfo>(new GoogleSkuInfo[] { new GoogleSkuInfo() }));
 			Assert.True(GooglePlayStore.IsStoreReady());
-			tu01pcmf.ycy12rqy();
-			Assert.True(r2n56uca.v7t8ty9g(aircraft));
+			GameSession.ycy12rqy();
+			Assert.True(PurchaseManager.v7t8ty9g(aircraft));
 			Assert.True(PlayerPrefs.HasKey("Code3"));
 
 			Application.internetReachability = NetworkReachability.NotReachable;
@@ -168,7 +168,7 @@ namespace ValleRa.Tests
 				Assert.True(Logged("Unable to connect to Google Play! In-app purchasing is disabled."));
 				Assert.True(Logged("\"OK\" pressed"));
 				Assert.False(GooglePlayStore.IsStoreReady());
-				Assert.False(nc7324g8.k9b4zzd7);
+				Assert.False(PlayerProfile.k9b4zzd7);
 				Assert.Equal("MainScreen", Application.levelRequested);
 			}
 			finally
@@ -196,15 +196,15 @@ namespace ValleRa.Tests
 			}
 			Assert.InRange(LastLogged("Unable to sign into Google Play Games!"), 0, LastLogged("\"OK\" pressed"));
 			Assert.False(PlayGamesService.IsSignedIn());
-			Assert.False(nc7324g8.k9b4zzd7);
+			Assert.False(PlayerProfile.k9b4zzd7);
 			Assert.Equal("MainScreen", Application.levelRequested);
 		}
 
 		private static liqp5wia AircraftOfEra(int first, int last)
 		{
-			for (int index = 0; index < sxc1ihj3.f7200dak(); index++)
+			for (int index = 0; index < AircraftList.f7200dak(); index++)
 			{
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(index);
+				liqp5wia aircraft = AircraftList.cvsv677p(index);
 				if (aircraft.pec09tgt >= first && aircraft.pec09tgt <= last)
 				{
 					return aircraft;
@@ -220,9 +220,9 @@ namespace ValleRa.Tests
 			fyb60f0o.y39c1680(string.Empty);
 			ScoreIntegrity.Initialise();
 			fyb60f0o.r9kv3q51(5000);
-			tu01pcmf.q4elicbm = new t1gkv909();
-			tu01pcmf.q4elicbm.crb02n2g = 4000;
-			tu01pcmf.q4elicbm.f76qcvef = AircraftOfEra(1900, 1959);
+			GameSession.q4elicbm = new WorldManagerResults();
+			GameSession.q4elicbm.crb02n2g = 4000;
+			GameSession.q4elicbm.f76qcvef = AircraftOfEra(1900, 1959);
 			NativeCallbacks.latency = 0f;
 			NativeCallbacks.log.Clear();
 			PlayGamesService.Connect();
@@ -231,30 +231,30 @@ namespace ValleRa.Tests
 			PlayGamesService.Poll();
 			Assert.True(Logged("score 5000 on LEADERBOARD_ID_HIGHSCORE"));
 			Assert.True(Logged("score 4000 on LEADERBOARD_ID_HIGH01"));
-			Assert.Equal(4000, nc7324g8.gdt4t959("HighScore1"));
+			Assert.Equal(4000, PlayerProfile.gdt4t959("HighScore1"));
 
 			NativeCallbacks.log.Clear();
 			fyb60f0o.b7i9l2r7 = 999990;
-			tu01pcmf.q4elicbm.crb02n2g = 4100;
-			v6e36uz1.ujh3na1b();
+			GameSession.q4elicbm.crb02n2g = 4100;
+			ProgressSync.ujh3na1b();
 			Assert.True(GameState.IsTampered);
 			Assert.False(Logged("LEADERBOARD_ID_HIGHSCORE"));
 			Assert.True(Logged("score 4100 on LEADERBOARD_ID_HIGH01"));
 
 			NativeCallbacks.log.Clear();
-			tu01pcmf.q4elicbm.crb02n2g = 3900;
-			v6e36uz1.ujh3na1b();
-			tu01pcmf.q4elicbm.f76qcvef = AircraftOfEra(1960, 1969);
-			tu01pcmf.q4elicbm.crb02n2g = 5010;
-			v6e36uz1.ujh3na1b();
+			GameSession.q4elicbm.crb02n2g = 3900;
+			ProgressSync.ujh3na1b();
+			GameSession.q4elicbm.f76qcvef = AircraftOfEra(1960, 1969);
+			GameSession.q4elicbm.crb02n2g = 5010;
+			ProgressSync.ujh3na1b();
 			Assert.False(Logged("LEADERBOARD_ID_HIGH0"));
-			tu01pcmf.q4elicbm.crb02n2g = 5000;
-			v6e36uz1.ujh3na1b();
+			GameSession.q4elicbm.crb02n2g = 5000;
+			ProgressSync.ujh3na1b();
 			Assert.True(Logged("score 5000 on LEADERBOARD_ID_HIGH02"));
 
 			NativeCallbacks.log.Clear();
 			PlayGamesService.Disconnect();
-			v6e36uz1.ujh3na1b();
+			ProgressSync.ujh3na1b();
 			Assert.False(Logged("score"));
 		}
 

@@ -113,8 +113,8 @@ namespace ValleRa.Tests
 		[Fact]
 		public void RadarRwrAndStealthDecideWhoSeesWhom()
 		{
-			liqp5wia raptor = sxc1ihj3.s1b6zns0("F-22A");
-			liqp5wia phantom = sxc1ihj3.s1b6zns0("F-4E");
+			liqp5wia raptor = AircraftList.s1b6zns0("F-22A");
+			liqp5wia phantom = AircraftList.s1b6zns0("F-4E");
 			Assert.True(u7630jy9.k5978j9m(raptor));
 			Assert.False(u7630jy9.k5978j9m(phantom));
 			Assert.Equal(phantom.glvdx4pz * (1 - 0.75 * phantom.q02p6x0n * 0.01), u7630jy9.srfgc40o(phantom), 12);
@@ -132,24 +132,24 @@ namespace ValleRa.Tests
 			Assert.False(u7630jy9.nzzstu92(look));
 
 			Assert.True(u7630jy9.wtc64gqs(phantom, 100));
-			liqp5wia fresco = sxc1ihj3.s1b6zns0("MiG-17PF");
+			liqp5wia fresco = AircraftList.s1b6zns0("MiG-17PF");
 			Assert.False(u7630jy9.wtc64gqs(fresco, 100));
 			Assert.True(u7630jy9.wtc64gqs(fresco, -100));
 			Assert.True(u7630jy9.jzl07y75(phantom, 0.5));
-			liqp5wia hunter = sxc1ihj3.s1b6zns0("Hunter1");
+			liqp5wia hunter = AircraftList.s1b6zns0("Hunter1");
 			Assert.Equal(u7630jy9.oruadj77, u7630jy9.r6z2630q(hunter));
 			Assert.False(u7630jy9.jzl07y75(hunter, 0.99));
 			Assert.True(u7630jy9.jzl07y75(hunter, 0.997));
-			Assert.Equal(0.0, u7630jy9.r6z2630q(sxc1ihj3.s1b6zns0("CF-104")));
+			Assert.Equal(0.0, u7630jy9.r6z2630q(AircraftList.s1b6zns0("CF-104")));
 		}
 
 		[Fact]
 		public void LookingDownIntoGroundClutterShortensTheRadarsReach()
 		{
 			u7630jy9.q6on171m look = new u7630jy9.q6on171m();
-			look.y1611b0j = sxc1ihj3.s1b6zns0("MiG-17PF");
+			look.y1611b0j = AircraftList.s1b6zns0("MiG-17PF");
 			look.z9n5tq52 = u7630jy9.r6z2630q(look.y1611b0j);
-			look.ta87rq0v = sxc1ihj3.s1b6zns0("F-4E");
+			look.ta87rq0v = AircraftList.s1b6zns0("F-4E");
 			look.c86k988i = 4000;
 			look.s707t25x = 3000;
 			look.s9aeqb04 = 5000;
@@ -161,7 +161,7 @@ namespace ValleRa.Tests
 			look.c0t5555w = 2500;
 			Assert.True(u7630jy9.nzzstu92(look));
 			look.c0t5555w = 100;
-			look.y1611b0j = sxc1ihj3.s1b6zns0("F-4E");
+			look.y1611b0j = AircraftList.s1b6zns0("F-4E");
 			Assert.True(u7630jy9.nzzstu92(look));
 
 			u7630jy9.rrrkgmx1 site = new u7630jy9.rrrkgmx1();
@@ -179,33 +179,33 @@ namespace ValleRa.Tests
 		[Fact]
 		public void AnAircraftsEquipmentReadsAsText()
 		{
-			liqp5wia raptor = sxc1ihj3.s1b6zns0("F-22A");
-			Assert.Equal((float)(raptor.ca0k58i7 / (raptor.izs6k2yl * 9.80665)), hm6e70do.h5rt8h9v(raptor));
-			Assert.Equal(0f, hm6e70do.qr6u8gt8(raptor));
-			Assert.Equal("1x 20mm M61A2 Vulcan cannon", hm6e70do.w71e5o08(raptor, 0));
-			Assert.Equal("6x AIM-120C AMRAAM", hm6e70do.s7i0or34(raptor, 1));
-			Assert.Equal(string.Empty, hm6e70do.s7i0or34(raptor, 2));
-			Assert.Equal(raptor.j08bi981(0).btvtqyzp, hm6e70do.i6toie4x(raptor, 0));
-			Assert.Equal(fzb223xt.vwv6s959.k835c70r, hm6e70do.i6toie4x(raptor, 2));
-			Assert.Equal("AN/APG-77 radar", hm6e70do.v4n6p5v2(raptor));
-			Assert.Equal("ECM, RWR, 6 decoys", hm6e70do.we75e2q4(raptor));
-			Assert.Equal("Stealth, RWR, 6 decoys", hm6e70do.xv9tk259(raptor));
+			liqp5wia raptor = AircraftList.s1b6zns0("F-22A");
+			Assert.Equal((float)(raptor.ca0k58i7 / (raptor.izs6k2yl * 9.80665)), AircraftStats.h5rt8h9v(raptor));
+			Assert.Equal(0f, AircraftStats.qr6u8gt8(raptor));
+			Assert.Equal("1x 20mm M61A2 Vulcan cannon", AircraftStats.w71e5o08(raptor, 0));
+			Assert.Equal("6x AIM-120C AMRAAM", AircraftStats.s7i0or34(raptor, 1));
+			Assert.Equal(string.Empty, AircraftStats.s7i0or34(raptor, 2));
+			Assert.Equal(raptor.j08bi981(0).btvtqyzp, AircraftStats.i6toie4x(raptor, 0));
+			Assert.Equal(fzb223xt.vwv6s959.k835c70r, AircraftStats.i6toie4x(raptor, 2));
+			Assert.Equal("AN/APG-77 radar", AircraftStats.v4n6p5v2(raptor));
+			Assert.Equal("ECM, RWR, 6 decoys", AircraftStats.we75e2q4(raptor));
+			Assert.Equal("Stealth, RWR, 6 decoys", AircraftStats.xv9tk259(raptor));
 
-			liqp5wia hunter = sxc1ihj3.s1b6zns0("Hunter1");
-			Assert.Equal("4x 30mm ADEN Mk.4 cannons", hm6e70do.w71e5o08(hunter, 0));
-			Assert.Equal("None", hm6e70do.s7i0or34(hunter, 0));
-			Assert.Equal("ARI 5820 ranging radar", hm6e70do.v4n6p5v2(hunter));
-			Assert.Equal("None", hm6e70do.xv9tk259(hunter));
-			Assert.Equal("None", hm6e70do.w71e5o08(sxc1ihj3.s1b6zns0("CF-104"), 0));
-			Assert.Equal("ECM pod, RWR", hm6e70do.we75e2q4(sxc1ihj3.s1b6zns0("F-4E")));
-			Assert.Equal("RWR (tail-only)", hm6e70do.we75e2q4(sxc1ihj3.s1b6zns0("MiG-17PF")));
+			liqp5wia hunter = AircraftList.s1b6zns0("Hunter1");
+			Assert.Equal("4x 30mm ADEN Mk.4 cannons", AircraftStats.w71e5o08(hunter, 0));
+			Assert.Equal("None", AircraftStats.s7i0or34(hunter, 0));
+			Assert.Equal("ARI 5820 ranging radar", AircraftStats.v4n6p5v2(hunter));
+			Assert.Equal("None", AircraftStats.xv9tk259(hunter));
+			Assert.Equal("None", AircraftStats.w71e5o08(AircraftList.s1b6zns0("CF-104"), 0));
+			Assert.Equal("ECM pod, RWR", AircraftStats.we75e2q4(AircraftList.s1b6zns0("F-4E")));
+			Assert.Equal("RWR (tail-only)", AircraftStats.we75e2q4(AircraftList.s1b6zns0("MiG-17PF")));
 
 			liqp5wia podded = (liqp5wia)Activator.CreateInstance(hunter.GetType());
 			podded.uct3z70m = "Rocket_68mm";
 			podded.vm1vu162 = 19;
 			podded.d341mh1m = new Vector3D[] { new Vector3D(-2, 0, -1), new Vector3D(2, 0, -1) };
-			Assert.Equal("38x 68mm rocket", hm6e70do.dt670x5k(podded));
-			Assert.Equal(string.Empty, hm6e70do.dt670x5k(hunter));
+			Assert.Equal("38x 68mm rocket", AircraftStats.dt670x5k(podded));
+			Assert.Equal(string.Empty, AircraftStats.dt670x5k(hunter));
 		}
 
 		static tx15444k Site(qusno486 data)
@@ -218,7 +218,7 @@ namespace ValleRa.Tests
 
 		static cim34964 Intruder(Vector3D position, double heading)
 		{
-			return new cim34964(Spawn(sxc1ihj3.s1b6zns0("F-4E"), position, heading));
+			return new cim34964(Spawn(AircraftList.s1b6zns0("F-4E"), position, heading));
 		}
 
 		[Fact]

@@ -4,7 +4,7 @@ using ValleRa;
 
 namespace ValleRa
 {
-	public class kh8pupsg : js0a516a
+	public class kh8pupsg : FlyingButton
 	{
 		private const int OpenDelayFrames = 8;
 
@@ -22,9 +22,9 @@ namespace ValleRa
 
 		private string leaderboardId;
 
-		public kh8pupsg(Texture2D icon, Texture2D iconHi, float width, float height, TextAnchor anchor, bsgyeg91.t4uh08f0 position) : base(icon, iconHi, width, height, anchor, position)
+		public kh8pupsg(Texture2D icon, Texture2D iconHi, float width, float height, TextAnchor anchor, Layout.Point position) : base(icon, iconHi, width, height, anchor, position)
 		{
-			isEnabled = tu01pcmf.m4ovqcz7;
+			isEnabled = GameSession.m4ovqcz7;
 			isAvailable = PlayGamesService.IsConnected();
 			openPending = false;
 			showAchievements = false;
@@ -58,9 +58,9 @@ namespace ValleRa
 				    base.d8812s4m();
 				    if (openPending && Time.frameCount > openFrame)
 				    {
-				        ssp43133.pmjkof2h();
-					    ohtw5a85.v0773mf4();
-					    ohtw5a85.v04233eg = true;
+				        MenuState.pmjkof2h();
+					    SimpleMission.v0773mf4();
+					    SimpleMission.v04233eg = true;
 
 					    if (showAchievements)
 					    {

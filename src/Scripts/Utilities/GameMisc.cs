@@ -38,7 +38,7 @@ namespace ValleRa
 
         private static float GetMenuBarHeight()
         {
-            return ssp43133.e501z4tn();
+            return MenuState.e501z4tn();
         }
 
         public static float GetLeft()

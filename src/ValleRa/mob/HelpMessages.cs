@@ -18,7 +18,7 @@ namespace ValleRa
 			public helpMessage(string OptionKey, string HelpMessage)
 			{
 				key = OptionKey;
-				show = !nc7324g8.yne0p64g(key);
+				show = !PlayerProfile.yne0p64g(key);
 				if (show)
 				{
 					msg = HelpMessage;
@@ -32,7 +32,7 @@ namespace ValleRa
 			public void messageShown()
 			{
 				show = false;
-				nc7324g8.x3ssz2a8(key, true);
+				PlayerProfile.x3ssz2a8(key, true);
 			}
 		};
 

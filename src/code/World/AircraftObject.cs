@@ -161,7 +161,7 @@ namespace ValleRa
 		// A destroyed aircraft leaves the fight: it falls, its nose along its path, until it strikes the terrain.
 		void FixedUpdate()
 		{
-			if (flightState.rb2u441g && !tu01pcmf.r36n7b2p)
+			if (flightState.rb2u441g && !GameSession.r36n7b2p)
 			{
 				rigidBody.SetConstantForce(rigidBody.GetMass() * Gravity.vector);
 				rigidBody.UpdateNoRotation(Time.deltaTime, true);

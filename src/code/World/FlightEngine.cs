@@ -37,7 +37,7 @@ namespace ValleRa
 		public GamePrefabsManager prefabs;
 		public readonly Settings q3or96uy = new Settings();
 		public Texture2D fadeTexture;	// what the screen fades to when the mission ends
-		public readonly t1gkv909 mission = new t1gkv909();
+		public readonly WorldManagerResults mission = new WorldManagerResults();
 		private RecenterTapDetector tapDetector;
 		private double missionTime;
 		private GamePlayEffect fade;
@@ -58,17 +58,17 @@ namespace ValleRa
 			prefabs = new GamePrefabsManager();
 			mInputDevice = Platform.CreateInputDevice();
 			mInputDevice.Init();
-			mInputDevice.SetSensitivity(nc7324g8.v4agc9uj, nc7324g8.bcq2t3ee);
+			mInputDevice.SetSensitivity(PlayerProfile.v4agc9uj, PlayerProfile.bcq2t3ee);
 			tapDetector = new RecenterTapDetector(mInputDevice);
-			tu01pcmf.hu973f17 = true;
-			player = Spawn(sxc1ihj3.cvsv677p(nc7324g8.za65sd42), new Vector3D(0, 0, 1000), 0, true);
+			GameSession.hu973f17 = true;
+			player = Spawn(AircraftList.cvsv677p(PlayerProfile.za65sd42), new Vector3D(0, 0, 1000), 0, true);
 			int year = fyb60f0o.r1q73t6d;
 			mission.f76qcvef = player.data;
 			mission.pwwg6893 = player.data.pec09tgt <= year;
 			int opponent = m7fz3230.m41w891v(player.data, year, g3i2g4x1.k8mc6l70.qtoil4br(player.data, year));
 			if (opponent >= 0)
 			{
-				Record(f6e47232.p18e8469.xvrco9o4, Spawn(sxc1ihj3.cvsv677p(opponent), player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), 0, false).data, null);
+				Record(f6e47232.p18e8469.xvrco9o4, Spawn(AircraftList.cvsv677p(opponent), player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), 0, false).data, null);
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace ValleRa
 			mInputDevice.Poll();
 			tapDetector.CheckTap(true);
 			player.controls.n98w27f2.Target = mInputDevice.horizontal;
-			player.controls.v0793dcj.Target = nc7324g8.oc03v3u1 ? -mInputDevice.vertical : mInputDevice.vertical;
+			player.controls.v0793dcj.Target = PlayerProfile.oc03v3u1 ? -mInputDevice.vertical : mInputDevice.vertical;
 			player.controls.vf9pm7a2.Target = h51bir6y.HoldSpeed(player.controls.vf9pm7a2.Target, player.data.x6lq3n9r - player.flightState.Speed, player.rigidBody,
 				player.data.j9164xrl ? player.data.gnqqa159 : 1.0, deltaTime);
 			int heatSeeker = player.FindStation(AICombatPilot.Maneuver.ShortRangeMissileAttack);
@@ -193,13 +193,13 @@ namespace ValleRa
 			if (fade == null && (player.flightState.rb2u441g || Nearest(true, player.rigidBody) == null))
 			{
 				mission.nvu627mb = (int)(missionTime * 1000.0);
-				tu01pcmf.q4elicbm = mission;
-				jopy7jv9.jo2a015z = nc7324g8.w35ko88e;
+				GameSession.q4elicbm = mission;
+				ReplayRecorder.jo2a015z = PlayerProfile.w35ko88e;
 				fade = new GamePlayEffect(fadeTexture);
 			}
-			if (fade != null && tu01pcmf.hu973f17 && fade.FadeOut((float)deltaTime))
+			if (fade != null && GameSession.hu973f17 && fade.FadeOut((float)deltaTime))
 			{
-				tu01pcmf.ExitMission();
+				GameSession.ExitMission();
 				Application.LoadLevelAsync("DebriefScreen");
 			}
 		}

@@ -81,7 +81,7 @@ namespace ValleRa
 
         public void xlc5rh27( double dt )
         {
-            if( tu01pcmf.r36n7b2p || t4v79cv3.rb2u441g ) return;
+            if( GameSession.r36n7b2p || t4v79cv3.rb2u441g ) return;
             Environment.Atmosphere.SetCurrentAltitude( quc4mf99.position.z );
             double current_speed_of_sound = Environment.Atmosphere.GetCurrentSpeedOfSound();
             double current_inv_speed_of_sound = Environment.Atmosphere.GetCurrentInvSpeedOfSound();
@@ -184,7 +184,7 @@ namespace ValleRa
                 double compressibility = 1 - mach_number * mach_number;
                 double rudder_effect = delta_term( cas, t4v79cv3.hi615ns7 ) * compressibility;
                 double rudder = 0;
-                if( m17t797e.u75sj1w8 && nc7324g8.nla503i4 || owner.y5a917jr ) {
+                if( m17t797e.u75sj1w8 && PlayerProfile.nla503i4 || owner.y5a917jr ) {
                     rudder = -m17t797e.wl2e8f4j.kxi9g32u;
                 } else {
                     double aileron_angle = System.Math.Abs( 1.3 * m17t797e.n98w27f2.e1r6q888 );

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace ValleRa {
 	public class GooglePlayStore {
-		private static readonly global::ValleRa.k6dgk1pl syncLock;
+		private static readonly global::ValleRa.FPSDisplay syncLock;
 		private static bool isDisabled = false;
 		private static TransactionResult transactionResult = TransactionResult.None;
 		private static bool isStoreReady = false;
@@ -32,7 +32,7 @@ namespace ValleRa {
 		private const int MaxQueryProducts = 17;
 
 		static GooglePlayStore() {
-			syncLock = new k6dgk1pl();
+			syncLock = new FPSDisplay();
 		}
 
 		public GooglePlayStore() {
@@ -325,7 +325,7 @@ namespace ValleRa {
 			try {
 				if (isConnected) {
 					if (transactionResult == GooglePlayStore.TransactionResult.Succeeded) {
-						if (!ohtw5a85.pj1h755d(currentProductId, true)) {
+						if (!SimpleMission.pj1h755d(currentProductId, true)) {
 							transactionMessage = FailedMessage;
 						}
 						transactionResult = GooglePlayStore.TransactionResult.None;
@@ -364,25 +364,25 @@ namespace ValleRa {
 			try {
 				if (isStoreReady && purchasedIdList != null) {
 					if (purchasedCount >= 0) {
-						r2n56uca.wm8q7bon(purchasedIdList);
-						fyb60f0o.sj09mq7f(r2n56uca.oyzstvlq()); // SendToServer
+						PurchaseManager.wm8q7bon(purchasedIdList);
+						fyb60f0o.sj09mq7f(PurchaseManager.oyzstvlq()); // SendToServer
 						purchasedCount = -1;
 					} else {
 						if (purchasedIdList.Count > 0) {
 							foreach (string s in purchasedIdList) {
-								ohtw5a85.pj1h755d(s, false);
+								SimpleMission.pj1h755d(s, false);
 							}
 						}
 						if (removedIdList != null && removedIdList.Count > 0) {
 							foreach (string sx in removedIdList) {
-								ohtw5a85.sn992z75(sx, false);
+								SimpleMission.sn992z75(sx, false);
 							}
 						}
 					}
-					result = r2n56uca.t2q84f86;
+					result = PurchaseManager.t2q84f86;
 					if (result) {
-						ohtw5a85.e2lx4488();
-						fyb60f0o.sj09mq7f(r2n56uca.oyzstvlq()); // SendToServer
+						SimpleMission.e2lx4488();
+						fyb60f0o.sj09mq7f(PurchaseManager.oyzstvlq()); // SendToServer
 					}
 					purchasedIdList.Clear();
 					removedIdList = null;
@@ -576,7 +576,7 @@ namespace ValleRa {
 					}
 					else
 					{
-						result = ohtw5a85.sn992z75(productId, true);
+						result = SimpleMission.sn992z75(productId, true);
 					}
 				}
 				this.hasPending = pendingIds.Count > 0;
@@ -592,9 +592,9 @@ namespace ValleRa {
 				{
 					foreach (String current in pendingIds)
 					{
-						ohtw5a85.sn992z75(current, false);
+						SimpleMission.sn992z75(current, false);
 					}
-					ohtw5a85.e2lx4488();
+					SimpleMission.e2lx4488();
 				}
 				pendingIds = null;
 			}

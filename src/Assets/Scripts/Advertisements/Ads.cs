@@ -41,7 +41,7 @@ namespace ValleRa
                 if (_isAdBoxActive && Time.frameCount > _frameRegistered)
                 {
                     GameState.shouldShowInter = true;
-                    ohtw5a85.n4du8796();
+                    SimpleMission.n4du8796();
                     Config.OnStop();
                     Config.AdBoxShown = true;
                     UIViews.promptForReview(true);

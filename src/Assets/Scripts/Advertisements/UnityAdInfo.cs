@@ -50,7 +50,7 @@ namespace ValleRa
             const float targetTime = 480f;
             resetPos = -ImageRect.width;
             posX = new ElasticLinear(-ImageRect.width, 2f * targetTime, ImageRect.x, Config.MenuElasticFactor);
-            displayRect = k8bta003.dg2s90ss(ImageRect);
+            displayRect = ScreenAdjuster.dg2s90ss(ImageRect);
             imageTex = ImageTex;
             timer = 0f;
             startTime = StartTime;
@@ -65,7 +65,7 @@ namespace ValleRa
                 {
                     float deltaTime = Config.GetDeltaTime();
                     posX.Update(deltaTime);
-                    displayRect.x = k8bta003.AdjustX(posX.GetPos());
+                    displayRect.x = ScreenAdjuster.AdjustX(posX.GetPos());
                 }
             }
         }
@@ -110,7 +110,7 @@ namespace ValleRa
             resetPos = -TextRect.width;
             posX = new ElasticLinear(-TextRect.width, 2f * targetTime, TextRect.x, Config.MenuElasticFactor);
             textMsg = Message;
-            displayRect = k8bta003.dg2s90ss(TextRect);
+            displayRect = ScreenAdjuster.dg2s90ss(TextRect);
             color = TextColor;
             timer = 0f;
             this.startTime = StartTime;
@@ -126,7 +126,7 @@ namespace ValleRa
                 {
                     float deltaTime = Config.GetDeltaTime();
                     posX.Update(deltaTime);
-                    displayRect.x = k8bta003.AdjustX(posX.GetPos());
+                    displayRect.x = ScreenAdjuster.AdjustX(posX.GetPos());
                 }
             }
         }
@@ -190,7 +190,7 @@ namespace ValleRa
         public Loading(Texture2D backgroundTex, Texture2D textTexture, Rect textRect, float backgroundTimer,
             bool showBackground)
         {
-            m_TextRect = k8bta003.dg2s90ss(textRect);
+            m_TextRect = ScreenAdjuster.dg2s90ss(textRect);
             if (showBackground)
             {
                 m_backgroundTex = backgroundTex;
@@ -218,7 +218,7 @@ namespace ValleRa
                     if (audioHolder != null && audioHolder.audio != null)
                     {
                         audioHolder.audio.time = 0f;
-                        audioHolder.audio.volume = 0.3f * nc7324g8.x550b51u;
+                        audioHolder.audio.volume = 0.3f * PlayerProfile.x550b51u;
                         audioHolder.audio.Play();
                     }
                     audioPlayed = true;

@@ -36,7 +36,7 @@ public class tx15444k
 
 	public void Update ( double	deltaTime )
 	{
-		if ( tu01pcmf.r36n7b2p || state.ebkz5d69 )
+		if ( GameSession.r36n7b2p || state.ebkz5d69 )
 		{
 			return;
 		}

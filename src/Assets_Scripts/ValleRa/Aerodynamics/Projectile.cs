@@ -61,7 +61,7 @@ public class Projectile
 	
 	public void Update ( double	deltaTime)
 	{
-		if (expired || tu01pcmf.r36n7b2p)
+		if (expired || GameSession.r36n7b2p)
 		{
 			return;
 		}

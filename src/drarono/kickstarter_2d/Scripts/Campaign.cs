@@ -53,7 +53,7 @@ namespace ValleRa
 		/// Generate social media posts.
 		/// </summary>
 		/// <param name="results">Results.</param>
-		public static void FeedMessage(t1gkv909 results)
+		public static void FeedMessage(WorldManagerResults results)
 		{
 			string str = results.f76qcvef.wnm1rm5c;
 			
@@ -71,9 +71,9 @@ namespace ValleRa
 			// facebook
 			string title = "[" + campaign + "] " + str;
 			string description = "Strike Fighters replay video! " + str + " Download the game from " + download_link + " for FREE!";
-      jopy7jv9.RecordReplayMetadata(title, description, GameState.Level, results.nvu627mb);
+      ReplayRecorder.RecordReplayMetadata(title, description, GameState.Level, results.nvu627mb);
 
-      jopy7jv9.SetCustomKey("Type", results.f76qcvef.wnm1rm5c);
+      ReplayRecorder.SetCustomKey("Type", results.f76qcvef.wnm1rm5c);
     }
 	}
 }

@@ -11,9 +11,9 @@ namespace ValleRa {
 		private const float PowBase = 7.07F;
 		private const float Factor = 17.1F;
 
-		private static n9715ymp guardedBonus;
-		private static n9715ymp guardedScore;
-		private static n9715ymp guardedStage;
+		private static GuardedInt guardedBonus;
+		private static GuardedInt guardedScore;
+		private static GuardedInt guardedStage;
 
 
 		private static void MarkTampered ()
@@ -41,9 +41,9 @@ namespace ValleRa {
 
 		public static void Initialise ()
 		{
-			guardedBonus = new n9715ymp ((int) ValleRa.Math.Random.GetRandom (850) + 149);
-			guardedScore = new n9715ymp ((int) ValleRa.Math.Random.GetRandom (940) + 59);
-			guardedStage = new n9715ymp ((int) ValleRa.Math.Random.GetRandom (902) + 97);
+			guardedBonus = new GuardedInt ((int) ValleRa.Math.Random.GetRandom (850) + 149);
+			guardedScore = new GuardedInt ((int) ValleRa.Math.Random.GetRandom (940) + 59);
+			guardedStage = new GuardedInt ((int) ValleRa.Math.Random.GetRandom (902) + 97);
 			StoreGuarded ();
 		}
 

@@ -27,7 +27,7 @@ namespace ValleRa {
 			fyb60f0o.anj05s6o=ov8a8464;
 			fyb60f0o.tvm02qdl=0;
 			if(!fyb60f0o.q79y432z(ov8a8464)) {
-				r2n56uca.exx9p7v3(l35w1rt3);
+				PurchaseManager.exx9p7v3(l35w1rt3);
 				ScoreIntegrity.CheckAndRestore ();
 				fyb60f0o.n215244b (d081pri4);
 			}
@@ -48,7 +48,7 @@ namespace ValleRa {
 				fyb60f0o.c597486u=true;
 			}
 			if (fyb60f0o.r1q73t6d <= f0k61963) {
-				r2n56uca.exx9p7v3(l35w1rt3);
+				PurchaseManager.exx9p7v3(l35w1rt3);
 			}	
 		}
 		

@@ -136,11 +136,11 @@ namespace ValleRa
 				return g3i2g4x1.ListAvailableAircraftByUser(year);
 			}
 			string text = string.Empty;
-			int count = sxc1ihj3.g435vh08();
+			int count = AircraftList.g435vh08();
 			for (int i = 0; i < count; i++)
 			{
-				int index = sxc1ihj3.mmxuavk0(i);
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(index);
+				int index = AircraftList.mmxuavk0(i);
+				liqp5wia aircraft = AircraftList.cvsv677p(index);
 				if (aircraft != null && aircraft.pec09tgt <= year)
 				{
 					if (!string.IsNullOrEmpty(text))
@@ -162,11 +162,11 @@ namespace ValleRa
 			}
 			else
 			{
-				int count = sxc1ihj3.g435vh08();
+				int count = AircraftList.g435vh08();
 				for (int i = 0; i < count; i++)
 				{
-					int index = sxc1ihj3.mmxuavk0(i);
-					liqp5wia aircraft = sxc1ihj3.cvsv677p(index);
+					int index = AircraftList.mmxuavk0(i);
+					liqp5wia aircraft = AircraftList.cvsv677p(index);
 					if (aircraft != null && aircraft.pec09tgt == year && !aircraft.yl51ks39 && !aircraft.tu82j2rp)
 					{
 						if (!string.IsNullOrEmpty(text))
@@ -191,11 +191,11 @@ namespace ValleRa
 				return g3i2g4x1.ListUpgradedAircraftByUser(year);
 			}
 			string text = string.Empty;
-			int count = sxc1ihj3.g435vh08();
+			int count = AircraftList.g435vh08();
 			for (int i = 0; i < count; i++)
 			{
-				int index = sxc1ihj3.mmxuavk0(i);
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(index);
+				int index = AircraftList.mmxuavk0(i);
+				liqp5wia aircraft = AircraftList.cvsv677p(index);
 				if (aircraft != null && aircraft.pec09tgt == year && aircraft.yl51ks39)
 				{
 					if (!string.IsNullOrEmpty(text))
@@ -215,11 +215,11 @@ namespace ValleRa
 				return null;
 			}
 			string text = string.Empty;
-			int count = sxc1ihj3.g435vh08();
+			int count = AircraftList.g435vh08();
 			for (int i = 0; i < count; i++)
 			{
-				int index = sxc1ihj3.mmxuavk0(i);
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(index);
+				int index = AircraftList.mmxuavk0(i);
+				liqp5wia aircraft = AircraftList.cvsv677p(index);
 				if (aircraft != null && aircraft.pec09tgt == year && !aircraft.yl51ks39 && aircraft.tu82j2rp)
 				{
 					if (!string.IsNullOrEmpty(text))
@@ -236,11 +236,11 @@ namespace ValleRa
 		{
 			List<k3xs0is5.vw7djewh> users = new List<k3xs0is5.vw7djewh>();
 			List<liqp5wia> aircraftList = new List<liqp5wia>();
-			int count = sxc1ihj3.g435vh08();
+			int count = AircraftList.g435vh08();
 			for (int i = 0; i < count; i++)
 			{
-				int index = sxc1ihj3.mmxuavk0(i);
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(index);
+				int index = AircraftList.mmxuavk0(i);
+				liqp5wia aircraft = AircraftList.cvsv677p(index);
 				if (aircraft != null && aircraft.pec09tgt <= year)
 				{
 					if (users.IndexOf(aircraft.t88om52o) == -1)
@@ -257,11 +257,11 @@ namespace ValleRa
 		{
 			List<k3xs0is5.vw7djewh> users = new List<k3xs0is5.vw7djewh>();
 			List<liqp5wia> aircraftList = new List<liqp5wia>();
-			int count = sxc1ihj3.g435vh08();
+			int count = AircraftList.g435vh08();
 			for (int i = 0; i < count; i++)
 			{
-				int index = sxc1ihj3.mmxuavk0(i);
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(index);
+				int index = AircraftList.mmxuavk0(i);
+				liqp5wia aircraft = AircraftList.cvsv677p(index);
 				if (aircraft != null && aircraft.pec09tgt == year && !aircraft.yl51ks39)
 				{
 					if (users.IndexOf(aircraft.t88om52o) == -1)
@@ -278,11 +278,11 @@ namespace ValleRa
 		{
 			List<k3xs0is5.vw7djewh> users = new List<k3xs0is5.vw7djewh>();
 			List<liqp5wia> aircraftList = new List<liqp5wia>();
-			int count = sxc1ihj3.g435vh08();
+			int count = AircraftList.g435vh08();
 			for (int i = 0; i < count; i++)
 			{
-				int index = sxc1ihj3.mmxuavk0(i);
-				liqp5wia aircraft = sxc1ihj3.cvsv677p(index);
+				int index = AircraftList.mmxuavk0(i);
+				liqp5wia aircraft = AircraftList.cvsv677p(index);
 				if (aircraft != null && aircraft.pec09tgt == year && aircraft.yl51ks39)
 				{
 					if (users.IndexOf(aircraft.t88om52o) == -1)

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace ValleRa
 {
-	public static class sxc1ihj3
+	public static class AircraftList
 	{
 		//flag that gets set if Initialize() has been called:
 		private static bool initialized;
@@ -19,11 +19,11 @@ namespace ValleRa
 		//found:
 		public static liqp5wia s1b6zns0(string typeName)
 		{
-			if (!sxc1ihj3.initialized)
+			if (!AircraftList.initialized)
 			{
-				sxc1ihj3.Initialize();
+				AircraftList.Initialize();
 			}
-			foreach (liqp5wia item in sxc1ihj3.items)
+			foreach (liqp5wia item in AircraftList.items)
 			{
 				if (item.w644g5m0.Equals(typeName, StringComparison.OrdinalIgnoreCase))
 				{
@@ -36,12 +36,12 @@ namespace ValleRa
 		//return the list index for the item with the given name, or -1 if not found:
 		public static int c65dj7tj(string typeName)
 		{
-			if (!sxc1ihj3.initialized)
+			if (!AircraftList.initialized)
 			{
-				sxc1ihj3.Initialize();
+				AircraftList.Initialize();
 			}
 			int index = 0;
-			foreach (liqp5wia item in sxc1ihj3.items)
+			foreach (liqp5wia item in AircraftList.items)
 			{
 				if (item.w644g5m0.Equals(typeName, StringComparison.OrdinalIgnoreCase))
 				{
@@ -55,11 +55,11 @@ namespace ValleRa
 		//returns the typename at the given master list index, or null:
 		public static string se6x990v(int index)
 		{
-			if (!sxc1ihj3.initialized)
+			if (!AircraftList.initialized)
 			{
-				sxc1ihj3.Initialize();
+				AircraftList.Initialize();
 			}
-			liqp5wia item = sxc1ihj3.items[index];
+			liqp5wia item = AircraftList.items[index];
 			if (item != null)
 			{
 				return item.w644g5m0;
@@ -71,14 +71,14 @@ namespace ValleRa
 		public static liqp5wia cvsv677p(int index)
 		{
 			//initialize if needed:
-			if (!sxc1ihj3.initialized)
+			if (!AircraftList.initialized)
 			{
-				sxc1ihj3.Initialize();
+				AircraftList.Initialize();
 			}
 			//validate index value:
-			if (index >= 0 && index < sxc1ihj3.items.Count)
+			if (index >= 0 && index < AircraftList.items.Count)
 			{
-				return sxc1ihj3.items[index];
+				return AircraftList.items[index];
 			}
 			return null;
 		}
@@ -87,23 +87,23 @@ namespace ValleRa
 		public static int f7200dak()
 		{
 			//initialize if needed:
-			if (!sxc1ihj3.initialized)
+			if (!AircraftList.initialized)
 			{
-				sxc1ihj3.Initialize();
+				AircraftList.Initialize();
 			}
-			return sxc1ihj3.items.Count;
+			return AircraftList.items.Count;
 		}
 
 		//return the number of aircraft items at the start of the master list:
 		public static int v26v1u62()
 		{
 			//initialize if needed:
-			if (!sxc1ihj3.initialized)
+			if (!AircraftList.initialized)
 			{
-				sxc1ihj3.Initialize();
+				AircraftList.Initialize();
 			}
 			int count = 0;
-			foreach (liqp5wia item in sxc1ihj3.items)
+			foreach (liqp5wia item in AircraftList.items)
 			{
 				if (!item.s6r6p6tp)
 				{
@@ -120,17 +120,17 @@ namespace ValleRa
 		//initialize the filtered list:
 		public static void lzw6ml24(int year, bool includeAll, int option)
 		{
-			if (!sxc1ihj3.initialized)
+			if (!AircraftList.initialized)
 			{
-				sxc1ihj3.Initialize();
+				AircraftList.Initialize();
 			}
-			sxc1ihj3.filteredIndexes = new List<int>();
-			for (int i = 0; i < sxc1ihj3.items.Count; i++)
+			AircraftList.filteredIndexes = new List<int>();
+			for (int i = 0; i < AircraftList.items.Count; i++)
 			{
-				liqp5wia item = sxc1ihj3.items[i];
+				liqp5wia item = AircraftList.items[i];
 				if ((year == -1 || item.pec09tgt <= year) && (includeAll || !item.q41brd93) && !item.s6r6p6tp)
 				{
-					sxc1ihj3.filteredIndexes.Add(i);
+					AircraftList.filteredIndexes.Add(i);
 				}
 			}
 		}
@@ -138,51 +138,51 @@ namespace ValleRa
 		//returns the number of indexes in the partial list:
 		public static int g435vh08()
 		{
-			return sxc1ihj3.filteredIndexes.Count;
+			return AircraftList.filteredIndexes.Count;
 		}
 
 		//returns the (actual) master list index for the given filtered index:
 		public static int mmxuavk0(int filteredIndex)
 		{
-			return sxc1ihj3.filteredIndexes[filteredIndex];
+			return AircraftList.filteredIndexes[filteredIndex];
 		}
 
 		//returns the next actual index given the real master list index:
 		public static int l188onuz(int masterIndex)
 		{
 			//check the current filtered index:
-			int index = sxc1ihj3.FindFilteredIndex(masterIndex);
+			int index = AircraftList.FindFilteredIndex(masterIndex);
 			//increment filtered index:
 			index++;
 			//if value goes out of bounds, reset to index 0 in the filtered list:
-			if (index >= sxc1ihj3.filteredIndexes.Count)
+			if (index >= AircraftList.filteredIndexes.Count)
 			{
 				index = 0;
 			}
 			//return the new actual master list index:
-			return sxc1ihj3.filteredIndexes[index];
+			return AircraftList.filteredIndexes[index];
 		}
 
 		//returns the previous actual index given the real master list index:
 		public static int uduracpb(int masterIndex)
 		{
 			//check the current filtered index:
-			int index = sxc1ihj3.FindFilteredIndex(masterIndex);
+			int index = AircraftList.FindFilteredIndex(masterIndex);
 			//decrement filtered index:
 			index--;
 			//if value goes out of bounds, reset to last index in the filtered list:
 			if (index < 0)
 			{
-				index = sxc1ihj3.filteredIndexes.Count - 1;
+				index = AircraftList.filteredIndexes.Count - 1;
 			}
 			//return the new actual master list index:
-			return sxc1ihj3.filteredIndexes[index];
+			return AircraftList.filteredIndexes[index];
 		}
 
 		//return the nearest master list index held in the filtered list for the given master list index:
 		public static int j590ycxk(int masterIndex)
 		{
-			return sxc1ihj3.filteredIndexes[sxc1ihj3.FindFilteredIndex(masterIndex)];
+			return AircraftList.filteredIndexes[AircraftList.FindFilteredIndex(masterIndex)];
 		}
 
 		//return the filtered list position of the given master list index, or of the
@@ -192,10 +192,10 @@ namespace ValleRa
 			//fallback index value is 0 (not found):
 			int result = 0;
 			//search for exact value or nearest smaller index:
-			for (int i = 0; i < sxc1ihj3.filteredIndexes.Count; i++)
+			for (int i = 0; i < AircraftList.filteredIndexes.Count; i++)
 			{
 				//get the item index at the current search position:
-				int current = sxc1ihj3.filteredIndexes[i];
+				int current = AircraftList.filteredIndexes[i];
 				//return this index value if found:
 				if (masterIndex == current)
 				{
@@ -219,149 +219,149 @@ namespace ValleRa
 		//*******************
 		private static void Initialize()
 		{
-			sxc1ihj3.items = new List<liqp5wia>();
+			AircraftList.items = new List<liqp5wia>();
 
-			sxc1ihj3.items.Add(new F_100A());
-			sxc1ihj3.items.Add(new F_100C());
-			sxc1ihj3.items.Add(new F_100C65());
-			sxc1ihj3.items.Add(new F9F());
-			sxc1ihj3.items.Add(new F9F_56());
-			sxc1ihj3.items.Add(new F11F());
-			sxc1ihj3.items.Add(new PlaneF8A());
-			sxc1ihj3.items.Add(new PlaneF8B());
-			sxc1ihj3.items.Add(new PlaneF8C());
-			sxc1ihj3.items.Add(new F8DPerformance());
-			sxc1ihj3.items.Add(new F8EPerformance());
-			sxc1ihj3.items.Add(new F8HPerformance());
-			sxc1ihj3.items.Add(new F8H69Performance());
-			sxc1ihj3.items.Add(new F8J());
-			sxc1ihj3.items.Add(new F8J69());
-			sxc1ihj3.items.Add(new F104C61());
-			sxc1ihj3.items.Add(new F104C66());
-			sxc1ihj3.items.Add(new StarfighterCF104());
-			sxc1ihj3.items.Add(new qga4efp2());
-			sxc1ihj3.items.Add(new ry9vaxm5());
-			sxc1ihj3.items.Add(new F104G());
-			sxc1ihj3.items.Add(new F104S());
-			sxc1ihj3.items.Add(new F105D());
-			sxc1ihj3.items.Add(new F105D66());
-			sxc1ihj3.items.Add(new F4BPhantom());
-			sxc1ihj3.items.Add(new F4B65Phantom());
-			sxc1ihj3.items.Add(new F4B67Phantom());
-			sxc1ihj3.items.Add(new F4CAircraft());
-			sxc1ihj3.items.Add(new F4DAircraft());
-			sxc1ihj3.items.Add(new F4D67Aircraft());
-			sxc1ihj3.items.Add(new F4D75Aircraft());
-			sxc1ihj3.items.Add(new F4E());
-			sxc1ihj3.items.Add(new F4E72());
-			sxc1ihj3.items.Add(new F4E75());
-			sxc1ihj3.items.Add(new F4EJ());
-			sxc1ihj3.items.Add(new a3cr199e());
-			sxc1ihj3.items.Add(new xyt9303q());
-			sxc1ihj3.items.Add(new u7q71999());
-			sxc1ihj3.items.Add(new vw3w55w8());
-			sxc1ihj3.items.Add(new s16d2zu7());
-			sxc1ihj3.items.Add(new F_4K_75());
-			sxc1ihj3.items.Add(new F_4M());
-			sxc1ihj3.items.Add(new F_4M_75());
-			sxc1ihj3.items.Add(new F_4M_80());
-			sxc1ihj3.items.Add(new bek1x81o());
-			sxc1ihj3.items.Add(new NF5A());
-			sxc1ihj3.items.Add(new NF5A78());
-			sxc1ihj3.items.Add(new PlaneF5E());
-			sxc1ihj3.items.Add(new F14A());
-			sxc1ihj3.items.Add(new F14A77());
-			sxc1ihj3.items.Add(new F14.F_14B(34));
-			sxc1ihj3.items.Add(new F14.F_14B_S());
-			sxc1ihj3.items.Add(new F14.F_14D(42));
-			sxc1ihj3.items.Add(new F14.F_14D_S());
-			sxc1ihj3.items.Add(new F15.F_15A());
-			sxc1ihj3.items.Add(new xp3zq46z());
-			sxc1ihj3.items.Add(new dg6iypei(28));
-			sxc1ihj3.items.Add(new ibcyqbkz(40));
-			sxc1ihj3.items.Add(new df356j18());
-			sxc1ihj3.items.Add(new i4pdht6h(20));
-			sxc1ihj3.items.Add(new F16C(26));
-			sxc1ihj3.items.Add(new F16C91Amraam(39));
-			sxc1ihj3.items.Add(new F18A(22));
-			sxc1ihj3.items.Add(new F18CHornet(32));
-			sxc1ihj3.items.Add(new F18C1992(41));
-			sxc1ihj3.items.Add(new F18ESuperHornet(56));
-			sxc1ihj3.items.Add(new F18EBlockII(72));
-			sxc1ihj3.items.Add(new F22ARaptor(76));
-			sxc1ihj3.items.Add(new HunterF1());
-			sxc1ihj3.items.Add(new HunterF2());
-			sxc1ihj3.items.Add(new HunterF4());
-			sxc1ihj3.items.Add(new HunterF5());
-			sxc1ihj3.items.Add(new HunterF6());
-			sxc1ihj3.items.Add(new HunterF6Sidewinder());
-			sxc1ihj3.items.Add(new HunterFGA9());
-			sxc1ihj3.items.Add(new LightningF1());
-			sxc1ihj3.items.Add(new LightningF1A());
-			sxc1ihj3.items.Add(new LightningF2());
-			sxc1ihj3.items.Add(new LightningF2A());
-			sxc1ihj3.items.Add(new LightningF3());
-			sxc1ihj3.items.Add(new d394bw77());
-			sxc1ihj3.items.Add(new HarrierGR1());
-			sxc1ihj3.items.Add(new HarrierGR1A());
-			sxc1ihj3.items.Add(new HarrierAV8A());
-			sxc1ihj3.items.Add(new HarrierGR3());
-			sxc1ihj3.items.Add(new SeaHarrierFRS1Flightmodel());
-			sxc1ihj3.items.Add(new HarrierAV8B(27));
-			sxc1ihj3.items.Add(new HarrierAV8BPlus(44));
-			sxc1ihj3.items.Add(new ccv39z88(68));
-			sxc1ihj3.items.Add(new un5n7y2a(71));
-			sxc1ihj3.items.Add(new mz3v48cv(70));
-			sxc1ihj3.items.Add(new Typhoon4(80));
-			sxc1ihj3.items.Add(new MystereIVA());
-			sxc1ihj3.items.Add(new SuperMystereB2());
-			sxc1ihj3.items.Add(new SuperMystereB2_60());
-			sxc1ihj3.items.Add(new w6mb1175());
-			sxc1ihj3.items.Add(new fc5njb30());
-			sxc1ihj3.items.Add(new eymu5r39());
-			sxc1ihj3.items.Add(new ork0j8d7());
-			sxc1ihj3.items.Add(new xfu9046w());
-			sxc1ihj3.items.Add(new Mirage5BA80());
-			sxc1ihj3.items.Add(new Mirage5F());
-			sxc1ihj3.items.Add(new Mirage5F75());
-			sxc1ihj3.items.Add(new RafaleMFlightmodel(60));
-			sxc1ihj3.items.Add(new RafaleM06Flightmodel(74));
-			sxc1ihj3.items.Add(new RafaleCFlightmodel(75));
-			sxc1ihj3.items.Add(new t5c3n17p());
-			sxc1ihj3.items.Add(new qce55805());
-			sxc1ihj3.items.Add(new i55z4n30());
-			sxc1ihj3.items.Add(new n8mmc30d());
-			sxc1ihj3.items.Add(new Mig19S());
-			sxc1ihj3.items.Add(new Mig21F_B());
-			sxc1ihj3.items.Add(new Mig21());
-			sxc1ihj3.items.Add(new MiG_21PF());
-			sxc1ihj3.items.Add(new MiG_21PFM());
-			sxc1ihj3.items.Add(new MiG_21S());
-			sxc1ihj3.items.Add(new MiG_21SM());
-			sxc1ihj3.items.Add(new Mig21M());
-			sxc1ihj3.items.Add(new Mig21MF());
-			sxc1ihj3.items.Add(new MiG_21bis());
-			sxc1ihj3.items.Add(new MiG_23M());
-			sxc1ihj3.items.Add(new MiG_23MF());
-			sxc1ihj3.items.Add(new MiG_23ML());
-			sxc1ihj3.items.Add(new MiG_23MLA());
-			sxc1ihj3.items.Add(new MiG_23P());
-			sxc1ihj3.items.Add(new MiG_23MLD());
-			sxc1ihj3.items.Add(new MiG27());
-			sxc1ihj3.items.Add(new MiG25P());
-			sxc1ihj3.items.Add(new MiG25PD());
-			sxc1ihj3.items.Add(new MiG29(24));
-			sxc1ihj3.items.Add(new auiopm15(30));
-			sxc1ihj3.items.Add(new e018yfz2(45));
-			sxc1ihj3.items.Add(new Su9());
-			sxc1ihj3.items.Add(new Su11Flightmodel());
-			sxc1ihj3.items.Add(new Yak36M());
-			sxc1ihj3.items.Add(new Yak38());
-			sxc1ihj3.items.Add(new ph70t66v());
-			sxc1ihj3.items.Add(new T50(90));
-			sxc1ihj3.items.Add(new MiG27AA());
+			AircraftList.items.Add(new F_100A());
+			AircraftList.items.Add(new F_100C());
+			AircraftList.items.Add(new F_100C65());
+			AircraftList.items.Add(new F9F());
+			AircraftList.items.Add(new F9F_56());
+			AircraftList.items.Add(new F11F());
+			AircraftList.items.Add(new PlaneF8A());
+			AircraftList.items.Add(new PlaneF8B());
+			AircraftList.items.Add(new PlaneF8C());
+			AircraftList.items.Add(new F8DPerformance());
+			AircraftList.items.Add(new F8EPerformance());
+			AircraftList.items.Add(new F8HPerformance());
+			AircraftList.items.Add(new F8H69Performance());
+			AircraftList.items.Add(new F8J());
+			AircraftList.items.Add(new F8J69());
+			AircraftList.items.Add(new F104C61());
+			AircraftList.items.Add(new F104C66());
+			AircraftList.items.Add(new StarfighterCF104());
+			AircraftList.items.Add(new qga4efp2());
+			AircraftList.items.Add(new ry9vaxm5());
+			AircraftList.items.Add(new F104G());
+			AircraftList.items.Add(new F104S());
+			AircraftList.items.Add(new F105D());
+			AircraftList.items.Add(new F105D66());
+			AircraftList.items.Add(new F4BPhantom());
+			AircraftList.items.Add(new F4B65Phantom());
+			AircraftList.items.Add(new F4B67Phantom());
+			AircraftList.items.Add(new F4CAircraft());
+			AircraftList.items.Add(new F4DAircraft());
+			AircraftList.items.Add(new F4D67Aircraft());
+			AircraftList.items.Add(new F4D75Aircraft());
+			AircraftList.items.Add(new F4E());
+			AircraftList.items.Add(new F4E72());
+			AircraftList.items.Add(new F4E75());
+			AircraftList.items.Add(new F4EJ());
+			AircraftList.items.Add(new a3cr199e());
+			AircraftList.items.Add(new xyt9303q());
+			AircraftList.items.Add(new u7q71999());
+			AircraftList.items.Add(new vw3w55w8());
+			AircraftList.items.Add(new s16d2zu7());
+			AircraftList.items.Add(new F_4K_75());
+			AircraftList.items.Add(new F_4M());
+			AircraftList.items.Add(new F_4M_75());
+			AircraftList.items.Add(new F_4M_80());
+			AircraftList.items.Add(new bek1x81o());
+			AircraftList.items.Add(new NF5A());
+			AircraftList.items.Add(new NF5A78());
+			AircraftList.items.Add(new PlaneF5E());
+			AircraftList.items.Add(new F14A());
+			AircraftList.items.Add(new F14A77());
+			AircraftList.items.Add(new F14.F_14B(34));
+			AircraftList.items.Add(new F14.F_14B_S());
+			AircraftList.items.Add(new F14.F_14D(42));
+			AircraftList.items.Add(new F14.F_14D_S());
+			AircraftList.items.Add(new F15.F_15A());
+			AircraftList.items.Add(new xp3zq46z());
+			AircraftList.items.Add(new dg6iypei(28));
+			AircraftList.items.Add(new ibcyqbkz(40));
+			AircraftList.items.Add(new df356j18());
+			AircraftList.items.Add(new i4pdht6h(20));
+			AircraftList.items.Add(new F16C(26));
+			AircraftList.items.Add(new F16C91Amraam(39));
+			AircraftList.items.Add(new F18A(22));
+			AircraftList.items.Add(new F18CHornet(32));
+			AircraftList.items.Add(new F18C1992(41));
+			AircraftList.items.Add(new F18ESuperHornet(56));
+			AircraftList.items.Add(new F18EBlockII(72));
+			AircraftList.items.Add(new F22ARaptor(76));
+			AircraftList.items.Add(new HunterF1());
+			AircraftList.items.Add(new HunterF2());
+			AircraftList.items.Add(new HunterF4());
+			AircraftList.items.Add(new HunterF5());
+			AircraftList.items.Add(new HunterF6());
+			AircraftList.items.Add(new HunterF6Sidewinder());
+			AircraftList.items.Add(new HunterFGA9());
+			AircraftList.items.Add(new LightningF1());
+			AircraftList.items.Add(new LightningF1A());
+			AircraftList.items.Add(new LightningF2());
+			AircraftList.items.Add(new LightningF2A());
+			AircraftList.items.Add(new LightningF3());
+			AircraftList.items.Add(new d394bw77());
+			AircraftList.items.Add(new HarrierGR1());
+			AircraftList.items.Add(new HarrierGR1A());
+			AircraftList.items.Add(new HarrierAV8A());
+			AircraftList.items.Add(new HarrierGR3());
+			AircraftList.items.Add(new SeaHarrierFRS1Flightmodel());
+			AircraftList.items.Add(new HarrierAV8B(27));
+			AircraftList.items.Add(new HarrierAV8BPlus(44));
+			AircraftList.items.Add(new ccv39z88(68));
+			AircraftList.items.Add(new un5n7y2a(71));
+			AircraftList.items.Add(new mz3v48cv(70));
+			AircraftList.items.Add(new Typhoon4(80));
+			AircraftList.items.Add(new MystereIVA());
+			AircraftList.items.Add(new SuperMystereB2());
+			AircraftList.items.Add(new SuperMystereB2_60());
+			AircraftList.items.Add(new w6mb1175());
+			AircraftList.items.Add(new fc5njb30());
+			AircraftList.items.Add(new eymu5r39());
+			AircraftList.items.Add(new ork0j8d7());
+			AircraftList.items.Add(new xfu9046w());
+			AircraftList.items.Add(new Mirage5BA80());
+			AircraftList.items.Add(new Mirage5F());
+			AircraftList.items.Add(new Mirage5F75());
+			AircraftList.items.Add(new RafaleMFlightmodel(60));
+			AircraftList.items.Add(new RafaleM06Flightmodel(74));
+			AircraftList.items.Add(new RafaleCFlightmodel(75));
+			AircraftList.items.Add(new t5c3n17p());
+			AircraftList.items.Add(new qce55805());
+			AircraftList.items.Add(new i55z4n30());
+			AircraftList.items.Add(new n8mmc30d());
+			AircraftList.items.Add(new Mig19S());
+			AircraftList.items.Add(new Mig21F_B());
+			AircraftList.items.Add(new Mig21());
+			AircraftList.items.Add(new MiG_21PF());
+			AircraftList.items.Add(new MiG_21PFM());
+			AircraftList.items.Add(new MiG_21S());
+			AircraftList.items.Add(new MiG_21SM());
+			AircraftList.items.Add(new Mig21M());
+			AircraftList.items.Add(new Mig21MF());
+			AircraftList.items.Add(new MiG_21bis());
+			AircraftList.items.Add(new MiG_23M());
+			AircraftList.items.Add(new MiG_23MF());
+			AircraftList.items.Add(new MiG_23ML());
+			AircraftList.items.Add(new MiG_23MLA());
+			AircraftList.items.Add(new MiG_23P());
+			AircraftList.items.Add(new MiG_23MLD());
+			AircraftList.items.Add(new MiG27());
+			AircraftList.items.Add(new MiG25P());
+			AircraftList.items.Add(new MiG25PD());
+			AircraftList.items.Add(new MiG29(24));
+			AircraftList.items.Add(new auiopm15(30));
+			AircraftList.items.Add(new e018yfz2(45));
+			AircraftList.items.Add(new Su9());
+			AircraftList.items.Add(new Su11Flightmodel());
+			AircraftList.items.Add(new Yak36M());
+			AircraftList.items.Add(new Yak38());
+			AircraftList.items.Add(new ph70t66v());
+			AircraftList.items.Add(new T50(90));
+			AircraftList.items.Add(new MiG27AA());
 
-			sxc1ihj3.initialized = true;
+			AircraftList.initialized = true;
 		}
 	}
 	//holder of the nation (user) enum and its display names:

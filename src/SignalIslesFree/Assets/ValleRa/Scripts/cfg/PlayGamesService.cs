@@ -355,7 +355,7 @@ namespace ValleRa
 
 				if (syncPending)
 				{
-					v6e36uz1.ujh3na1b();
+					ProgressSync.ujh3na1b();
 				}
 			}
 			catch
@@ -565,7 +565,7 @@ namespace ValleRa
 
 			if (refreshSyncState)
 			{
-				progressSynced = GameState.SignedIn || nc7324g8.k9b4zzd7;
+				progressSynced = GameState.SignedIn || PlayerProfile.k9b4zzd7;
 			}
 
 			refreshSyncState = false;

@@ -1,15 +1,15 @@
 namespace ValleRa
 {
 	/// <summary>Layout in the 480x320 reference space of the screens.</summary>
-	public class bsgyeg91
+	public class Layout
 	{
 		/// <summary>A point in the reference space.</summary>
-		public struct t4uh08f0
+		public struct Point
 		{
 			public float x;
 			public float y;
 
-			public t4uh08f0(float X, float Y)
+			public Point(float X, float Y)
 			{
 				x = X;
 				y = Y;

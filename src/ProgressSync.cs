@@ -2,7 +2,7 @@ using UnityEngine;
 
 namespace ValleRa
 {
-	public class v6e36uz1
+	public class ProgressSync
 	{
 		private const int MinSubmitScore = 50;
 
@@ -13,7 +13,7 @@ namespace ValleRa
 
 		private static bool highScoresLoaded;
 
-		public v6e36uz1()
+		public ProgressSync()
 		{
 		}
 
@@ -27,36 +27,36 @@ namespace ValleRa
 
 		private static void LoadHighScores()
 		{
-			highScoreEra1 = nc7324g8.gdt4t959("HighScore1");
-			highScoreEra2 = nc7324g8.gdt4t959("HighScore2");
-			highScoreEra3 = nc7324g8.gdt4t959("HighScore3");
-			highScoreEra4 = nc7324g8.gdt4t959("HighScore4");
+			highScoreEra1 = PlayerProfile.gdt4t959("HighScore1");
+			highScoreEra2 = PlayerProfile.gdt4t959("HighScore2");
+			highScoreEra3 = PlayerProfile.gdt4t959("HighScore3");
+			highScoreEra4 = PlayerProfile.gdt4t959("HighScore4");
 			highScoresLoaded = true;
 		}
 
 		private static void SaveHighScores()
 		{
-			nc7324g8.wo405p5d("HighScore1", highScoreEra1);
-			nc7324g8.wo405p5d("HighScore2", highScoreEra2);
-			nc7324g8.wo405p5d("HighScore3", highScoreEra3);
-			nc7324g8.wo405p5d("HighScore4", highScoreEra4);
+			PlayerProfile.wo405p5d("HighScore1", highScoreEra1);
+			PlayerProfile.wo405p5d("HighScore2", highScoreEra2);
+			PlayerProfile.wo405p5d("HighScore3", highScoreEra3);
+			PlayerProfile.wo405p5d("HighScore4", highScoreEra4);
 		}
 
 		private static void ReportScore()
 		{
 			ScoreIntegrity.CheckAndClamp();
 
-			if (fyb60f0o.b7i9l2r7 < 1400000 && fyb60f0o.x628j359 <= 100 && tu01pcmf.q4elicbm.crb02n2g > 0)
+			if (fyb60f0o.b7i9l2r7 < 1400000 && fyb60f0o.x628j359 <= 100 && GameSession.q4elicbm.crb02n2g > 0)
 			{
 				if (fyb60f0o.b7i9l2r7 >= MinSubmitScore && ScoreIntegrity.IsPlausible())
 				{
 					PlayGamesService.SubmitHighScore(fyb60f0o.b7i9l2r7);
 				}
 
-				if (fyb60f0o.b7i9l2r7 > 0 && tu01pcmf.q4elicbm.crb02n2g <= 5000)
+				if (fyb60f0o.b7i9l2r7 > 0 && GameSession.q4elicbm.crb02n2g <= 5000)
 				{
 
-					liqp5wia _nplayer = tu01pcmf.q4elicbm.f76qcvef;
+					liqp5wia _nplayer = GameSession.q4elicbm.f76qcvef;
 					if (_nplayer != null)
 					{
 						if (!highScoresLoaded)
@@ -66,34 +66,34 @@ namespace ValleRa
 						bool _nflag = false;
 						if (_nplayer.pec09tgt <= 1959)
 						{
-							if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra1)
+							if (GameSession.q4elicbm.crb02n2g > highScoreEra1)
 							{
-								highScoreEra1 = tu01pcmf.q4elicbm.crb02n2g;
+								highScoreEra1 = GameSession.q4elicbm.crb02n2g;
 								PlayGamesService.SubmitScore("high01", highScoreEra1);
 								_nflag = true;
 							}
 						}
 						else if (_nplayer.pec09tgt <= 1969)
 						{
-							if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra2)
+							if (GameSession.q4elicbm.crb02n2g > highScoreEra2)
 							{
-								highScoreEra2 = tu01pcmf.q4elicbm.crb02n2g;
+								highScoreEra2 = GameSession.q4elicbm.crb02n2g;
 								PlayGamesService.SubmitScore("high02", highScoreEra2);
 								_nflag = true;
 							}
 						}
 						else if (_nplayer.pec09tgt <= 1979)
 						{
-							if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra3)
+							if (GameSession.q4elicbm.crb02n2g > highScoreEra3)
 							{
-								highScoreEra3 = tu01pcmf.q4elicbm.crb02n2g;
+								highScoreEra3 = GameSession.q4elicbm.crb02n2g;
 								PlayGamesService.SubmitScore("high03", highScoreEra3);
 								_nflag = true;
 							}
 						}
-						else if (tu01pcmf.q4elicbm.crb02n2g > highScoreEra4)
+						else if (GameSession.q4elicbm.crb02n2g > highScoreEra4)
 						{
-							highScoreEra4 = tu01pcmf.q4elicbm.crb02n2g;
+							highScoreEra4 = GameSession.q4elicbm.crb02n2g;
 							PlayGamesService.SubmitScore("high04", highScoreEra4);
 							_nflag = true;
 						}
@@ -108,19 +108,19 @@ namespace ValleRa
 		}
 	}
 	
-	public class n9715ymp
+	public class GuardedInt
 	{
 		private int encodedValue;
 
 		private int offset;
 
-		public n9715ymp()
+		public GuardedInt()
 		{
 			offset = 71;
 			encodedValue = offset;
 		}
 
-		public n9715ymp(int initialOffset)
+		public GuardedInt(int initialOffset)
 		{
 			offset = initialOffset;
 			encodedValue = offset;

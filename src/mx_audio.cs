@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>The music: one track at a time, at the music volume of the settings, turned down while a scene loads.</summary>
-	public class ledrkh9r
+	public class mx_audio
 	{
 		internal static AudioSource music;	// the sound director leaves it playing when it stops the sounds of the flight
 		private static float loadingVolume = 1f;
@@ -47,7 +47,7 @@ namespace ValleRa
 		{
 			if (music != null)
 			{
-				music.volume = nc7324g8.j0i292z7 * loadingVolume;
+				music.volume = PlayerProfile.j0i292z7 * loadingVolume;
 			}
 		}
 	}

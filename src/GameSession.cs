@@ -1,10 +1,10 @@
 namespace ValleRa {
-	public static class tu01pcmf {
+	public static class GameSession {
 		public static bool r36n7b2p;    // Game paused
 		public static bool i551e0u9;    // The game has started
 		public static bool m4ovqcz7;    // Online at launch
 		public static bool vo5411v4;    // Already set up: the title is shown again
-		public static t1gkv909 q4elicbm;    // Result of the last mission
+		public static WorldManagerResults q4elicbm;    // Result of the last mission
 		public static bool hu973f17;    // A mission is being flown
 		public static bool ShowDebriefScreen;    // The main screen opens on the debrief's background
 		public static UnityEngine.Texture2D h6qf9sxu;    // Background carried to the next screen

@@ -1,15 +1,15 @@
 namespace ValleRa
 {
 	/// <summary>A notice at the foot of the screen while the game's sound is off.</summary>
-	public class m652k0p9
+	public class LuaMenuScreen
 	{
 		public const string Text = "Sound is off";
 
 		public void b58dp7iz()
 		{
-			if (nc7324g8.x550b51u <= 0f)
+			if (PlayerProfile.x550b51u <= 0f)
 			{
-				tf07j63k.gww3t0l5(Text, 1);
+				LoadingText.gww3t0l5(Text, 1);
 			}
 		}
 	}

@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>The status text at the foot of the screen.</summary>
-	public class tf07j63k
+	public class LoadingText
 	{
 		private const float LineHeight = 20f;
 
@@ -12,14 +12,14 @@ namespace ValleRa
 		{
 			if (!string.IsNullOrEmpty(Message))
 			{
-				GUI.Label(k8bta003.dg2s90ss(new Rect(0f, k8bta003.ReferenceHeight - LineHeight * (Line + 1), k8bta003.ReferenceWidth, LineHeight)), Message);
+				GUI.Label(ScreenAdjuster.dg2s90ss(new Rect(0f, ScreenAdjuster.ReferenceHeight - LineHeight * (Line + 1), ScreenAdjuster.ReferenceWidth, LineHeight)), Message);
 			}
 		}
 
 		/// <summary>Draws a message centred on the given height of the reference space.</summary>
 		public static void ckm9bf9q(string Message, float Y)
 		{
-			GUI.Label(k8bta003.dg2s90ss(new Rect(0f, Y - 0.5f * LineHeight, k8bta003.ReferenceWidth, LineHeight)), Message);
+			GUI.Label(ScreenAdjuster.dg2s90ss(new Rect(0f, Y - 0.5f * LineHeight, ScreenAdjuster.ReferenceWidth, LineHeight)), Message);
 		}
 
 		/// <summary>Draws the loading text.</summary>

@@ -4,7 +4,7 @@ namespace ValleRa
 {
 	/// <summary>The screens' layout: they are drawn in a 480x320 reference space scaled to the screen, less the ad banner
 	/// at the foot of the screen unless the layout is full screen.</summary>
-	public class k8bta003
+	public class ScreenAdjuster
 	{
 		public const float ReferenceWidth = 480f;
 		public const float ReferenceHeight = 320f;

@@ -3,7 +3,7 @@ using System.Threading;
 namespace ValleRa
 {
 	/// <summary>The lock around shared store, owned-list and debrief state: one gate for every holder, so a holder that never creates its own still enters it.</summary>
-	public struct k6dgk1pl
+	public struct FPSDisplay
 	{
 		private static readonly object gate = new object();
 

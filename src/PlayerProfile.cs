@@ -3,7 +3,7 @@ using UnityEngine;
 
 namespace ValleRa
 {
-	public class nc7324g8
+	public class PlayerProfile
 	{
 		public const string cgx4amfz = "SoundVolume";
 

@@ -1,17 +1,17 @@
 using System;
 using System.Collections.Generic;
 namespace ValleRa{
-	public class r2n56uca {
+	public class PurchaseManager {
 		const int                FormatVersion=4;
 		const int OldFormatVersion=2;
 		const char          Separator='\t';
-		static k6dgk1pl           syncLock;
+		static FPSDisplay           syncLock;
 		public static bool q4x28u25;
 		public static bool t2q84f86;
 		static int               itemCount;
 		static List<string>   items;
 		static int              receivedVersion; 
-		public r2n56uca() {
+		public PurchaseManager() {
 		}	
 		static bool            detectEncoding =true;
 		static bool       decodeEntries=true;
@@ -19,13 +19,13 @@ namespace ValleRa{
 			string header=null;
 			syncLock.u97cnn98();
 			
-			if(itemCount<=0 || itemCount>sxc1ihj3.f7200dak()) {
+			if(itemCount<=0 || itemCount>AircraftList.f7200dak()) {
 				itemCount=0;
 			}
 			
 			t2q84f86=false;
 			
-			header=FormatVersion.ToString() + r2n56uca.Separator + itemCount.ToString() + r2n56uca.Separator;
+			header=FormatVersion.ToString() + PurchaseManager.Separator + itemCount.ToString() + PurchaseManager.Separator;
 			
 			syncLock.thp5l6j3();
 			return header;
@@ -34,14 +34,14 @@ namespace ValleRa{
 			List<string> entries =null;
 			if(!string.IsNullOrEmpty(data)) {
 				
-				string[] fields=data.Split(r2n56uca.Separator);
+				string[] fields=data.Split(PurchaseManager.Separator);
 				
-				if(fields.Length > r2n56uca.OldFormatVersion) {
+				if(fields.Length > PurchaseManager.OldFormatVersion) {
 					
 					int position=0;
 					
 					receivedVersion = System.Convert.ToInt32(fields[position++]);	
-					if(receivedVersion<=r2n56uca.OldFormatVersion) {
+					if(receivedVersion<=PurchaseManager.OldFormatVersion) {
 						position += 3;
 					}
 					
@@ -84,7 +84,7 @@ namespace ValleRa{
 			
 			syncLock.thp5l6j3();
 			
-			if(r2n56uca.receivedVersion!=r2n56uca.FormatVersion) {
+			if(PurchaseManager.receivedVersion!=PurchaseManager.FormatVersion) {
 				SendHeader();
 			}
 		}
@@ -138,7 +138,7 @@ namespace ValleRa{
 		}
 		
 		public static bool sd6lls1q (int index) {
-			return v7t8ty9g(sxc1ihj3.se6x990v(index));
+			return v7t8ty9g(AircraftList.se6x990v(index));
 		}
 		
 		public static int sv870644() {
@@ -158,7 +158,7 @@ namespace ValleRa{
 						if(!string.IsNullOrEmpty(item)) {
 							
 							string encoded= ObjectNameCodes.GetCode(item);
-							result=result + encoded + r2n56uca.Separator;
+							result=result + encoded + PurchaseManager.Separator;
 							
 						}
 					}
@@ -187,7 +187,7 @@ namespace ValleRa{
 					
 					items = new List<string>();
 					
-					string[] entries = data.Split(r2n56uca.Separator);
+					string[] entries = data.Split(PurchaseManager.Separator);
 					
 					foreach (string entry in entries) {
 						if(AddEntry(entry)) {
@@ -208,7 +208,7 @@ namespace ValleRa{
 			} else {
 				
 				if (writeBack && anyAdded) {
-					nc7324g8.n1tq9104 (o8wuvx87());
+					PlayerProfile.n1tq9104 (o8wuvx87());
 				}
 				
 				q4x28u25 =true;
@@ -226,7 +226,7 @@ namespace ValleRa{
 			try {
 				if(!string.IsNullOrEmpty (data)) {
 					
-				string[] entries=data.Split(r2n56uca.Separator);
+				string[] entries=data.Split(PurchaseManager.Separator);
 				
 				
 				if(entries!=null && entries.Length > 0 ) {
@@ -248,7 +248,7 @@ namespace ValleRa{
 			if( anyAdded) {
 				
 				string serialized= o8wuvx87();
-				nc7324g8.n1tq9104 (serialized);
+				PlayerProfile.n1tq9104 (serialized);
 			}
 			
 		}
@@ -257,10 +257,10 @@ namespace ValleRa{
 			
 			syncLock.u97cnn98();
 			
-			int previousCount=r2n56uca.itemCount;
+			int previousCount=PurchaseManager.itemCount;
 			
 			
-			r2n56uca.itemCount=entries!=null ? entries.Count : 0;
+			PurchaseManager.itemCount=entries!=null ? entries.Count : 0;
 			
 			if(entries!=null && entries.Count > 0) {
 					foreach(string entry in entries) {
@@ -277,7 +277,7 @@ namespace ValleRa{
 		
 		public static int oyzstvlq () {
 			
-			return r2n56uca.itemCount;
+			return PurchaseManager.itemCount;
 			
 		}
 		
@@ -304,7 +304,7 @@ namespace ValleRa{
 			
 			if(!string.IsNullOrEmpty(id) && !ContainsItem(id)) {
 				
-				if(sxc1ihj3.c65dj7tj(id)!=-1) {
+				if(AircraftList.c65dj7tj(id)!=-1) {
 					if(items==null) {
 						items= new List<string>();
 					}
@@ -329,7 +329,7 @@ namespace ValleRa{
 		
 		static bool AddEntry (string entry)  {
 			
-			if(detectEncoding && sxc1ihj3.c65dj7tj(entry)!=-1) {
+			if(detectEncoding && AircraftList.c65dj7tj(entry)!=-1) {
 				detectEncoding=false;
 				decodeEntries=false;
 			}
@@ -355,9 +355,9 @@ namespace ValleRa{
 		}
 			
 		static void SendHeader() {
-			nc7324g8.fh071h6y(r2n56uca.x955puu9());
+			PlayerProfile.fh071h6y(PurchaseManager.x955puu9());
 			t2q84f86=false;
-			receivedVersion=r2n56uca.FormatVersion;
+			receivedVersion=PurchaseManager.FormatVersion;
 		}
 	}
 }

@@ -3,7 +3,7 @@ using System.Globalization;
 namespace ValleRa
 {
 	/// <summary>Formats times.</summary>
-	public class wvij2qz2
+	public class DateTimeUtils
 	{
 		/// <summary>A duration in milliseconds as minutes and seconds, "m:ss".</summary>
 		public static string on252611(int Milliseconds)

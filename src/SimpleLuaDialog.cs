@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>The screen darkens while an outside screen (Play Games, the review, the replay) opens over the game.</summary>
-	public class nwpxiu24
+	public class SimpleLuaDialog
 	{
 		private const float FadeTime = 0.5f;
 		private const float DefaultDarkness = 0.5f;
@@ -11,11 +11,11 @@ namespace ValleRa
 		private readonly float darkness;
 		private float alpha;
 
-		public nwpxiu24() : this(DefaultDarkness)
+		public SimpleLuaDialog() : this(DefaultDarkness)
 		{
 		}
 
-		public nwpxiu24(float Darkness)
+		public SimpleLuaDialog(float Darkness)
 		{
 			darkness = Darkness;
 		}
@@ -33,11 +33,11 @@ namespace ValleRa
 
 		public void hks6857f()
 		{
-			if (ohtw5a85.tq5f82j4 != null)
+			if (SimpleMission.tq5f82j4 != null)
 			{
 				Color color = GUI.color;
 				GUI.color = new Color(0f, 0f, 0f, alpha);
-				GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), ohtw5a85.tq5f82j4, ScaleMode.StretchToFill, true);
+				GUI.DrawTexture(new Rect(0f, 0f, Screen.width, Screen.height), SimpleMission.tq5f82j4, ScaleMode.StretchToFill, true);
 				GUI.color = color;
 			}
 		}

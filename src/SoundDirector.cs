@@ -3,14 +3,14 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>The sound director.</summary>
-	public class mt2ziv7h
+	public class SoundDirector
 	{
 		/// <summary>Stops the sounds of the flight: every sound but the music.</summary>
 		public static void k5b7372k()
 		{
 			foreach (AudioSource source in Object.FindObjectsOfType(typeof(AudioSource)))
 			{
-				if (source != ledrkh9r.music)
+				if (source != mx_audio.music)
 				{
 					source.Stop();
 				}

@@ -4,7 +4,7 @@ namespace ValleRa
 {
 	/// <summary>The replay recorder: records the missions at the quality that the player's score earns, and hands the last
 	/// mission's replay on for sharing with its text and metadata.</summary>
-	public class jopy7jv9
+	public class ReplayRecorder
 	{
 		public static bool jo2a015z;	// a replay is available
 		public static int Quality;	// the recording quality (ReplayQuality)
@@ -26,9 +26,9 @@ namespace ValleRa
 		/// <summary>Shares the last mission's replay, with its text and metadata.</summary>
 		public static void ig962t99()
 		{
-			if (jo2a015z && tu01pcmf.q4elicbm != null)
+			if (jo2a015z && GameSession.q4elicbm != null)
 			{
-				CampaignSettings.FeedMessage(tu01pcmf.q4elicbm);
+				CampaignSettings.FeedMessage(GameSession.q4elicbm);
 				Shared++;
 			}
 		}

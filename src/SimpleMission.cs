@@ -4,7 +4,7 @@ namespace ValleRa
 {
 	/// <summary>The scene director: the theme, the quit dialog that holds the screens while it is up, and the saves of
 	/// the profile and of the purchases.</summary>
-	public class ohtw5a85
+	public class SimpleMission
 	{
 		public static Texture2D tq5f82j4;	// white texture for untextured shapes
 		public static bool c94w1ut3;	// a dialog is up
@@ -31,16 +31,16 @@ namespace ValleRa
 		{
 			leavingScreen = false;
 			a6595g59 = false;
-			ssp43133.cfv23a4k();
+			MenuState.cfv23a4k();
 		}
 
 		/// <summary>The game goes to the background: a mission in flight is paused, unless the game itself is leaving for an
 		/// outside screen.</summary>
 		public static void n4du8796()
 		{
-			if (tu01pcmf.hu973f17 && !leavingScreen)
+			if (GameSession.hu973f17 && !leavingScreen)
 			{
-				tu01pcmf.r36n7b2p = true;
+				GameSession.r36n7b2p = true;
 			}
 		}
 
@@ -92,26 +92,26 @@ namespace ValleRa
 		public static void vn794754(bool Cloud)
 		{
 			fyb60f0o.Save();
-			nc7324g8.wd717cay();
+			PlayerProfile.wd717cay();
 			if (Cloud)
 			{
 				PlayGamesService.RequestSave();
-				v6e36uz1.ujh3na1b();
+				ProgressSync.ujh3na1b();
 			}
 		}
 
 		/// <summary>Grants a product bought on the store: the aircraft joins the owned list, saved now or marked to save.</summary>
 		public static bool pj1h755d(string Id, bool SaveNow)
 		{
-			if (r2n56uca.v7t8ty9g(Id))
+			if (PurchaseManager.v7t8ty9g(Id))
 			{
 				return true;
 			}
-			if (!r2n56uca.vdpfs610(Id))
+			if (!PurchaseManager.vdpfs610(Id))
 			{
 				return false;
 			}
-			r2n56uca.t2q84f86 = true;
+			PurchaseManager.t2q84f86 = true;
 			if (SaveNow)
 			{
 				e2lx4488();
@@ -122,7 +122,7 @@ namespace ValleRa
 		/// <summary>Takes back a product whose purchase did not go through.</summary>
 		public static bool sn992z75(string Id, bool SaveNow)
 		{
-			bool removed = r2n56uca.pm2t1a93(Id);
+			bool removed = PurchaseManager.pm2t1a93(Id);
 			if (removed && SaveNow)
 			{
 				e2lx4488();
@@ -133,22 +133,22 @@ namespace ValleRa
 		/// <summary>Saves the owned list and its header.</summary>
 		public static void e2lx4488()
 		{
-			nc7324g8.fh071h6y(r2n56uca.x955puu9());
-			nc7324g8.n1tq9104(r2n56uca.o8wuvx87());
-			nc7324g8.wd717cay();
+			PlayerProfile.fh071h6y(PurchaseManager.x955puu9());
+			PlayerProfile.n1tq9104(PurchaseManager.o8wuvx87());
+			PlayerProfile.wd717cay();
 		}
 
 		/// <summary>Flies a mission outside the campaign: the aircraft named becomes the player's, and the mission's scene loads.</summary>
 		public static void SwitchToNextScreen(string Id)
 		{
-			AircraftSelection.apply(sxc1ihj3.c65dj7tj(Id));
+			AircraftSelection.apply(AircraftList.c65dj7tj(Id));
 			Application.LoadLevelAsync(CampaignScreens.NextLevel());
 		}
 
 		/// <summary>Sets whether the next scene boots into a mission in flight; the menus load theirs from outside one.</summary>
 		public static void SetInGameBoot(bool InGame)
 		{
-			tu01pcmf.hu973f17 = InGame;
+			GameSession.hu973f17 = InGame;
 		}
 	}
 }

@@ -5,7 +5,7 @@ namespace ValleRa
 	/// <summary>An icon button that flies onto the screen from its side and off again. The anchor says which corner of the
 	/// icon sits on its point in the 480x320 reference space, and the side it flies from: the left for left anchors, else
 	/// the right.</summary>
-	public class js0a516a
+	public class FlyingButton
 	{
 		private const float FlySpeed = 960f;
 		private const float DisabledAlpha = 0.5f;
@@ -24,7 +24,7 @@ namespace ValleRa
 		private readonly ElasticLinear posX;
 		private readonly GUIStyle style = new GUIStyle();
 
-		public js0a516a(Texture2D Icon, Texture2D IconHi, float Width, float Height, TextAnchor Anchor, bsgyeg91.t4uh08f0 Position)
+		public FlyingButton(Texture2D Icon, Texture2D IconHi, float Width, float Height, TextAnchor Anchor, Layout.Point Position)
 		{
 			icon = Icon;
 			iconHi = IconHi;
@@ -40,7 +40,7 @@ namespace ValleRa
 
 			onX = left ? Position.x : (right ? Position.x - Width : Position.x - 0.5f * Width);
 			y = upper ? Position.y : (lower ? Position.y - Height : Position.y - 0.5f * Height);
-			offX = left ? -Width : k8bta003.ReferenceWidth;
+			offX = left ? -Width : ScreenAdjuster.ReferenceWidth;
 			posX = new ElasticLinear(offX, FlySpeed, offX, Config.MenuElasticFactor);
 		}
 
@@ -71,7 +71,7 @@ namespace ValleRa
 		/// <summary>The button is off the screen.</summary>
 		public bool b5669665()
 		{
-			return posX.GetPos() <= -width || posX.GetPos() >= k8bta003.ReferenceWidth;
+			return posX.GetPos() <= -width || posX.GetPos() >= ScreenAdjuster.ReferenceWidth;
 		}
 
 		/// <summary>The button's flight is over.</summary>
@@ -88,7 +88,7 @@ namespace ValleRa
 				return false;
 			}
 
-			Rect rect = k8bta003.dg2s90ss(new Rect(posX.GetPos(), y, width, height));
+			Rect rect = ScreenAdjuster.dg2s90ss(new Rect(posX.GetPos(), y, width, height));
 			Texture2D shown = (Highlighted && currentIconHi != null) ? currentIconHi : currentIcon;
 			if (!Active || j3vkrf1q)
 			{
