@@ -30,7 +30,7 @@ namespace ValleRa
 
 			for (int _ni = 0; _ni < _nplaycount; _ni++)
 			{
-				liqp5wia _nplayer = AircraftList.cvsv677p(_ni);
+				liqp5wia _nplayer = AircraftList.AtIndex(_ni);
 				if (_nplayer != null && _nplayer.c6729364 && _nplayer.pec09tgt <= _nera && _nplayer.uw0oe8z6 >= _nera)
 				{
 					if (_nplayer.pec09tgt > aircraft.pec09tgt)
@@ -51,7 +51,7 @@ namespace ValleRa
 				_nnewerayear -= 2;
 				for (int _ni2 = 0; _ni2 < _nplaycount; _ni2++)
 				{
-					liqp5wia _nplayer2 = AircraftList.cvsv677p(_ni2);
+					liqp5wia _nplayer2 = AircraftList.AtIndex(_ni2);
 					if (_nplayer2 != null && _nplayer2.c6729364 && _nplayer2.pec09tgt <= _nera && _nplayer2.uw0oe8z6 >= _nera && _nplayer2.pec09tgt >= _nnewerayear && _nplayer2.r55j1nfr(requirements))
 					{
 						_nplane.xaq3fgg9(_ni2, _nplayer2.htp54x12());
@@ -75,7 +75,7 @@ namespace ValleRa
 			{
 				if (excludeIndex != _ni)
 				{
-					liqp5wia _nplayer = AircraftList.cvsv677p(_ni);
+					liqp5wia _nplayer = AircraftList.AtIndex(_ni);
 					if (_nplayer != null && _nplayer.c6729364 && _nplayer.pec09tgt <= _ncurrentera && _nplayer.uw0oe8z6 >= _ncurrentera && _nplayer.pec09tgt <= aircraft.pec09tgt && _nplayer.r55j1nfr(requirements))
 					{
 						_nplane.xaq3fgg9(_ni, _nplayer.htp54x12());
@@ -99,7 +99,7 @@ namespace ValleRa
 			{
 				if (_ni != excludeIndex)
 				{
-					liqp5wia _nplayer = AircraftList.cvsv677p(_ni);
+					liqp5wia _nplayer = AircraftList.AtIndex(_ni);
 					if (_nplayer != null && _nplayer.c6729364 && _nplayer.pec09tgt <= _ncurrentera && _nplayer.uw0oe8z6 >= _ncurrentera && _nplayer.r55j1nfr(requirements))
 					{
 						_nplane.xaq3fgg9(_ni, _nplayer.htp54x12());

@@ -7,12 +7,12 @@ namespace ValleRa
 	{
 		private static readonly object gate = new object();
 
-		public void u97cnn98()
+		public void update_in_game_time()
 		{
 			Monitor.Enter(gate);
 		}
 
-		public void thp5l6j3()
+		public void is_paused()
 		{
 			Monitor.Exit(gate);
 		}

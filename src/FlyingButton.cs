@@ -45,7 +45,7 @@ namespace ValleRa
 		}
 
 		/// <summary>Flies onto the screen.</summary>
-		public void pie3ifdq()
+		public void fly_on()
 		{
 			posX.SetTarget(onX);
 		}
@@ -57,38 +57,38 @@ namespace ValleRa
 		}
 
 		/// <summary>Flies off the screen.</summary>
-		public void loi5z589()
+		public void fly_off()
 		{
 			posX.SetTarget(offX);
 		}
 
 		/// <summary>Moves the button on by a frame.</summary>
-		public void d8812s4m()
+		public void update()
 		{
 			posX.Update(Config.GetDeltaTime());
 		}
 
 		/// <summary>The button is off the screen.</summary>
-		public bool b5669665()
+		public bool isOffScreen()
 		{
 			return posX.GetPos() <= -width || posX.GetPos() >= ScreenAdjuster.ReferenceWidth;
 		}
 
 		/// <summary>The button's flight is over.</summary>
-		public bool pbu4s97r()
+		public bool fly_update_is_done()
 		{
 			return posX.IsAtEnd();
 		}
 
 		/// <summary>Draws the button, highlighted or not; true when it is active, enabled and tapped.</summary>
-		public bool obbn4y82(bool Active, bool Highlighted)
+		public bool is_button(bool Active, bool Highlighted)
 		{
-			if (currentIcon == null || b5669665())
+			if (currentIcon == null || isOffScreen())
 			{
 				return false;
 			}
 
-			Rect rect = ScreenAdjuster.dg2s90ss(new Rect(posX.GetPos(), y, width, height));
+			Rect rect = ScreenAdjuster.AdjustRect(new Rect(posX.GetPos(), y, width, height));
 			Texture2D shown = (Highlighted && currentIconHi != null) ? currentIconHi : currentIcon;
 			if (!Active || j3vkrf1q)
 			{
@@ -107,20 +107,20 @@ namespace ValleRa
 			return GUI.Button(rect, string.Empty, style);
 		}
 
-		/// <summary>Draws the button as obbn4y82, its icon placed as the given style places it.</summary>
+		/// <summary>Draws the button as is_button, its icon placed as the given style places it.</summary>
 		public bool is_button(GUIStyle Style, bool Active, bool Highlighted)
 		{
 			style.alignment = Style.alignment;
 			style.imagePosition = Style.imagePosition;
-			return obbn4y82(Active, Highlighted);
+			return is_button(Active, Highlighted);
 		}
 
-		/// <summary>Takes other textures, then draws the button as obbn4y82.</summary>
-		public bool gpt4ba7u(Texture2D Icon, Texture2D IconHi, bool Active, bool Highlighted)
+		/// <summary>Takes other textures, then draws the button as is_button.</summary>
+		public bool is_button(Texture2D Icon, Texture2D IconHi, bool Active, bool Highlighted)
 		{
 			currentIcon = Icon;
 			currentIconHi = IconHi;
-			return obbn4y82(Active, Highlighted);
+			return is_button(Active, Highlighted);
 		}
 
 		/// <summary>Goes back to the button's own textures.</summary>

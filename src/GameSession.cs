@@ -21,7 +21,7 @@ namespace ValleRa {
 		}
 
 		// Per-frame update of the session: finishes restoring the products found on the store.
-		public static void ycy12rqy() {
+		public static void update() {
 			GooglePlayStore.FinishRestore();
 		}
 	}

@@ -12,14 +12,14 @@ namespace ValleRa
 		{
 			if (!string.IsNullOrEmpty(Message))
 			{
-				GUI.Label(ScreenAdjuster.dg2s90ss(new Rect(0f, ScreenAdjuster.ReferenceHeight - LineHeight * (Line + 1), ScreenAdjuster.ReferenceWidth, LineHeight)), Message);
+				GUI.Label(ScreenAdjuster.AdjustRect(new Rect(0f, ScreenAdjuster.ReferenceHeight - LineHeight * (Line + 1), ScreenAdjuster.ReferenceWidth, LineHeight)), Message);
 			}
 		}
 
 		/// <summary>Draws a message centred on the given height of the reference space.</summary>
 		public static void ckm9bf9q(string Message, float Y)
 		{
-			GUI.Label(ScreenAdjuster.dg2s90ss(new Rect(0f, Y - 0.5f * LineHeight, ScreenAdjuster.ReferenceWidth, LineHeight)), Message);
+			GUI.Label(ScreenAdjuster.AdjustRect(new Rect(0f, Y - 0.5f * LineHeight, ScreenAdjuster.ReferenceWidth, LineHeight)), Message);
 		}
 
 		/// <summary>Draws the loading text.</summary>

@@ -23,14 +23,14 @@ namespace ValleRa
 		}
 
 		/// <summary>Starts the ads: shows the banner.</summary>
-		public static void cfv23a4k()
+		public static void Restore()
 		{
 			suspended = false;
 			Refresh();
 		}
 
 		/// <summary>Hides the banner while an outside screen covers the game.</summary>
-		public static void pmjkof2h()
+		public static void Suspend()
 		{
 			suspended = true;
 			Refresh();

@@ -12,7 +12,7 @@ namespace ValleRa
 		private static bool fullScreen;
 
 		/// <summary>Lays the screens out on the whole screen, or above the ad banner.</summary>
-		public static void rl1u86vj(bool FullScreen)
+		public static void ApplyLayout(bool FullScreen)
 		{
 			fullScreen = FullScreen;
 		}
@@ -30,7 +30,7 @@ namespace ValleRa
 		}
 
 		/// <summary>The screen rectangle of a rectangle in the reference space.</summary>
-		public static Rect dg2s90ss(Rect Reference)
+		public static Rect AdjustRect(Rect Reference)
 		{
 			float height = GameMisc.GetHeight(fullScreen);
 			float scaleX = Screen.width / ReferenceWidth;

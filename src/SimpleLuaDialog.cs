@@ -20,7 +20,7 @@ namespace ValleRa
 			darkness = Darkness;
 		}
 
-		public void vzh79k6x()
+		public void run_update()
 		{
 			alpha = System.Math.Min(darkness, alpha + darkness * Time.deltaTime / FadeTime);
 		}
@@ -31,7 +31,7 @@ namespace ValleRa
 			alpha = darkness;
 		}
 
-		public void hks6857f()
+		public void show()
 		{
 			if (SimpleMission.tq5f82j4 != null)
 			{

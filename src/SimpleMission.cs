@@ -8,35 +8,35 @@ namespace ValleRa
 	{
 		public static Texture2D tq5f82j4;	// white texture for untextured shapes
 		public static bool c94w1ut3;	// a dialog is up
-		public static bool a6595g59;	// a screen's own dialog is up: the screen takes no back key or tap
-		public static bool v04233eg;	// an outside screen (Play Games, the review, a replay) was opened over the game
+		public static bool inDialogMode;	// a screen's own dialog is up: the screen takes no back key or tap
+		public static bool returnPending;	// an outside screen (Play Games, the review, a replay) was opened over the game
 		public static string ReturnScreenLevel;	// the screen to come back to
 
 		private static bool leavingScreen;
 
 		/// <summary>Sets up the scene's HUD plane: its size and distance, scale and line width. No scene draws a HUD plane, so
 		/// nothing is kept.</summary>
-		public static void kcf08ijz(float Width, float Height, float Distance, float Scale, float LineWidth)
+		public static void SetupScene(float Width, float Height, float Distance, float Scale, float LineWidth)
 		{
 		}
 
 		/// <summary>The screen is left, for another scene or an outside screen.</summary>
-		public static void v0773mf4()
+		public static void SwitchToStartScreen()
 		{
 			leavingScreen = true;
 		}
 
 		/// <summary>Back to the screen's own state: no dialog, not leaving, the ad banner up again.</summary>
-		public static void oti56962()
+		public static void ResetState()
 		{
 			leavingScreen = false;
-			a6595g59 = false;
-			MenuState.cfv23a4k();
+			inDialogMode = false;
+			MenuState.Restore();
 		}
 
 		/// <summary>The game goes to the background: a mission in flight is paused, unless the game itself is leaving for an
 		/// outside screen.</summary>
-		public static void n4du8796()
+		public static void pause_ingame_menu_check()
 		{
 			if (GameSession.hu973f17 && !leavingScreen)
 			{
@@ -45,7 +45,7 @@ namespace ValleRa
 		}
 
 		/// <summary>Sets the GUI theme.</summary>
-		public static void unovapf7(GUISkin Skin)
+		public static void setTheme(GUISkin Skin)
 		{
 			GUI.skin = Skin;
 		}

@@ -6,7 +6,7 @@ namespace ValleRa
 	public class SoundDirector
 	{
 		/// <summary>Stops the sounds of the flight: every sound but the music.</summary>
-		public static void k5b7372k()
+		public static void stop_all_ingame_sounds()
 		{
 			foreach (AudioSource source in Object.FindObjectsOfType(typeof(AudioSource)))
 			{
@@ -18,7 +18,7 @@ namespace ValleRa
 		}
 
 		/// <summary>Stops every sound that is playing.</summary>
-		public static void nlb73x0n()
+		public static void stop_all_sounds()
 		{
 			foreach (AudioSource source in Object.FindObjectsOfType(typeof(AudioSource)))
 			{

@@ -4,7 +4,7 @@ using ValleRa.Physics;
 
 namespace ValleRa {
 	public class AircraftStats {
-		public static float h5rt8h9v(liqp5wia model) {
+		public static float thrustToWeight(liqp5wia model) {
 			float ret = 0.0f;
 			if(model.j9164xrl) {
 				ret = (float)(model.ca0k58i7 / (model.izs6k2yl * 9.80665));
@@ -14,7 +14,7 @@ namespace ValleRa {
 			return ret;
 		}
 
-		public static float qr6u8gt8(liqp5wia model) {
+		public static float powerToWeight(liqp5wia model) {
 			float ret = 0.0f;
 			if(model.vf9htr79 != null) {
 				ret = (float)(model.vf9htr79.o7029511 * 0.001341022 / (model.izs6k2yl * 2.204623));
@@ -26,7 +26,7 @@ namespace ValleRa {
 			return (float)model.d2up8vw0();
 		}
 
-		public static string w71e5o08(liqp5wia model, int index) {
+		public static string gunName(liqp5wia model, int index) {
 			jehkl86m wpn = model.j0q9724d(index);
 			if(wpn != null) {
 				int cnt = model.nouh0rv0[index];
@@ -36,7 +36,7 @@ namespace ValleRa {
 				}
 				return ret;
 			} else if(index == 0) {
-				return AircraftStats.i9vk09u6;
+				return AircraftStats.noneText;
 			} else {
 				return string.Empty;
 			}
@@ -50,7 +50,7 @@ namespace ValleRa {
 			return fzb223xt.vwv6s959.k835c70r;
 		}
 
-		public static string ygl29669(liqp5wia model, int index) {
+		public static string weaponName(liqp5wia model, int index) {
 			fzb223xt wpn2 = model.j08bi981(index);
 			if(wpn2 != null) {
 				return model.o420678x[index].ToString("0", System.Globalization.CultureInfo.InvariantCulture) + "x " + wpn2.x6z07926;
@@ -59,22 +59,22 @@ namespace ValleRa {
 			}
 		}
 
-		public static string s7i0or34(liqp5wia model, int station) {
+		public static string missileName(liqp5wia model, int station) {
 			if(model != null) {
 				string ret;
-				ret = ygl29669(model, station);
+				ret = weaponName(model, station);
 				if(!string.IsNullOrEmpty(ret)) {
 					return ret;
 				}
 			}
 			if(station <= 1) {
-				return AircraftStats.i9vk09u6;
+				return AircraftStats.noneText;
 			} else {
 				return string.Empty;
 			}
 		}
 
-		public static string dt670x5k(liqp5wia model) {
+		public static string rocketName(liqp5wia model) {
 			if(model != null) {
 				fzb223xt n = (fzb223xt)MissileCatalog.FindByName(model.uct3z70m);
 				if(n != null) {
@@ -137,10 +137,10 @@ namespace ValleRa {
 		/// <summary>
 		/// Equipmented electronic warfare types
 		/// </summary>
-		public static string xv9tk259(liqp5wia model) {
+		public static string countermeasures(liqp5wia model) {
 			string eq = ccr6847x(model);
 			if(string.IsNullOrEmpty(eq)) {
-				return i9vk09u6;
+				return noneText;
 			} else {
 				return eq;
 			}
@@ -180,7 +180,7 @@ namespace ValleRa {
 		}
 
 		private static bool m_commaLock = false;
-		public static string i9vk09u6 = "None";
+		public static string noneText = "None";
 	}
 
 	public class u7630jy9 {

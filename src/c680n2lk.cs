@@ -19,7 +19,7 @@ namespace ValleRa
 		{
 			fullTex = FullTex;
 			emptyTex = EmptyTex;
-			rect = ScreenAdjuster.dg2s90ss(Rect);
+			rect = ScreenAdjuster.AdjustRect(Rect);
 			delay = Delay;
 			filled = Filled;
 		}

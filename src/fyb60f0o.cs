@@ -70,7 +70,7 @@ namespace ValleRa
 		{
 			for (int item = 0; item < AircraftList.f7200dak(); item++)
 			{
-				liqp5wia aircraft = AircraftList.cvsv677p(item);
+				liqp5wia aircraft = AircraftList.AtIndex(item);
 				if (UnlockWithCash.Price(aircraft) == 0 && index-- == 0)
 				{
 					return aircraft.id;

@@ -38,7 +38,7 @@ namespace ValleRa
 			{
 				Color color = GUI.color;
 				GUI.color = new Color(color.r, color.g, color.b, System.Math.Min(1f, time / Duration));
-				GUI.DrawTexture(ScreenAdjuster.dg2s90ss(new Rect(0f, 0f, ScreenAdjuster.ReferenceWidth, ScreenAdjuster.ReferenceHeight)), title, ScaleMode.ScaleToFit, true);
+				GUI.DrawTexture(ScreenAdjuster.AdjustRect(new Rect(0f, 0f, ScreenAdjuster.ReferenceWidth, ScreenAdjuster.ReferenceHeight)), title, ScaleMode.ScaleToFit, true);
 				GUI.color = color;
 			}
 		}

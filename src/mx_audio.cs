@@ -9,14 +9,14 @@ namespace ValleRa
 		private static float loadingVolume = 1f;
 
 		/// <summary>Sets how much of the music is heard while a scene loads: 0 silences it.</summary>
-		public static void j2a9b504(float Volume)
+		public static void setMusicVolumeForLoading(float Volume)
 		{
 			loadingVolume = Volume;
 			ApplyVolume();
 		}
 
 		/// <summary>Stops the music and brings its volume back.</summary>
-		public static void v0g8981s()
+		public static void stopMusic()
 		{
 			loadingVolume = 1f;
 			if (music != null)
@@ -26,7 +26,7 @@ namespace ValleRa
 		}
 
 		/// <summary>Plays the named track, unless it is already playing.</summary>
-		public static void avd09tz8(string Track)
+		public static void crossFade(string Track)
 		{
 			if (music == null)
 			{

@@ -17,11 +17,11 @@ namespace ValleRa
 			offered = Offered;
 		}
 
-		public new void pie3ifdq()
+		public new void fly_on()
 		{
 			if (offered)
 			{
-				base.pie3ifdq();
+				base.fly_on();
 			}
 		}
 
@@ -29,12 +29,12 @@ namespace ValleRa
 		/// player was asked. True when tapped.</summary>
 		public bool e747y0s9()
 		{
-			if (offered && obbn4y82(true, false))
+			if (offered && is_button(true, false))
 			{
 				fyb60f0o.vm7fzja7 = true;
 				SimpleMission.vn794754(false);
-				SimpleMission.v0773mf4();
-				SimpleMission.v04233eg = true;
+				SimpleMission.SwitchToStartScreen();
+				SimpleMission.returnPending = true;
 				UIViews.promptForReview(true);
 				return true;
 			}

@@ -116,12 +116,12 @@ public class DebriefScreen : MonoBehaviour
 	{
 		if(Activate)
 		{
-			if(SimpleMission.v04233eg)
+			if(SimpleMission.returnPending)
 			{
-				SimpleMission.oti56962();
-				SimpleMission.v04233eg = false;
+				SimpleMission.ResetState();
+				SimpleMission.returnPending = false;
 				reviewManager = null;
-			    SoundDirector.k5b7372k();
+			    SoundDirector.stop_all_ingame_sounds();
 
 			    AudioListener.volume = (1.0f);
 			}
@@ -130,20 +130,20 @@ public class DebriefScreen : MonoBehaviour
 
 	void OnApplicationPause(bool pause)
 	{
-		perfSampler.u97cnn98();
+		perfSampler.update_in_game_time();
 		if(pause)
 		{
-			SimpleMission.n4du8796();
+			SimpleMission.pause_ingame_menu_check();
 		}
 
-		perfSampler.thp5l6j3();
+		perfSampler.is_paused();
 	}
 	
 	void OnApplicationFocus(bool focus)
 	{
-		perfSampler.u97cnn98();
+		perfSampler.update_in_game_time();
 		_CheckEnableButtons(focus);
-		perfSampler.thp5l6j3();
+		perfSampler.is_paused();
 	}
 
 	// Use this for initialization
@@ -153,9 +153,9 @@ public class DebriefScreen : MonoBehaviour
 
 	void Start()
 	{
-		perfSampler.u97cnn98();
+		perfSampler.update_in_game_time();
 
-		GameSession.ycy12rqy();
+		GameSession.update();
 
 		doDelayedLoading = true;
 
@@ -166,14 +166,14 @@ public class DebriefScreen : MonoBehaviour
 
 		curMission = GameSession.q4elicbm;
 
-		mx_audio.j2a9b504(0.0f);
-		ScreenAdjuster.rl1u86vj(fyb60f0o.eab6m6a7);
+		mx_audio.setMusicVolumeForLoading(0.0f);
+		ScreenAdjuster.ApplyLayout(fyb60f0o.eab6m6a7);
 
 		float hudWidth = 36.0f;
 		float hudHeight = 7.2f;
 		float hudDistance = 1300.0f;
 
-		SimpleMission.kcf08ijz(hudWidth, hudHeight, hudDistance, 1.0f, 10.0f);
+		SimpleMission.SetupScene(hudWidth, hudHeight, hudDistance, 1.0f, 10.0f);
 
 		if (whiteTexture != null) SimpleMission.tq5f82j4 = whiteTexture;
 
@@ -211,7 +211,7 @@ public class DebriefScreen : MonoBehaviour
 
 		flyOutTimer = 1.0f;
 
-		SimpleMission.oti56962();
+		SimpleMission.ResetState();
 
 		SimpleMission.ReturnScreenLevel = "DebriefScreen";
 
@@ -269,7 +269,7 @@ public class DebriefScreen : MonoBehaviour
 
 		debriefStage = 0;
 
-		perfSampler.thp5l6j3();
+		perfSampler.is_paused();
 	}
 
 	void DelayedStart()
@@ -283,23 +283,23 @@ public class DebriefScreen : MonoBehaviour
 
 	void FlyOutAllButtons()
 	{
-		acceptButton.loi5z589();
-		detailButton.loi5z589();
-		replayButton.loi5z589();
-		gcLeaderboardButton.loi5z589();
-		gcAchievementsButton.loi5z589();
-		reviewButton.loi5z589();
+		acceptButton.fly_off();
+		detailButton.fly_off();
+		replayButton.fly_off();
+		gcLeaderboardButton.fly_off();
+		gcAchievementsButton.fly_off();
+		reviewButton.fly_off();
 
 		buttonFlyOut = true;
 
 		flyingOut = true;
 
-		SimpleMission.v0773mf4();
+		SimpleMission.SwitchToStartScreen();
 	}
 
 	bool AllButtonsOffScreen()
 	{
-		return (acceptButton.b5669665());
+		return (acceptButton.isOffScreen());
 	}
 
 	void _UpdateAchivements()
@@ -409,9 +409,9 @@ public class DebriefScreen : MonoBehaviour
 		bool backButtonPressed = Input.GetKeyUp(KeyCode.Escape);
 		bool menuButtonClicked = Input.GetKeyUp(KeyCode.Menu);
 
-		perfSampler.u97cnn98();
+		perfSampler.update_in_game_time();
 
-		GameSession.ycy12rqy();
+		GameSession.update();
 
 		PlayGamesService.Poll();
 
@@ -419,14 +419,14 @@ public class DebriefScreen : MonoBehaviour
 		{
 			if(startFrameCounter > 4)
 			{
-				mx_audio.v0g8981s();
+				mx_audio.stopMusic();
 				if(showSuccess)
 				{
-					mx_audio.avd09tz8("DebriefSuccess");
+					mx_audio.crossFade("DebriefSuccess");
 				}
 				else
 				{
-					mx_audio.avd09tz8("DebriefFail");
+					mx_audio.crossFade("DebriefFail");
 				}
 				viewStarted = true;
 
@@ -434,12 +434,12 @@ public class DebriefScreen : MonoBehaviour
 			}
 		}
 
-		if(doDelayedLoading && openFader == null && acceptButton.pbu4s97r())
+		if(doDelayedLoading && openFader == null && acceptButton.fly_update_is_done())
 		{
 			DelayedStart();
 		}
 
-		if(viewStarted && !buttonFlyOut && !SimpleMission.a6595g59)
+		if(viewStarted && !buttonFlyOut && !SimpleMission.inDialogMode)
 		{
 			if(backButtonPressed)
 			{
@@ -470,11 +470,11 @@ public class DebriefScreen : MonoBehaviour
 				{
 					loading = true;
 					openFader = null;
-					mx_audio.j2a9b504(0.0f);
+					mx_audio.setMusicVolumeForLoading(0.0f);
 
 					GameSession.ExitMission();
 
-					SoundDirector.nlb73x0n();
+					SoundDirector.stop_all_sounds();
 
 					StartCoroutine(LoadLevel());
 					_PromptToReviewApp();
@@ -482,7 +482,7 @@ public class DebriefScreen : MonoBehaviour
 			}
 			else
 			{
-				mx_audio.j2a9b504(flyOutTimer);
+				mx_audio.setMusicVolumeForLoading(flyOutTimer);
 			}
 		}
 
@@ -490,17 +490,17 @@ public class DebriefScreen : MonoBehaviour
 		{
 			if(reviewManager != null)
 			{
-				reviewManager.vzh79k6x();
+				reviewManager.run_update();
 			}
 
 			if(startFrameCounter > 2)
 			{
-				acceptButton.d8812s4m();
-				detailButton.d8812s4m();
-				replayButton.d8812s4m();
-				gcLeaderboardButton.d8812s4m();
-				gcAchievementsButton.d8812s4m();
-				reviewButton.d8812s4m();
+				acceptButton.update();
+				detailButton.update();
+				replayButton.update();
+				gcLeaderboardButton.update();
+				gcAchievementsButton.update();
+				reviewButton.update();
 
 				if(slidingImage1 != null) slidingImage1.Update(Time.deltaTime);
 
@@ -545,7 +545,7 @@ public class DebriefScreen : MonoBehaviour
 			}
 		}
 
-		perfSampler.thp5l6j3();
+		perfSampler.is_paused();
 	}
 	
 	private IEnumerator LoadLevel()
@@ -556,7 +556,7 @@ public class DebriefScreen : MonoBehaviour
 
 	void OnGUI()
 	{
-		perfSampler.u97cnn98();
+		perfSampler.update_in_game_time();
 
 		if(showSuccess)
 		{
@@ -571,7 +571,7 @@ public class DebriefScreen : MonoBehaviour
 		{
 			if(customSkin != null)
 			{
-				SimpleMission.unovapf7(customSkin);
+				SimpleMission.setTheme(customSkin);
 				GUI.skin = customSkin;
 			}
 
@@ -579,7 +579,7 @@ public class DebriefScreen : MonoBehaviour
 			{
 				if(startFrameCounter == 0)
 				{
-					SoundDirector.k5b7372k();
+					SoundDirector.stop_all_ingame_sounds();
 				}
 				startFrameCounter++;
 			}
@@ -624,7 +624,7 @@ public class DebriefScreen : MonoBehaviour
 				}
 			}
 
-			if(PlayerProfile.w35ko88e && ReplayRecorder.jo2a015z && GameSession.m4ovqcz7 && replayButton.obbn4y82(true, false))
+			if(PlayerProfile.w35ko88e && ReplayRecorder.jo2a015z && GameSession.m4ovqcz7 && replayButton.is_button(true, false))
 			{
 				replayRequested = true;
 
@@ -633,18 +633,18 @@ public class DebriefScreen : MonoBehaviour
 					reviewManager = new SimpleLuaDialog();
 				}
 
-				SimpleMission.v0773mf4();
-				SimpleMission.v04233eg = true;
+				SimpleMission.SwitchToStartScreen();
+				SimpleMission.returnPending = true;
 			}
 
-			if(acceptButton.obbn4y82(true, false) && viewStarted)
+			if(acceptButton.is_button(true, false) && viewStarted)
 			{
 				_ReturnToMainScreen();
 			}
 
 			if(!showDetailLog)
 			{
-				if(viewStarted && detailButton.obbn4y82(true, false))
+				if(viewStarted && detailButton.is_button(true, false))
 				{
 					_ShowEventLog();
 
@@ -659,7 +659,7 @@ public class DebriefScreen : MonoBehaviour
 					detailButton.dq8b297j();
 				}
 			}
-			else if(detailButton.gpt4ba7u(returnIcon, returnIconHi, true, false))
+			else if(detailButton.is_button(returnIcon, returnIconHi, true, false))
 			{
 				if(slidingImage1 != null)
 				{
@@ -684,7 +684,7 @@ public class DebriefScreen : MonoBehaviour
 
 			if(reviewManager != null)
 			{
-				reviewManager.hks6857f();
+				reviewManager.show();
 			}
 
 			if(openFader != null) openFader.OnGUI();
@@ -704,7 +704,7 @@ public class DebriefScreen : MonoBehaviour
 			muteText.b58dp7iz();
 		}
 
-		perfSampler.thp5l6j3();
+		perfSampler.is_paused();
 	}
 
 	void _ReturnToMainScreen()
@@ -837,12 +837,12 @@ public class DebriefScreen : MonoBehaviour
             {
                 _UpdateAchivements();
 
-                acceptButton.pie3ifdq();
-                detailButton.pie3ifdq();
-                replayButton.pie3ifdq();
-                gcAchievementsButton.pie3ifdq();
-                gcLeaderboardButton.pie3ifdq();
-                reviewButton.pie3ifdq();
+                acceptButton.fly_on();
+                detailButton.fly_on();
+                replayButton.fly_on();
+                gcAchievementsButton.fly_on();
+                gcLeaderboardButton.fly_on();
+                reviewButton.fly_on();
 
                 debriefStage = 4;
             }

@@ -57,35 +57,35 @@ public class DetailScreen : MonoBehaviour {
 
   void try_to_stop_unity_when_not_paused(bool b) {
     if (!b) return;
-    if (!SimpleMission.v04233eg)
+    if (!SimpleMission.returnPending)
       return;
-    SimpleMission.oti56962();
-    SimpleMission.v04233eg = false;
+    SimpleMission.ResetState();
+    SimpleMission.returnPending = false;
     simple_lua_dialog = null;
-    SoundDirector.k5b7372k();
+    SoundDirector.stop_all_ingame_sounds();
     AudioListener.volume = 1.0f;
   }
 
   void OnApplicationPause(bool pause_val) {
-    fps_display.u97cnn98();
+    fps_display.update_in_game_time();
     if (pause_val) {
-      SimpleMission.n4du8796();
+      SimpleMission.pause_ingame_menu_check();
       pop_old_plane_title();
     }
-    if (SimpleMission.a6595g59 && simple_lua_dialog != null)
+    if (SimpleMission.inDialogMode && simple_lua_dialog != null)
       simple_lua_dialog.record_state_if_in_add_to_queue_mode();
-    fps_display.thp5l6j3();
+    fps_display.is_paused();
   }
 
   void OnApplicationFocus(bool focus_val) {
-    fps_display.u97cnn98();
-    if (SimpleMission.a6595g59) {
+    fps_display.update_in_game_time();
+    if (SimpleMission.inDialogMode) {
       if (simple_lua_dialog != null)
         simple_lua_dialog.record_state_if_in_add_to_queue_mode();
     } else {
       try_to_stop_unity_when_not_paused(focus_val);
     }
-    fps_display.thp5l6j3();
+    fps_display.is_paused();
   }
 
   void Awake() {
@@ -93,15 +93,15 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void Start() {
-    fps_display.u97cnn98();
+    fps_display.update_in_game_time();
 
-    GameSession.ycy12rqy();
+    GameSession.update();
     doDelayedLoading = true;
-    ScreenAdjuster.rl1u86vj(fyb60f0o.eab6m6a7);
+    ScreenAdjuster.ApplyLayout(fyb60f0o.eab6m6a7);
     float sceneParam1 = 36f;
     float sceneParam2 = 7.2f;
     float sceneParam3 = 1300f;
-    SimpleMission.kcf08ijz(sceneParam1, sceneParam2, sceneParam3, 1f, 10f);
+    SimpleMission.SetupScene(sceneParam1, sceneParam2, sceneParam3, 1f, 10f);
 
     {
       float bg_w = 320.0f;
@@ -146,93 +146,93 @@ public class DetailScreen : MonoBehaviour {
     if (disableYearLimit || DebugOptions.isUnlimited()) {
       yearLimit = -1;
     }
-    AircraftList.lzw6ml24(yearLimit, displayFullList, 0);
+    AircraftList.Build(yearLimit, displayFullList, 0);
     selectableAircraftIcon = new SelectableAircraftIcon(whiteTexture, levelIcon, keyIcon, null, null, true, null);
-    currentAircraftIndex = AircraftList.j590ycxk(PlayerProfile.za65sd42);
+    currentAircraftIndex = AircraftList.ClampIndex(PlayerProfile.za65sd42);
     GoToAircraft();
     buyMissileMode = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
     FlyOnAllButtons();
 
     flyOutTimer = 1.0f;
 
-    SimpleMission.oti56962();
+    SimpleMission.ResetState();
     SimpleMission.ReturnScreenLevel = "DetailScreen";
 
     if (!fyb60f0o.eab6m6a7) {
       lua_mod_menu_screen = new LuaMenuScreen();
     }
-    fps_display.thp5l6j3();
+    fps_display.is_paused();
   }
 
   void DelayedStart() {
     doDelayedLoading = false;
-    mx_audio.avd09tz8("MenuMusic");
+    mx_audio.crossFade("MenuMusic");
     Resources.UnloadUnusedAssets();
   }
 
   void FlyOnAllButtons() {
-    start_button.pie3ifdq();
-    back_button.pie3ifdq();
-    left_button.pie3ifdq();
-    right_button.pie3ifdq();
+    start_button.fly_on();
+    back_button.fly_on();
+    left_button.fly_on();
+    right_button.fly_on();
     selectableAircraftIcon.fly_on();
   }
 
   void FlyOutAllButtons() {
-    start_button.loi5z589();
-    back_button.loi5z589();
-    left_button.loi5z589();
-    right_button.loi5z589();
+    start_button.fly_off();
+    back_button.fly_off();
+    left_button.fly_off();
+    right_button.fly_off();
     selectableAircraftIcon.fly_off();
 
     buttonFlyOut = true;
     showLoadingText = true;
 
-    SimpleMission.v0773mf4();
+    SimpleMission.SwitchToStartScreen();
   }
 
   void FlyInScrollButtons() {
     // These scroll buttons fly from off-screen.
     left_button.putOffScreen();
-    left_button.pie3ifdq();
+    left_button.fly_on();
     right_button.putOffScreen();
-    right_button.pie3ifdq();
+    right_button.fly_on();
   }
 
   bool AllButtonsOffScreen() {
     return
-      start_button.b5669665() &&
-      left_button.b5669665() &&
-      right_button.b5669665() &&
-      back_button.b5669665()
+      start_button.isOffScreen() &&
+      left_button.isOffScreen() &&
+      right_button.isOffScreen() &&
+      back_button.isOffScreen()
     ;
   }
 
   void Update() {
     bool escapePressed = Input.GetKeyUp(KeyCode.Escape);
 
-    fps_display.u97cnn98();
+    fps_display.update_in_game_time();
 
-    GameSession.ycy12rqy();
+    GameSession.update();
     GooglePlayStore.UpdateTransaction();
     PlayGamesService.Poll();
     if (simple_lua_dialog != null)
-      simple_lua_dialog.vzh79k6x();
+      simple_lua_dialog.run_update();
     if (!PlayerRules.IsBusy()) {
       string error;
       if (GooglePlayStore.EndTransaction(out error)) {
-        SoundDirector.k5b7372k();
+        SoundDirector.stop_all_ingame_sounds();
         if (currentAircraft != null && g3i2g4x1.c8lwi8tc(currentAircraft)) {
           SimpleMission.SetInGameBoot(false);
           AircraftSelection.apply(currentAircraftIndex);
-          ScreenAdjuster.rl1u86vj(true);
+          ScreenAdjuster.ApplyLayout(true);
           UpdateBuyMissileMode();
           SetInfoRect();
         } else {
-          MenuState.cfv23a4k();
+          MenuState.Restore();
         }
-        SimpleMission.v04233eg = true;
-        SimpleMission.a6595g59 = false;
+        SimpleMission.returnPending = true;
+        SimpleMission.inDialogMode = false;
         try_to_stop_unity_when_not_paused(true);
         if (!String.IsNullOrEmpty(error)) {
           errorMessage = new ErrorMessage(error);
@@ -250,7 +250,7 @@ public class DetailScreen : MonoBehaviour {
       }
       MenuState.Refresh();
 
-      if (doDelayedLoading && start_button.pbu4s97r()) {
+      if (doDelayedLoading && start_button.fly_update_is_done()) {
         DelayedStart();
       }
 
@@ -270,13 +270,13 @@ public class DetailScreen : MonoBehaviour {
             pop_old_plane_title();
             SimpleMission.SetInGameBoot(false);
             if (fadeMusic)
-              mx_audio.j2a9b504(0f);
-            SoundDirector.nlb73x0n();
+              mx_audio.setMusicVolumeForLoading(0f);
+            SoundDirector.stop_all_sounds();
             StartCoroutine(LoadLevel());
           }
         } else if (fadeMusic) {
           // The music fades out while the buttons fly away.
-          mx_audio.j2a9b504(flyOutTimer);
+          mx_audio.setMusicVolumeForLoading(flyOutTimer);
         }
       }
 
@@ -293,10 +293,10 @@ public class DetailScreen : MonoBehaviour {
         }
 
         // These get updated all of the time.
-        start_button.d8812s4m();
-        back_button.d8812s4m();
-        left_button.d8812s4m();
-        right_button.d8812s4m();
+        start_button.update();
+        back_button.update();
+        left_button.update();
+        right_button.update();
         selectableAircraftIcon.update();
         if (closeSlide != null)
           closeSlide.Update(Time.deltaTime);
@@ -305,7 +305,7 @@ public class DetailScreen : MonoBehaviour {
           flyOutTimer -= Time.deltaTime;
       }
     }
-    fps_display.thp5l6j3();
+    fps_display.is_paused();
   }
 
   IEnumerator LoadLevel() {
@@ -314,12 +314,12 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void OnGUI() {
-    fps_display.u97cnn98();
+    fps_display.update_in_game_time();
 
     GUI.DrawTexture(bgRect, bg, ScaleMode.StretchToFill, false);
     if (!loading) {
       if (customSkin != null) {
-        SimpleMission.unovapf7(customSkin);
+        SimpleMission.setTheme(customSkin);
         GUI.skin = customSkin;
       }
       if (dirStyle == null) {
@@ -332,34 +332,34 @@ public class DetailScreen : MonoBehaviour {
         DisplayDetailSheet();
         if (!buyMissileMode) {
           if (PurchaseManager.v7t8ty9g(currentAircraft.id)) {
-            if (start_button.gpt4ba7u(unlockIcon, unlockIconHi, true, false)) {
+            if (start_button.is_button(unlockIcon, unlockIconHi, true, false)) {
               StartMission();
             }
           }
           else if (GooglePlayStore.IsStoreReady() && PlayerRules.fightCanBeUnlockedWithCash()) {
             if (PlayerRules.unlockCashPrice() == 0) {
-              if (start_button.gpt4ba7u(buyIcon, buyIconHi, true, false)) {
+              if (start_button.is_button(buyIcon, buyIconHi, true, false)) {
                 BuyAndStartMission();
               }
             } else {
-              start_button.gpt4ba7u(lockIcon, null, false, false);
+              start_button.is_button(lockIcon, null, false, false);
             }
           }
-          else if (start_button.gpt4ba7u(lockIcon, lockIcon, true == true/*no unneeded warn*/ && unlockDialog == null, false)) {
+          else if (start_button.is_button(lockIcon, lockIcon, true == true/*no unneeded warn*/ && unlockDialog == null, false)) {
             UnlockWithCash.Prepare(currentAircraft);
             unlockDialog = UnlockWithCash.CreateDialog(currentAircraft);
           }
           DrawLevelRequirementBox();
-        } else if (start_button.obbn4y82(true, false)) {
+        } else if (start_button.is_button(true, false)) {
           FlyOutAllButtons();
           CreateOutroScreen();
           loadingTransition = new LoadingTransition();
           currentAircraft = null;
           nextLevel = CampaignScreens.NextLevel();
-          MenuState.pmjkof2h();
+          MenuState.Suspend();
           fadeMusic = true;
           if (PlayerProfile.j0i292z7 <= 0f)
-            mx_audio.v0g8981s();
+            mx_audio.stopMusic();
         }
       }
 
@@ -371,13 +371,13 @@ public class DetailScreen : MonoBehaviour {
       if (right_button.is_button(dirStyle, true, false)) {
         NextShip();
       }
-      if (back_button.obbn4y82(true, false)) {
+      if (back_button.is_button(true, false)) {
         FlyOutAllButtons();
         nextLevel = "MainScreen";
       }
       selectableAircraftIcon.render(currentAircraft);
       if (simple_lua_dialog != null)
-        simple_lua_dialog.hks6857f();
+        simple_lua_dialog.show();
       if (unlockDialog != null)
         unlockDialog.Show();
     }
@@ -392,7 +392,7 @@ public class DetailScreen : MonoBehaviour {
       lua_mod_menu_screen.b58dp7iz();
 
     SimpleMission.OnGUI();
-    fps_display.thp5l6j3();
+    fps_display.is_paused();
   }
 
   void CreateOutroScreen() {
@@ -403,7 +403,7 @@ public class DetailScreen : MonoBehaviour {
   void DisplayDetailSheet() {
     if (currentAircraft != null) {
       GUI.Box(infoRect, AircraftHelpers.getAircraftDescription(currentAircraft)); // box
-      float infoRowHeight = ScreenAdjuster.dg2s90ss(new Rect(0f, 0f, 0f, 15f)).height;
+      float infoRowHeight = ScreenAdjuster.AdjustRect(new Rect(0f, 0f, 0f, 15f)).height;
       float halfWidth = ScreenAdjuster.AdjustX(5f);
       Rect r1 = new Rect(infoRect1.x, infoRect1.y,
         infoRect1.width, infoRect1.height);
@@ -437,7 +437,7 @@ public class DetailScreen : MonoBehaviour {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Thrust-to-weight ratio:");
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.h5rt8h9v(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " at loaded weight");
+        GUI.Label(r2, AircraftStats.thrustToWeight(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " at loaded weight");
       } else {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Total engine power:");
@@ -446,7 +446,7 @@ public class DetailScreen : MonoBehaviour {
         r1.y += infoRowHeight;
         GUI.Label(r1, "Power-to-weight ratio:");
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.qr6u8gt8(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " hp/lb at loaded weight");
+        GUI.Label(r2, AircraftStats.powerToWeight(currentAircraft).ToString("0.00", CultureInfo.InvariantCulture) + " hp/lb at loaded weight");
       }
       r1.y += infoRowHeight;
       GUI.Label(r1, "Max speed");
@@ -475,11 +475,11 @@ public class DetailScreen : MonoBehaviour {
       r1.y += infoRowHeight;
       GUI.Label(r1, "Guns:");
       r2.y = r1.y;
-      GUI.Label(r2, AircraftStats.w71e5o08(currentAircraft, 0));
+      GUI.Label(r2, AircraftStats.gunName(currentAircraft, 0));
       if (currentAircraft.gunCount() > 1) {
         r1.y += infoRowHeight;
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.w71e5o08(currentAircraft, 1));
+        GUI.Label(r2, AircraftStats.gunName(currentAircraft, 1));
       }
 
       // MISSILES.
@@ -490,18 +490,18 @@ public class DetailScreen : MonoBehaviour {
         GUI.Label(r1, "Heat-seeking missiles:");
         r2.y = r1.y;
         if (AircraftHelpers.hasHeatSeekingMissiles(currentAircraft)) {
-          GUI.Label(r2, AircraftStats.s7i0or34(currentAircraft, ri)); ++ri;
+          GUI.Label(r2, AircraftStats.missileName(currentAircraft, ri)); ++ri;
         } else {
-          GUI.Label(r2, AircraftStats.s7i0or34(null, 0));
+          GUI.Label(r2, AircraftStats.missileName(null, 0));
         }
         r1.y += infoRowHeight;
         GUI.Label(r1, "Radar-guided missiles:");
         r2.y = r1.y;
-        GUI.Label(r2, AircraftStats.s7i0or34(currentAircraft, ri)); ++ri;
+        GUI.Label(r2, AircraftStats.missileName(currentAircraft, ri)); ++ri;
         if (missileWeaponsCount > 2) {
           r1.y += infoRowHeight;
           r2.y = r1.y;
-          GUI.Label(r2, AircraftStats.ygl29669(currentAircraft, ri));
+          GUI.Label(r2, AircraftStats.weaponName(currentAircraft, ri));
         }
       } else {
         bool rocketDisplayed = false;
@@ -514,11 +514,11 @@ public class DetailScreen : MonoBehaviour {
           GUI.Label(r1, "Unguided rockets:");
           r2.y = r1.y;
           if (unguided) {
-            GUI.Label(r2, AircraftStats.s7i0or34(currentAircraft, 0) + "s");
+            GUI.Label(r2, AircraftStats.missileName(currentAircraft, 0) + "s");
           } else if (currentAircraft.rocketSalvo != null) {
-            GUI.Label(r2, AircraftStats.dt670x5k(currentAircraft) + "s");
+            GUI.Label(r2, AircraftStats.rocketName(currentAircraft) + "s");
           } else {
-            GUI.Label(r2, AircraftStats.i9vk09u6);
+            GUI.Label(r2, AircraftStats.noneText);
           }
         }
 
@@ -537,7 +537,7 @@ public class DetailScreen : MonoBehaviour {
               else
                 GUI.Label(r1, "Air-to-air missiles:");
               r2.y = r1.y;
-              GUI.Label(r2, AircraftStats.ygl29669(currentAircraft, displayedMissiles));
+              GUI.Label(r2, AircraftStats.weaponName(currentAircraft, displayedMissiles));
               missileShown = true;
             }
             ++displayedMissiles;
@@ -548,14 +548,14 @@ public class DetailScreen : MonoBehaviour {
           r1.y += infoRowHeight;
           GUI.Label(r1, "Air-to-ground missiles:");
           r2.y = r1.y;
-          GUI.Label(r2, AircraftStats.i9vk09u6);
+          GUI.Label(r2, AircraftStats.noneText);
         }
       }
 
       r1.y += infoRowHeight;
       GUI.Label(r1, "Countermeasures:");
       r2.y = r1.y;
-      GUI.Label(r2, AircraftStats.xv9tk259(currentAircraft));
+      GUI.Label(r2, AircraftStats.countermeasures(currentAircraft));
 
       r1.y += infoRowHeight;
       GUI.Label(r1, "Mission Time:");
@@ -575,9 +575,9 @@ public class DetailScreen : MonoBehaviour {
     float infoRect1_left = pad; float infoRect1_WidthPx = widthPx * .42f;
     float infoRect2_left = pad + infoRect1_WidthPx; float infoRect2_widthPx = widthPx - infoRect1_WidthPx;
     // Map resolutions.
-    infoRect = ScreenAdjuster.dg2s90ss(new Rect(pad, topPx, widthPx, textBoxHeightPx));
-    infoRect1 = ScreenAdjuster.dg2s90ss(new Rect(infoRect1_left, topPx, infoRect1_WidthPx, textBoxHeightPx));
-    infoRect2 = ScreenAdjuster.dg2s90ss(new Rect(infoRect2_left, topPx, infoRect2_widthPx, textBoxHeightPx));
+    infoRect = ScreenAdjuster.AdjustRect(new Rect(pad, topPx, widthPx, textBoxHeightPx));
+    infoRect1 = ScreenAdjuster.AdjustRect(new Rect(infoRect1_left, topPx, infoRect1_WidthPx, textBoxHeightPx));
+    infoRect2 = ScreenAdjuster.AdjustRect(new Rect(infoRect2_left, topPx, infoRect2_widthPx, textBoxHeightPx));
   }
 
   string ParseWeightString(double pounds) {
@@ -609,7 +609,7 @@ public class DetailScreen : MonoBehaviour {
     recordAircraft();
   }
   void NextShip() {
-    SelectAircraft(AircraftList.l188onuz(currentAircraftIndex));
+    SelectAircraft(AircraftList.NextIndex(currentAircraftIndex));
   }
   void PreviousShip() {
     SelectAircraft(AircraftList.uduracpb(currentAircraftIndex));
@@ -633,7 +633,7 @@ public class DetailScreen : MonoBehaviour {
   }
   void GoToAircraft() {
     if (currentAircraftIndex != -1) {
-      currentAircraft = AircraftList.cvsv677p(currentAircraftIndex);
+      currentAircraft = AircraftList.AtIndex(currentAircraftIndex);
       PlayerProfile.za65sd42 = currentAircraftIndex;
     }
   }
@@ -642,14 +642,14 @@ public class DetailScreen : MonoBehaviour {
     UpdateBuyMissileMode();
   }
   void BuyAndStartMission() {
-    SimpleMission.v0773mf4();
-    SimpleMission.v04233eg = false;
-    SimpleMission.a6595g59 = true;
-    SoundDirector.nlb73x0n();
+    SimpleMission.SwitchToStartScreen();
+    SimpleMission.returnPending = false;
+    SimpleMission.inDialogMode = true;
+    SoundDirector.stop_all_sounds();
     if (simple_lua_dialog == null) {
       simple_lua_dialog = new SimpleLuaDialog();
     }
-    MenuState.pmjkof2h();
+    MenuState.Suspend();
     GooglePlayStore.StartTransaction(currentAircraft.id);
   }
   void UpdateBuyMissileMode() {
@@ -667,7 +667,7 @@ public class DetailScreen : MonoBehaviour {
       Color oldColor = GUI.color;
       float boxWidth = 59f;
       float boxHeight = 24f;
-      Rect box = ScreenAdjuster.dg2s90ss(new Rect(475f - boxWidth, 251f - boxHeight - 2f, boxWidth, boxHeight));
+      Rect box = ScreenAdjuster.AdjustRect(new Rect(475f - boxWidth, 251f - boxHeight - 2f, boxWidth, boxHeight));
       GUI.color = Color.yellow;
       GUI.DrawTexture(box, whiteTexture, ScaleMode.StretchToFill);
       GUI.color = oldColor;

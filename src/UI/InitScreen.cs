@@ -42,7 +42,7 @@ public class InitScreen : MonoBehaviour {
 		if(GPSConnecting){
 			SessionMessage="Connecting to Google Play online store...";
 		}
-		ScreenAdjuster.rl1u86vj(true);
+		ScreenAdjuster.ApplyLayout(true);
 		
 		if(whiteTexture!=null){
 			SimpleMission.tq5f82j4=whiteTexture;
@@ -50,7 +50,7 @@ public class InitScreen : MonoBehaviour {
 		
 		int w=480;
 		int h=320;
-		screenRect=ScreenAdjuster.dg2s90ss(new Rect(0,0,w,h));
+		screenRect=ScreenAdjuster.AdjustRect(new Rect(0,0,w,h));
 		
 		titleAnimation=new k009kl6d(title,(!GameSession.vo5411v4));
 		
@@ -127,7 +127,7 @@ public class InitScreen : MonoBehaviour {
 
 	// Update is called once per frame
 	void Update() {
-		GameSession.ycy12rqy();
+		GameSession.update();
 		PlayGamesService.Poll();
 		
 		SimpleMission.Update();
@@ -138,7 +138,7 @@ public class InitScreen : MonoBehaviour {
 		
 		if(!SimpleMission.c94w1ut3 && !levelLoadStarted && titleAnimation.rg9huj63()){
 			if(!titleShown){
-				SoundDirector.nlb73x0n();
+				SoundDirector.stop_all_sounds();
 				titleShown=true;
 			}
 			if(!NetworkCheckDone){
@@ -236,7 +236,7 @@ public class InitScreen : MonoBehaviour {
 					
 					StartCoroutine(LoadLevel());
 					
-					MenuState.cfv23a4k();
+					MenuState.Restore();
 					f25818jr.n62z81kf();
 					ReplayRecorder.gi8d0k21();
 					
@@ -262,7 +262,7 @@ public class InitScreen : MonoBehaviour {
 	void OnGUI() {
 		
 		if(customSkin!=null){
-			SimpleMission.unovapf7(customSkin);
+			SimpleMission.setTheme(customSkin);
 			GUI.skin=customSkin;
 		}
 		

@@ -7,12 +7,12 @@ namespace ValleRa
 
 		public void Enter()
 		{
-			gate.u97cnn98();
+			gate.update_in_game_time();
 		}
 
 		public void Exit()
 		{
-			gate.thp5l6j3();
+			gate.is_paused();
 		}
 	}
 }

@@ -48,15 +48,15 @@ namespace ValleRa
 			}
 			Color color = GUI.color;
 			GUI.color = new Color(0f, 0f, 0f, 0.5f);
-			GUI.DrawTexture(ScreenAdjuster.dg2s90ss(new Rect(65f, offset, 350f, Height)), background, ScaleMode.StretchToFill, true);
+			GUI.DrawTexture(ScreenAdjuster.AdjustRect(new Rect(65f, offset, 350f, Height)), background, ScaleMode.StretchToFill, true);
 			GUI.color = color;
-			GUI.Label(ScreenAdjuster.dg2s90ss(new Rect(75f, offset, 200f, Height)), Aircraft.wnm1rm5c);
-			GUI.DrawTexture(ScreenAdjuster.dg2s90ss(new Rect(285f, offset + 4f, 24f, 24f)), levelIcon, ScaleMode.ScaleToFit, true);
-			GUI.Label(ScreenAdjuster.dg2s90ss(new Rect(311f, offset, 40f, Height)), fyb60f0o.x628j359.ToString(CultureInfo.InvariantCulture));
+			GUI.Label(ScreenAdjuster.AdjustRect(new Rect(75f, offset, 200f, Height)), Aircraft.wnm1rm5c);
+			GUI.DrawTexture(ScreenAdjuster.AdjustRect(new Rect(285f, offset + 4f, 24f, 24f)), levelIcon, ScaleMode.ScaleToFit, true);
+			GUI.Label(ScreenAdjuster.AdjustRect(new Rect(311f, offset, 40f, Height)), fyb60f0o.x628j359.ToString(CultureInfo.InvariantCulture));
 			if (showKeys)
 			{
-				GUI.DrawTexture(ScreenAdjuster.dg2s90ss(new Rect(355f, offset + 4f, 24f, 24f)), keyIcon, ScaleMode.ScaleToFit, true);
-				GUI.Label(ScreenAdjuster.dg2s90ss(new Rect(381f, offset, 34f, Height)), fyb60f0o.quk6jzny.ToString(CultureInfo.InvariantCulture));
+				GUI.DrawTexture(ScreenAdjuster.AdjustRect(new Rect(355f, offset + 4f, 24f, 24f)), keyIcon, ScaleMode.ScaleToFit, true);
+				GUI.Label(ScreenAdjuster.AdjustRect(new Rect(381f, offset, 34f, Height)), fyb60f0o.quk6jzny.ToString(CultureInfo.InvariantCulture));
 			}
 		}
 	}

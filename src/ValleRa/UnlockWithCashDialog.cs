@@ -35,12 +35,12 @@ namespace ValleRa
 			{
 				return;
 			}
-			GUI.Box(ScreenAdjuster.dg2s90ss(new Rect(90f, 100f, 300f, 120f)), message);
+			GUI.Box(ScreenAdjuster.AdjustRect(new Rect(90f, 100f, 300f, 120f)), message);
 			if (!canUnlock)
 			{
-				done = GUI.Button(ScreenAdjuster.dg2s90ss(new Rect(180f, 170f, 120f, 40f)), "OK");
+				done = GUI.Button(ScreenAdjuster.AdjustRect(new Rect(180f, 170f, 120f, 40f)), "OK");
 			}
-			else if (GUI.Button(ScreenAdjuster.dg2s90ss(new Rect(110f, 170f, 120f, 40f)), "Unlock"))
+			else if (GUI.Button(ScreenAdjuster.AdjustRect(new Rect(110f, 170f, 120f, 40f)), "Unlock"))
 			{
 				if (SimpleMission.pj1h755d(aircraftId, true))
 				{
@@ -51,7 +51,7 @@ namespace ValleRa
 			}
 			else
 			{
-				done = GUI.Button(ScreenAdjuster.dg2s90ss(new Rect(250f, 170f, 120f, 40f)), "Cancel");
+				done = GUI.Button(ScreenAdjuster.AdjustRect(new Rect(250f, 170f, 120f, 40f)), "Cancel");
 			}
 		}
 	}

@@ -91,20 +91,20 @@ namespace ValleRa.Tests
 		{
 			fyb60f0o.y39c1680(string.Empty);
 			MenuState.jezdk34l();
-			MenuState.cfv23a4k();
-			ScreenAdjuster.rl1u86vj(false);
-			Assert.Equal(Screen.height - 50f, ScreenAdjuster.dg2s90ss(new Rect(0f, 0f, 480f, 320f)).height);
+			MenuState.Restore();
+			ScreenAdjuster.ApplyLayout(false);
+			Assert.Equal(Screen.height - 50f, ScreenAdjuster.AdjustRect(new Rect(0f, 0f, 480f, 320f)).height);
 
 			NativeCallbacks.log.Clear();
-			MenuState.pmjkof2h();
+			MenuState.Suspend();
 			MenuState.Refresh();
 			Assert.Equal(0f, MenuState.e501z4tn());
-			SimpleMission.oti56962();
+			SimpleMission.ResetState();
 			Assert.Equal(50f, MenuState.e501z4tn());
 			Assert.Equal(new List<string> { "AdMob: banner hidden", "AdMob: banner shown" }, NativeCallbacks.log);
 
 			fyb60f0o.eab6m6a7 = true;
-			MenuState.cfv23a4k();
+			MenuState.Restore();
 			Assert.Equal(0f, MenuState.e501z4tn());
 			fyb60f0o.y39c1680(string.Empty);
 		}
@@ -143,7 +143,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void MenuTransitionsSlideIntoPlaceAndFade()
 		{
-			ScreenAdjuster.rl1u86vj(true);
+			ScreenAdjuster.ApplyLayout(true);
 			Time.deltaTime = 0.1f;
 			MenuSlidingTextBox text = new MenuSlidingTextBox("Hello", new Rect(40f, 10f, 400f, 60f), 0.5f, Color.white, false);
 			MenuScreenOpenFader fader = new MenuScreenOpenFader();

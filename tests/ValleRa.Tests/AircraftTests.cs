@@ -14,7 +14,7 @@ namespace ValleRa.Tests
 			List<Type> listed = new List<Type>();
 			for (int i = 0; i < AircraftList.f7200dak(); i++)
 			{
-				liqp5wia aircraft = AircraftList.cvsv677p(i);
+				liqp5wia aircraft = AircraftList.AtIndex(i);
 				listed.Add(aircraft.GetType());
 				Assert.Equal(i, AircraftList.c65dj7tj(aircraft.w644g5m0));
 				Assert.True(aircraft.k958kly2.GetSize() > 0 && aircraft.dohq5x42 != null && aircraft.bl7i5f38.GetSize() > 0, aircraft.w644g5m0);
@@ -35,30 +35,30 @@ namespace ValleRa.Tests
 		{
 			int f4j = AircraftList.c65dj7tj("f-4j");
 			Assert.Equal("F-4J", AircraftList.se6x990v(f4j));
-			Assert.Same(AircraftList.cvsv677p(f4j), AircraftList.s1b6zns0("F-4J"));
+			Assert.Same(AircraftList.AtIndex(f4j), AircraftList.s1b6zns0("F-4J"));
 			Assert.Null(AircraftList.s1b6zns0("F-4X"));
 
 			int hunter1 = AircraftList.c65dj7tj("Hunter1");
 			int hunter2 = AircraftList.c65dj7tj("Hunter2");
-			AircraftList.lzw6ml24(1955, false, 0);
+			AircraftList.Build(1955, false, 0);
 			List<int> shown = new List<int>();
 			for (int i = 0; i < AircraftList.g435vh08(); i++)
 			{
 				shown.Add(AircraftList.mmxuavk0(i));
-				liqp5wia aircraft = AircraftList.cvsv677p(shown[i]);
+				liqp5wia aircraft = AircraftList.AtIndex(shown[i]);
 				Assert.True(aircraft.pec09tgt <= 1955 && !aircraft.q41brd93, aircraft.w644g5m0);
 			}
 			Assert.Contains(hunter1, shown);
 			Assert.DoesNotContain(hunter2, shown);
 			Assert.DoesNotContain(f4j, shown);
 			int at = shown.IndexOf(hunter1);
-			Assert.Equal(hunter1, AircraftList.j590ycxk(hunter2));
-			Assert.Equal(shown[at + 1], AircraftList.l188onuz(hunter2));
-			Assert.Equal(shown[0], AircraftList.l188onuz(shown[shown.Count - 1]));
+			Assert.Equal(hunter1, AircraftList.ClampIndex(hunter2));
+			Assert.Equal(shown[at + 1], AircraftList.NextIndex(hunter2));
+			Assert.Equal(shown[0], AircraftList.NextIndex(shown[shown.Count - 1]));
 			Assert.Equal(shown[shown.Count - 1], AircraftList.uduracpb(shown[0]));
 
-			AircraftList.lzw6ml24(1955, true, 0);
-			Assert.Equal(hunter2, AircraftList.l188onuz(hunter1));
+			AircraftList.Build(1955, true, 0);
+			Assert.Equal(hunter2, AircraftList.NextIndex(hunter1));
 		}
 
 		[Fact]

@@ -28,7 +28,7 @@ namespace ValleRa.Tests
 			fyb60f0o.y39c1680(string.Empty);
 			fyb60f0o.x628j359 = 2;
 			List<k3xs0is5.vw7djewh> against = era.qtoil4br(player, 1965);
-			liqp5wia opponent = AircraftList.cvsv677p(m7fz3230.r3w972q2(player, against));
+			liqp5wia opponent = AircraftList.AtIndex(m7fz3230.r3w972q2(player, against));
 			Assert.Contains(opponent.t88om52o, against);
 			Assert.InRange(opponent.pec09tgt, 1964, 1965);
 			Assert.Equal(-1, m7fz3230.m41w891v(AircraftList.s1b6zns0("F-4E"), 1975, new List<k3xs0is5.vw7djewh> { k3xs0is5.vw7djewh.CHAD }));
@@ -38,7 +38,7 @@ namespace ValleRa.Tests
 			for (int n = 0; n < 40; n++)
 			{
 				int pick = m7fz3230.d8n9ne0e(player, allies, self);
-				liqp5wia ally = AircraftList.cvsv677p(pick);
+				liqp5wia ally = AircraftList.AtIndex(pick);
 				Assert.NotEqual(self, pick);
 				Assert.Contains(ally.t88om52o, allies);
 				Assert.InRange(1963, ally.pec09tgt, ally.uw0oe8z6);
@@ -74,7 +74,7 @@ namespace ValleRa.Tests
 		public void EraTextsListTheAircraftOfTheYear()
 		{
 			g3i2g4x1.m763c153("Europe1");
-			AircraftList.lzw6ml24(-1, true, 0);
+			AircraftList.Build(-1, true, 0);
 			Assert.Equal("----- Aircraft available in 1954: -----\nF-100A Super Sabre, F9F-8 Cougar, Hunter F.1, Hunter F.2, MiG-17 'Fresco-A', MiG-17F 'Fresco-C', MiG-17PF 'Fresco-D'.", g3i2g4x1.e5qwdrpb(1954));
 			Assert.Equal("----- New aircraft available in 1975: -----\nF-5E Tiger II, MiG-27 'Flogger-D', Yak-36M 'Forger-A'.\n\n----- Aircraft upgraded in 1975: -----\nF-4D Phantom II, F-4E Phantom II, F-4K Phantom FG.1, F-4M Phantom FGR.2, Mirage IIIC, Mirage IIIE, Mirage 5F.", g3i2g4x1.e5qwdrpb(1975));
 			Assert.Equal("----- New aircraft available in 1966: -----\nF-4D Phantom II, F-4J Phantom II, Lightning F.6.\n\n----- Aircraft upgraded in 1966: -----\nF-104C Starfighter, F-105D Thunderchief.", g3i2g4x1.e5qwdrpb(1966));

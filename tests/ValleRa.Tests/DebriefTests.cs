@@ -269,7 +269,7 @@ namespace ValleRa.Tests
 
 			Assert.Contains("texture whiteTexture", frames[84]);
 			Assert.DoesNotContain("texture whiteTexture", frames[86]);
-			Assert.False(SimpleMission.v04233eg);
+			Assert.False(SimpleMission.returnPending);
 			Assert.Equal(1f, AudioListener.volume);
 		}
 

@@ -152,13 +152,13 @@ namespace ValleRa.Tests
 		public void PauseSavesTheChoiceAndComingBackFromAnOutsideScreenRestoresTheSound()
 		{
 			Start(false, 0, 1);
-			SimpleMission.v04233eg = true;
+			SimpleMission.returnPending = true;
 			AudioListener.volume = 0f;
 			Detail("F-100A", "rightIcon@10", "pause@20");
 
 			Assert.Null(Application.levelRequested);
 			Assert.Equal("F9F8", PlayerPrefs.GetString("PlayerAircraft"));
-			Assert.False(SimpleMission.v04233eg);
+			Assert.False(SimpleMission.returnPending);
 			Assert.Equal(1f, AudioListener.volume);
 		}
 

@@ -25,7 +25,7 @@ namespace ValleRa.Tests
 		[InlineData("MiG-23MLD", 12.81 * 12.81 / 35.3)]        // MiG_23
 		public void EachDialectIsListedWithItsDerivedValues(string code, double aspectRatio)
 		{
-			liqp5wia aircraft = AircraftList.cvsv677p(AircraftList.c65dj7tj(code));
+			liqp5wia aircraft = AircraftList.AtIndex(AircraftList.c65dj7tj(code));
 			Assert.Equal(code, aircraft.w644g5m0);
 			Assert.Equal(aspectRatio, aircraft.h8kceg15, 9);
 		}

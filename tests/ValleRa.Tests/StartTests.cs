@@ -157,7 +157,7 @@ namespace ValleRa.Tests
 			purchase.productId = aircraft.ToLower().Replace('-', '_');
 			GoogleIABManager.queryInventorySucceeded(new List<GooglePurchase>(new GooglePurchase[] { purchase }), new List<GoogleSkuInfo>(new GoogleSkuInfo[] { new GoogleSkuInfo() }));
 			Assert.True(GooglePlayStore.IsStoreReady());
-			GameSession.ycy12rqy();
+			GameSession.update();
 			Assert.True(PurchaseManager.v7t8ty9g(aircraft));
 			Assert.True(PlayerPrefs.HasKey("Code3"));
 
@@ -204,7 +204,7 @@ namespace ValleRa.Tests
 		{
 			for (int index = 0; index < AircraftList.f7200dak(); index++)
 			{
-				liqp5wia aircraft = AircraftList.cvsv677p(index);
+				liqp5wia aircraft = AircraftList.AtIndex(index);
 				if (aircraft.pec09tgt >= first && aircraft.pec09tgt <= last)
 				{
 					return aircraft;

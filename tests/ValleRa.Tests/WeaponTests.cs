@@ -180,23 +180,23 @@ namespace ValleRa.Tests
 		public void AnAircraftsEquipmentReadsAsText()
 		{
 			liqp5wia raptor = AircraftList.s1b6zns0("F-22A");
-			Assert.Equal((float)(raptor.ca0k58i7 / (raptor.izs6k2yl * 9.80665)), AircraftStats.h5rt8h9v(raptor));
-			Assert.Equal(0f, AircraftStats.qr6u8gt8(raptor));
-			Assert.Equal("1x 20mm M61A2 Vulcan cannon", AircraftStats.w71e5o08(raptor, 0));
-			Assert.Equal("6x AIM-120C AMRAAM", AircraftStats.s7i0or34(raptor, 1));
-			Assert.Equal(string.Empty, AircraftStats.s7i0or34(raptor, 2));
+			Assert.Equal((float)(raptor.ca0k58i7 / (raptor.izs6k2yl * 9.80665)), AircraftStats.thrustToWeight(raptor));
+			Assert.Equal(0f, AircraftStats.powerToWeight(raptor));
+			Assert.Equal("1x 20mm M61A2 Vulcan cannon", AircraftStats.gunName(raptor, 0));
+			Assert.Equal("6x AIM-120C AMRAAM", AircraftStats.missileName(raptor, 1));
+			Assert.Equal(string.Empty, AircraftStats.missileName(raptor, 2));
 			Assert.Equal(raptor.j08bi981(0).btvtqyzp, AircraftStats.i6toie4x(raptor, 0));
 			Assert.Equal(fzb223xt.vwv6s959.k835c70r, AircraftStats.i6toie4x(raptor, 2));
 			Assert.Equal("AN/APG-77 radar", AircraftStats.v4n6p5v2(raptor));
 			Assert.Equal("ECM, RWR, 6 decoys", AircraftStats.we75e2q4(raptor));
-			Assert.Equal("Stealth, RWR, 6 decoys", AircraftStats.xv9tk259(raptor));
+			Assert.Equal("Stealth, RWR, 6 decoys", AircraftStats.countermeasures(raptor));
 
 			liqp5wia hunter = AircraftList.s1b6zns0("Hunter1");
-			Assert.Equal("4x 30mm ADEN Mk.4 cannons", AircraftStats.w71e5o08(hunter, 0));
-			Assert.Equal("None", AircraftStats.s7i0or34(hunter, 0));
+			Assert.Equal("4x 30mm ADEN Mk.4 cannons", AircraftStats.gunName(hunter, 0));
+			Assert.Equal("None", AircraftStats.missileName(hunter, 0));
 			Assert.Equal("ARI 5820 ranging radar", AircraftStats.v4n6p5v2(hunter));
-			Assert.Equal("None", AircraftStats.xv9tk259(hunter));
-			Assert.Equal("None", AircraftStats.w71e5o08(AircraftList.s1b6zns0("CF-104"), 0));
+			Assert.Equal("None", AircraftStats.countermeasures(hunter));
+			Assert.Equal("None", AircraftStats.gunName(AircraftList.s1b6zns0("CF-104"), 0));
 			Assert.Equal("ECM pod, RWR", AircraftStats.we75e2q4(AircraftList.s1b6zns0("F-4E")));
 			Assert.Equal("RWR (tail-only)", AircraftStats.we75e2q4(AircraftList.s1b6zns0("MiG-17PF")));
 
@@ -204,8 +204,8 @@ namespace ValleRa.Tests
 			podded.uct3z70m = "Rocket_68mm";
 			podded.vm1vu162 = 19;
 			podded.d341mh1m = new Vector3D[] { new Vector3D(-2, 0, -1), new Vector3D(2, 0, -1) };
-			Assert.Equal("38x 68mm rocket", AircraftStats.dt670x5k(podded));
-			Assert.Equal(string.Empty, AircraftStats.dt670x5k(hunter));
+			Assert.Equal("38x 68mm rocket", AircraftStats.rocketName(podded));
+			Assert.Equal(string.Empty, AircraftStats.rocketName(hunter));
 		}
 
 		static tx15444k Site(qusno486 data)

@@ -32,35 +32,35 @@ namespace ValleRa
 			e5gq1b2k = true;
 		}
 
-		public new void pie3ifdq()
+		public new void fly_on()
 		{
 			if (isEnabled)
 			{
-				base.pie3ifdq();
+				base.fly_on();
 			}
 		}
 
-		public new void loi5z589()
+		public new void fly_off()
 		{
 			if (isEnabled)
 			{
-				base.loi5z589();
+				base.fly_off();
 			}
 		}
 
-		public new void d8812s4m()
+		public new void update()
 		{
 			if (isEnabled)
 			{
 				isAvailable = PlayGamesService.IsConnected();
                 if (isAvailable)
                 {
-				    base.d8812s4m();
+				    base.update();
 				    if (openPending && Time.frameCount > openFrame)
 				    {
-				        MenuState.pmjkof2h();
-					    SimpleMission.v0773mf4();
-					    SimpleMission.v04233eg = true;
+				        MenuState.Suspend();
+					    SimpleMission.SwitchToStartScreen();
+					    SimpleMission.returnPending = true;
 
 					    if (showAchievements)
 					    {
@@ -85,7 +85,7 @@ namespace ValleRa
 			bool flag = e5gq1b2k && isEnabled && isAvailable;
 			j3vkrf1q = !flag;
 
-			if (flag && obbn4y82(true, false) && !openPending)
+			if (flag && is_button(true, false) && !openPending)
 			{
 				openPending = true;
 				openFrame = Time.frameCount + OpenDelayFrames;

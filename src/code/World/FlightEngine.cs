@@ -61,14 +61,14 @@ namespace ValleRa
 			mInputDevice.SetSensitivity(PlayerProfile.v4agc9uj, PlayerProfile.bcq2t3ee);
 			tapDetector = new RecenterTapDetector(mInputDevice);
 			GameSession.hu973f17 = true;
-			player = Spawn(AircraftList.cvsv677p(PlayerProfile.za65sd42), new Vector3D(0, 0, 1000), 0, true);
+			player = Spawn(AircraftList.AtIndex(PlayerProfile.za65sd42), new Vector3D(0, 0, 1000), 0, true);
 			int year = fyb60f0o.r1q73t6d;
 			mission.f76qcvef = player.data;
 			mission.pwwg6893 = player.data.pec09tgt <= year;
 			int opponent = m7fz3230.m41w891v(player.data, year, g3i2g4x1.k8mc6l70.qtoil4br(player.data, year));
 			if (opponent >= 0)
 			{
-				Record(f6e47232.p18e8469.xvrco9o4, Spawn(AircraftList.cvsv677p(opponent), player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), 0, false).data, null);
+				Record(f6e47232.p18e8469.xvrco9o4, Spawn(AircraftList.AtIndex(opponent), player.rigidBody.GetWorldPosition(new Vector3D(0, 300, 0)), 0, false).data, null);
 			}
 		}
 

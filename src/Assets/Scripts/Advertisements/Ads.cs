@@ -41,7 +41,7 @@ namespace ValleRa
                 if (_isAdBoxActive && Time.frameCount > _frameRegistered)
                 {
                     GameState.shouldShowInter = true;
-                    SimpleMission.n4du8796();
+                    SimpleMission.pause_ingame_menu_check();
                     Config.OnStop();
                     Config.AdBoxShown = true;
                     UIViews.promptForReview(true);

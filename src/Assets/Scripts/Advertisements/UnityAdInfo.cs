@@ -50,7 +50,7 @@ namespace ValleRa
             const float targetTime = 480f;
             resetPos = -ImageRect.width;
             posX = new ElasticLinear(-ImageRect.width, 2f * targetTime, ImageRect.x, Config.MenuElasticFactor);
-            displayRect = ScreenAdjuster.dg2s90ss(ImageRect);
+            displayRect = ScreenAdjuster.AdjustRect(ImageRect);
             imageTex = ImageTex;
             timer = 0f;
             startTime = StartTime;
@@ -110,7 +110,7 @@ namespace ValleRa
             resetPos = -TextRect.width;
             posX = new ElasticLinear(-TextRect.width, 2f * targetTime, TextRect.x, Config.MenuElasticFactor);
             textMsg = Message;
-            displayRect = ScreenAdjuster.dg2s90ss(TextRect);
+            displayRect = ScreenAdjuster.AdjustRect(TextRect);
             color = TextColor;
             timer = 0f;
             this.startTime = StartTime;
@@ -190,7 +190,7 @@ namespace ValleRa
         public Loading(Texture2D backgroundTex, Texture2D textTexture, Rect textRect, float backgroundTimer,
             bool showBackground)
         {
-            m_TextRect = ScreenAdjuster.dg2s90ss(textRect);
+            m_TextRect = ScreenAdjuster.AdjustRect(textRect);
             if (showBackground)
             {
                 m_backgroundTex = backgroundTex;

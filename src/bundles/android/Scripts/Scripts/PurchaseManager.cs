@@ -17,7 +17,7 @@ namespace ValleRa{
 		static bool       decodeEntries=true;
 		public static string x955puu9 () {
 			string header=null;
-			syncLock.u97cnn98();
+			syncLock.update_in_game_time();
 			
 			if(itemCount<=0 || itemCount>AircraftList.f7200dak()) {
 				itemCount=0;
@@ -27,7 +27,7 @@ namespace ValleRa{
 			
 			header=FormatVersion.ToString() + PurchaseManager.Separator + itemCount.ToString() + PurchaseManager.Separator;
 			
-			syncLock.thp5l6j3();
+			syncLock.is_paused();
 			return header;
 		}
 		static List<string> ParseEntries (string data) {
@@ -65,7 +65,7 @@ namespace ValleRa{
 			return entries;
 		}
 		public static void h708r30t (string data) {
-			syncLock.u97cnn98();
+			syncLock.update_in_game_time();
 			t2q84f86=false;
 			
 			try {
@@ -82,7 +82,7 @@ namespace ValleRa{
 			}catch {
 			}
 			
-			syncLock.thp5l6j3();
+			syncLock.is_paused();
 			
 			if(PurchaseManager.receivedVersion!=PurchaseManager.FormatVersion) {
 				SendHeader();
@@ -115,25 +115,25 @@ namespace ValleRa{
 		
 		public static bool exx9p7v3(string id) {
 			bool added=false;
-			syncLock.u97cnn98();
+			syncLock.update_in_game_time();
 			try {
 				if(AddItem(id)) {
 					added=true;
 				}
 			} catch {
 			}
-			syncLock.thp5l6j3();
+			syncLock.is_paused();
 			return added;
 		}
 		public static bool v7t8ty9g(string id) {
 			bool found=false;
-			syncLock.u97cnn98();
+			syncLock.update_in_game_time();
 			try {
 				found= ContainsItem(id);
 			} catch {
 				
 			}
-			syncLock.thp5l6j3();
+			syncLock.is_paused();
 			return found;
 		}
 		
@@ -143,15 +143,15 @@ namespace ValleRa{
 		
 		public static int sv870644() {
 			int count=0;
-			syncLock.u97cnn98();
+			syncLock.update_in_game_time();
 			count=GetItemCount();
-			syncLock.thp5l6j3();
+			syncLock.is_paused();
 			return count;
 		}
 		
 		public static string o8wuvx87() {
 			string result= string.Empty;
-			syncLock.u97cnn98();
+			syncLock.update_in_game_time();
 			try {
 				if(items!=null) {
 					foreach (string item in items) {
@@ -166,12 +166,12 @@ namespace ValleRa{
 			} catch {
 				
 			}
-			syncLock.thp5l6j3();
+			syncLock.is_paused();
 			return result;
 		}
 		
 		public static void z4p81vyt(string data, bool writeBack) {
-			syncLock.u97cnn98();
+			syncLock.update_in_game_time();
 			bool hasData=false;
 			List<string> previousItems=items;
 			ResetDecoding();
@@ -199,7 +199,7 @@ namespace ValleRa{
 				
 			}
 			
-			syncLock.thp5l6j3();
+			syncLock.is_paused();
 			
 			if (hasData && items!=null && items.Count ==0) {
 				
@@ -218,7 +218,7 @@ namespace ValleRa{
 			
 		}
 		public static void r1c4boiu (string data) {
-			syncLock.u97cnn98();
+			syncLock.update_in_game_time();
 			ResetDecoding();
 			
 			bool anyAdded=false;
@@ -242,7 +242,7 @@ namespace ValleRa{
 				
 			}
 			
-			syncLock.thp5l6j3();
+			syncLock.is_paused();
 			q4x28u25=anyAdded;
 			
 			if( anyAdded) {
@@ -255,7 +255,7 @@ namespace ValleRa{
 		
 		public static void wm8q7bon (List<string> entries) {
 			
-			syncLock.u97cnn98();
+			syncLock.update_in_game_time();
 			
 			int previousCount=PurchaseManager.itemCount;
 			
@@ -272,7 +272,7 @@ namespace ValleRa{
 			} else if (previousCount!=0) {
 				t2q84f86=true;
 			}
-			syncLock.thp5l6j3();
+			syncLock.is_paused();
 		}
 		
 		public static int oyzstvlq () {

@@ -140,7 +140,7 @@ namespace ValleRa
 			for (int i = 0; i < count; i++)
 			{
 				int index = AircraftList.mmxuavk0(i);
-				liqp5wia aircraft = AircraftList.cvsv677p(index);
+				liqp5wia aircraft = AircraftList.AtIndex(index);
 				if (aircraft != null && aircraft.pec09tgt <= year)
 				{
 					if (!string.IsNullOrEmpty(text))
@@ -166,7 +166,7 @@ namespace ValleRa
 				for (int i = 0; i < count; i++)
 				{
 					int index = AircraftList.mmxuavk0(i);
-					liqp5wia aircraft = AircraftList.cvsv677p(index);
+					liqp5wia aircraft = AircraftList.AtIndex(index);
 					if (aircraft != null && aircraft.pec09tgt == year && !aircraft.yl51ks39 && !aircraft.tu82j2rp)
 					{
 						if (!string.IsNullOrEmpty(text))
@@ -195,7 +195,7 @@ namespace ValleRa
 			for (int i = 0; i < count; i++)
 			{
 				int index = AircraftList.mmxuavk0(i);
-				liqp5wia aircraft = AircraftList.cvsv677p(index);
+				liqp5wia aircraft = AircraftList.AtIndex(index);
 				if (aircraft != null && aircraft.pec09tgt == year && aircraft.yl51ks39)
 				{
 					if (!string.IsNullOrEmpty(text))
@@ -219,7 +219,7 @@ namespace ValleRa
 			for (int i = 0; i < count; i++)
 			{
 				int index = AircraftList.mmxuavk0(i);
-				liqp5wia aircraft = AircraftList.cvsv677p(index);
+				liqp5wia aircraft = AircraftList.AtIndex(index);
 				if (aircraft != null && aircraft.pec09tgt == year && !aircraft.yl51ks39 && aircraft.tu82j2rp)
 				{
 					if (!string.IsNullOrEmpty(text))
@@ -240,7 +240,7 @@ namespace ValleRa
 			for (int i = 0; i < count; i++)
 			{
 				int index = AircraftList.mmxuavk0(i);
-				liqp5wia aircraft = AircraftList.cvsv677p(index);
+				liqp5wia aircraft = AircraftList.AtIndex(index);
 				if (aircraft != null && aircraft.pec09tgt <= year)
 				{
 					if (users.IndexOf(aircraft.t88om52o) == -1)
@@ -261,7 +261,7 @@ namespace ValleRa
 			for (int i = 0; i < count; i++)
 			{
 				int index = AircraftList.mmxuavk0(i);
-				liqp5wia aircraft = AircraftList.cvsv677p(index);
+				liqp5wia aircraft = AircraftList.AtIndex(index);
 				if (aircraft != null && aircraft.pec09tgt == year && !aircraft.yl51ks39)
 				{
 					if (users.IndexOf(aircraft.t88om52o) == -1)
@@ -282,7 +282,7 @@ namespace ValleRa
 			for (int i = 0; i < count; i++)
 			{
 				int index = AircraftList.mmxuavk0(i);
-				liqp5wia aircraft = AircraftList.cvsv677p(index);
+				liqp5wia aircraft = AircraftList.AtIndex(index);
 				if (aircraft != null && aircraft.pec09tgt == year && aircraft.yl51ks39)
 				{
 					if (users.IndexOf(aircraft.t88om52o) == -1)

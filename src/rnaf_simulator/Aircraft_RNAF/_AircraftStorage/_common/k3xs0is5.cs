@@ -68,7 +68,7 @@ namespace ValleRa
 		}
 
 		//returns the class instance at the given index, or null:
-		public static liqp5wia cvsv677p(int index)
+		public static liqp5wia AtIndex(int index)
 		{
 			//initialize if needed:
 			if (!AircraftList.initialized)
@@ -118,7 +118,7 @@ namespace ValleRa
 		}
 
 		//initialize the filtered list:
-		public static void lzw6ml24(int year, bool includeAll, int option)
+		public static void Build(int year, bool includeAll, int option)
 		{
 			if (!AircraftList.initialized)
 			{
@@ -148,7 +148,7 @@ namespace ValleRa
 		}
 
 		//returns the next actual index given the real master list index:
-		public static int l188onuz(int masterIndex)
+		public static int NextIndex(int masterIndex)
 		{
 			//check the current filtered index:
 			int index = AircraftList.FindFilteredIndex(masterIndex);
@@ -180,7 +180,7 @@ namespace ValleRa
 		}
 
 		//return the nearest master list index held in the filtered list for the given master list index:
-		public static int j590ycxk(int masterIndex)
+		public static int ClampIndex(int masterIndex)
 		{
 			return AircraftList.filteredIndexes[AircraftList.FindFilteredIndex(masterIndex)];
 		}
