@@ -6,7 +6,7 @@ namespace ValleRa
 	public class DateTimeUtils
 	{
 		/// <summary>A duration in milliseconds as minutes and seconds, "m:ss".</summary>
-		public static string on252611(int Milliseconds)
+		public static string formatDuration(int Milliseconds)
 		{
 			int seconds = Milliseconds / 1000;
 			return (seconds / 60).ToString("0", CultureInfo.InvariantCulture) + ":" + (seconds % 60).ToString("00", CultureInfo.InvariantCulture);

@@ -124,7 +124,7 @@ namespace ValleRa
 		}
 
 		/// <summary>Goes back to the button's own textures.</summary>
-		public void dq8b297j()
+		public void ResetTextures()
 		{
 			currentIcon = icon;
 			currentIconHi = iconHi;

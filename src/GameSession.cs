@@ -7,7 +7,7 @@ namespace ValleRa {
 		public static WorldManagerResults q4elicbm;    // Result of the last mission
 		public static bool hu973f17;    // A mission is being flown
 		public static bool ShowDebriefScreen;    // The main screen opens on the debrief's background
-		public static UnityEngine.Texture2D h6qf9sxu;    // Background carried to the next screen
+		public static UnityEngine.Texture2D loadingScreenTexture;    // Background carried to the next screen
 
 		// The mission is over: the game is no longer in flight.
 		public static void ExitMission() {

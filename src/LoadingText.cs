@@ -23,7 +23,7 @@ namespace ValleRa
 		}
 
 		/// <summary>Draws the loading text.</summary>
-		public static void hgx3f9ko(bool SceneChange)
+		public static void show(bool SceneChange)
 		{
 			gww3t0l5("Loading...", 0);
 		}

@@ -5,9 +5,9 @@ namespace ValleRa
 	{
 		public const string Text = "Sound is off";
 
-		public void b58dp7iz()
+		public void show()
 		{
-			if (PlayerProfile.x550b51u <= 0f)
+			if (PlayerProfile.MasterVolume <= 0f)
 			{
 				LoadingText.gww3t0l5(Text, 1);
 			}

@@ -59,13 +59,13 @@ namespace ValleRa
 
 		public static bool twtq9tn4 = false;
 
-		public static bool k9b4zzd7;
+		public static bool PlayGamesEnabled;
 
 		public static bool w35ko88e;
 
-		public static float x550b51u;
+		public static float MasterVolume;
 
-		public static float j0i292z7;
+		public static float musicVolume;
 
 		public static float bcq2t3ee;
 
@@ -75,7 +75,7 @@ namespace ValleRa
 
 		public static bool oc03v3u1;
 
-		public static int za65sd42;
+		public static int last_used_aircraft;
 
 		public static int w9yt01dz;
 
@@ -99,7 +99,7 @@ namespace ValleRa
 			return PlayerPrefs.GetInt(key);
 		}
 
-		public static bool yne0p64g(string key)
+		public static bool GetBool(string key)
 		{
 			return PlayerPrefs.GetInt(key) != 0;
 		}
@@ -119,17 +119,17 @@ namespace ValleRa
 			PlayerPrefs.SetInt(key, value);
 		}
 
-		public static void x3ssz2a8(string key, bool value)
+		public static void SetKeyVal(string key, bool value)
 		{
 			PlayerPrefs.SetInt(key, Convert.ToInt32(value));
 		}
 
-		public static void vdu0821m(string key, string value)
+		public static void SetString(string key, string value)
 		{
 			PlayerPrefs.SetString(key, value);
 		}
 
-		public static void wd717cay()
+		public static void trySavingProfile()
 		{
 			PlayerPrefs.Save();
 		}
@@ -188,14 +188,14 @@ namespace ValleRa
 				twtq9tn4 = true;
 			}
 			w9yt01dz = PlayerPrefs.GetInt(z27fxhnh);
-			j0i292z7 = PlayerPrefs.GetFloat(abnkh74t);
-			x550b51u = PlayerPrefs.GetFloat(cgx4amfz);
+			musicVolume = PlayerPrefs.GetFloat(abnkh74t);
+			MasterVolume = PlayerPrefs.GetFloat(cgx4amfz);
 			bcq2t3ee = PlayerPrefs.GetFloat(k98aqetd);
 			v4agc9uj = PlayerPrefs.GetFloat(o39xt71o);
-			nla503i4 = yne0p64g(hj6x144y);
-			oc03v3u1 = yne0p64g(qm9688s6);
-			k9b4zzd7 = true;
-			w35ko88e = yne0p64g(mj8we8gv);
+			nla503i4 = GetBool(hj6x144y);
+			oc03v3u1 = GetBool(qm9688s6);
+			PlayGamesEnabled = true;
+			w35ko88e = GetBool(mj8we8gv);
 		}
 
 		public static string vdu0wbf5()

@@ -17,7 +17,7 @@ namespace ValleRa
 		{
 		}
 
-		public static void ujh3na1b()
+		public static void Submit()
 		{
 			if (PlayGamesService.IsConnected())
 			{
@@ -46,7 +46,7 @@ namespace ValleRa
 		{
 			ScoreIntegrity.CheckAndClamp();
 
-			if (fyb60f0o.b7i9l2r7 < 1400000 && fyb60f0o.x628j359 <= 100 && GameSession.q4elicbm.crb02n2g > 0)
+			if (fyb60f0o.b7i9l2r7 < 1400000 && fyb60f0o.playerLevel <= 100 && GameSession.q4elicbm.crb02n2g > 0)
 			{
 				if (fyb60f0o.b7i9l2r7 >= MinSubmitScore && ScoreIntegrity.IsPlausible())
 				{
@@ -128,24 +128,24 @@ namespace ValleRa
 
 		public void ec92v7x9(int newOffset)
 		{
-			int _nvalue = this.n4v5zkot();
+			int _nvalue = this.GetValue();
 			offset = newOffset;
-			this.t4cz4w57(_nvalue);
+			this.SetValue(_nvalue);
 		}
 
-		public void t4cz4w57(int value)
+		public void SetValue(int value)
 		{
 			encodedValue = value + offset;
 		}
 
-		public int n4v5zkot()
+		public int GetValue()
 		{
 			return encodedValue - offset;
 		}
 
 		public override string ToString()
 		{
-			return this.n4v5zkot().ToString("0", System.Globalization.CultureInfo.InvariantCulture);
+			return this.GetValue().ToString("0", System.Globalization.CultureInfo.InvariantCulture);
 		}
 	}
 

@@ -92,11 +92,11 @@ namespace ValleRa
 		public static void vn794754(bool Cloud)
 		{
 			fyb60f0o.Save();
-			PlayerProfile.wd717cay();
+			PlayerProfile.trySavingProfile();
 			if (Cloud)
 			{
 				PlayGamesService.RequestSave();
-				ProgressSync.ujh3na1b();
+				ProgressSync.Submit();
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace ValleRa
 			{
 				return false;
 			}
-			PurchaseManager.t2q84f86 = true;
+			PurchaseManager.hasChanges = true;
 			if (SaveNow)
 			{
 				e2lx4488();
@@ -135,7 +135,7 @@ namespace ValleRa
 		{
 			PlayerProfile.fh071h6y(PurchaseManager.x955puu9());
 			PlayerProfile.n1tq9104(PurchaseManager.o8wuvx87());
-			PlayerProfile.wd717cay();
+			PlayerProfile.trySavingProfile();
 		}
 
 		/// <summary>Flies a mission outside the campaign: the aircraft named becomes the player's, and the mission's scene loads.</summary>

@@ -18,7 +18,7 @@ namespace ValleRa
 
 		public static int b7i9l2r7 { get { return record.b7i9l2r7; } set { record.b7i9l2r7 = value; } }
 
-		public static int x628j359 { get { return record.x628j359; } set { record.x628j359 = value; } }
+		public static int playerLevel { get { return record.playerLevel; } set { record.playerLevel = value; } }
 
 		public static string anj05s6o { get { return record.anj05s6o; } set { record.anj05s6o = value; } }
 
@@ -33,7 +33,7 @@ namespace ValleRa
 		public static int iy5tz449 { get { return record.iy5tz449; } }
 
 		//premium: no ads:
-		public static bool eab6m6a7 { get { return record.eab6m6a7; } set { record.eab6m6a7 = value; } }
+		public static bool isPremium { get { return record.isPremium; } set { record.isPremium = value; } }
 
 		//the player was asked to rate the game:
 		public static bool vm7fzja7 { get { return record.vm7fzja7; } set { record.vm7fzja7 = value; } }
@@ -103,13 +103,13 @@ namespace ValleRa
 		public static bool r9kv3q51(int score)
 		{
 			record.b7i9l2r7 += score;
-			int level = record.x628j359;
+			int level = record.playerLevel;
 			while (level < MaxLevel && record.b7i9l2r7 >= ScorePerLevel * (level + 1) * (level + 1))
 			{
 				level++;
 			}
-			int levels = level - record.x628j359;
-			record.x628j359 = level;
+			int levels = level - record.playerLevel;
+			record.playerLevel = level;
 			n215244b(levels);
 			c597486u = true;
 			return levels > 0;
@@ -161,7 +161,7 @@ namespace ValleRa
 		//the campaign's year limit holds unless the player lifts it: the listed aircraft then all fly in the campaign:
 		public static bool IsCampaignMode()
 		{
-			return !PlayerProfile.yne0p64g(PlayerProfile.ppve354m);
+			return !PlayerProfile.GetBool(PlayerProfile.ppve354m);
 		}
 	}
 }

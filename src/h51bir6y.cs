@@ -61,14 +61,14 @@ namespace ValleRa
         protected void m0205j51( double roll_error )
         {
             double roll_rate = wn9ghwcv.p1x3koz8.GetAngularVelocityY();
-            wn9ghwcv.pd042278.n98w27f2.e1r6q888 = Math.Misc.Clamp<double>( -1, 1, 2 * roll_error - 0.5 * roll_rate );
-            wn9ghwcv.pd042278.wl2e8f4j.e1r6q888 = v8ffn4c5;
+            wn9ghwcv.pd042278.Roll.e1r6q888 = Math.Misc.Clamp<double>( -1, 1, 2 * roll_error - 0.5 * roll_rate );
+            wn9ghwcv.pd042278.Yaw.e1r6q888 = v8ffn4c5;
         }
 
         protected void f10l059k( double pitch_up )
         {
             k1jkx90j = Math.Misc.Clamp<double>( -1, 1, k1jkx90j + 0.2 * pitch_up * wn9ghwcv.s2heo97b );
-            wn9ghwcv.pd042278.v0793dcj.e1r6q888 = Math.Misc.Clamp<double>( -1, 1, -(pitch_up + k1jkx90j) );
+            wn9ghwcv.pd042278.Pitch.e1r6q888 = Math.Misc.Clamp<double>( -1, 1, -(pitch_up + k1jkx90j) );
         }
 
         protected void q13s03rg( double heading_error )
@@ -92,8 +92,8 @@ namespace ValleRa
             if( !h0oac7vg && wn9ghwcv.i5eul7n5.j9164xrl ) {
                 max_throttle = wn9ghwcv.i5eul7n5.gnqqa159;
             }
-            wn9ghwcv.pd042278.vf9pm7a2.e1r6q888 = HoldSpeed( wn9ghwcv.pd042278.vf9pm7a2.e1r6q888, speed_error, wn9ghwcv.p1x3koz8, max_throttle, wn9ghwcv.s2heo97b );
-            wn9ghwcv.pd042278.bi3xm0ns.e1r6q888 = allow_brake && speed_error < -10 ? 1 : 0;
+            wn9ghwcv.pd042278.Throttle.e1r6q888 = HoldSpeed( wn9ghwcv.pd042278.Throttle.e1r6q888, speed_error, wn9ghwcv.p1x3koz8, max_throttle, wn9ghwcv.s2heo97b );
+            wn9ghwcv.pd042278.Airbrake.e1r6q888 = allow_brake && speed_error < -10 ? 1 : 0;
         }
 
         // The throttle moves to take out the speed error and the body's acceleration along its nose, within the most.
@@ -108,8 +108,8 @@ namespace ValleRa
             Math.Vector3D range = wn9ghwcv.m0mvn6o8 - wn9ghwcv.p1x3koz8;
             Math.Vector3D closure = wn9ghwcv.p1x3koz8.velocity - wn9ghwcv.m0mvn6o8.velocity;
             if( closure * range < 0 ) {
-                wn9ghwcv.pd042278.vf9pm7a2.e1r6q888 = 1;
-                wn9ghwcv.pd042278.bi3xm0ns.e1r6q888 = 0;
+                wn9ghwcv.pd042278.Throttle.e1r6q888 = 1;
+                wn9ghwcv.pd042278.Airbrake.e1r6q888 = 0;
             }
         }
 
@@ -134,7 +134,7 @@ namespace ValleRa
             double blend = Math.Misc.Clamp<double>( 0, 1, 10 * (local.x * local.x + local.z * local.z) );
             m0205j51( emn89a9c( blend * Math.SafeTrig.Atan2( local.x, local.z ) ) );
             double pitch_error = 5 * Math.SafeTrig.Atan2( local.z, local.y );
-            wn9ghwcv.pd042278.v0793dcj.e1r6q888 = Math.Misc.Clamp<double>( -1, 1, 0.2 * wn9ghwcv.p1x3koz8.GetAngularVelocityX() - pitch_error );
+            wn9ghwcv.pd042278.Pitch.e1r6q888 = Math.Misc.Clamp<double>( -1, 1, 0.2 * wn9ghwcv.p1x3koz8.GetAngularVelocityX() - pitch_error );
         }
     }
 }

@@ -47,7 +47,7 @@ namespace ValleRa
 		{
 			if (music != null)
 			{
-				music.volume = PlayerProfile.j0i292z7 * loadingVolume;
+				music.volume = PlayerProfile.musicVolume * loadingVolume;
 			}
 		}
 	}

@@ -24,7 +24,7 @@ namespace ValleRa
 		
 		public int b7i9l2r7;
 		
-		public int x628j359;
+		public int playerLevel;
 		
 		public int j82om0zd;
 		
@@ -34,7 +34,7 @@ namespace ValleRa
 		
 		public int tvm02qdl;
 		
-		public bool eab6m6a7;
+		public bool isPremium;
 		
 		public double kj0f07bc;
 		
@@ -90,12 +90,12 @@ namespace ValleRa
 			this.ttm295ix = string.Empty;
 			this.c46b1dl5 = string.Empty;
 			this.b7i9l2r7 = 0;
-			this.x628j359 = 0;
+			this.playerLevel = 0;
 			this.j82om0zd = 0;
 			this.anj05s6o = "Europe1";
 			this.r1q73t6d = 1945;
 			this.tvm02qdl = 0;
-			this.eab6m6a7 = false;
+			this.isPremium = false;
 			this.kj0f07bc = 0.0;
 			this.r211ky64 = 0;
 			this.oq42s16g = 0;
@@ -124,7 +124,7 @@ namespace ValleRa
 			int _nprefix = ChecksumSeed;
 			int _ncheck = this.ComputeChecksum(_nprefix);
 
-			return _nprefix.ToString() + '\t' + CurrentVersion.ToString() + '\t' + this.oo1t7t6p + '\t' + this.ttm295ix + '\t' + this.c46b1dl5 + '\t' + this.b7i9l2r7.ToString() + '\t' + this.x628j359.ToString() + '\t' + this.j82om0zd.ToString() + '\t' + this.anj05s6o + '\t' + this.r1q73t6d.ToString() + '\t' + this.tvm02qdl.ToString() + '\t' + this.eab6m6a7.ToString() + '\t' + this.kj0f07bc.ToString("0.000") + '\t' + this.r211ky64.ToString() + '\t' + this.oq42s16g.ToString() + '\t' + this.n2pk1762.ToString() + '\t' + this.a5w880x7.ToString() + '\t' + this.quk6jzny.ToString() + '\t' + this.ii83q1ab.ToString() + '\t' + this.iy5tz449.ToString() + '\t' + this.k59n5sf5 + '\t' + this.rrea6ehz.ToString() + '\t' + this.tah97cx8.ToString() + '\t' + this.j7t8300a.ToString() + '\t' + this.c23hrjex.ToString() + '\t' + this.an9vc61p().ToString() + '\t' + this.t5p8p596.ToString() + '\t' + this.f0jft3th.ToString() + '\t' + this.vm7fzja7.ToString() + '\t' + this.zw61t7j8.ToString() + '\t' + this.r1f2fj7d.ToString() + '\t' + this.g6th88o0.ToString() + '\t' + this.f1mv3w0d.ToString() + '\t' + _ncheck.ToString();
+			return _nprefix.ToString() + '\t' + CurrentVersion.ToString() + '\t' + this.oo1t7t6p + '\t' + this.ttm295ix + '\t' + this.c46b1dl5 + '\t' + this.b7i9l2r7.ToString() + '\t' + this.playerLevel.ToString() + '\t' + this.j82om0zd.ToString() + '\t' + this.anj05s6o + '\t' + this.r1q73t6d.ToString() + '\t' + this.tvm02qdl.ToString() + '\t' + this.isPremium.ToString() + '\t' + this.kj0f07bc.ToString("0.000") + '\t' + this.r211ky64.ToString() + '\t' + this.oq42s16g.ToString() + '\t' + this.n2pk1762.ToString() + '\t' + this.a5w880x7.ToString() + '\t' + this.quk6jzny.ToString() + '\t' + this.ii83q1ab.ToString() + '\t' + this.iy5tz449.ToString() + '\t' + this.k59n5sf5 + '\t' + this.rrea6ehz.ToString() + '\t' + this.tah97cx8.ToString() + '\t' + this.j7t8300a.ToString() + '\t' + this.c23hrjex.ToString() + '\t' + this.an9vc61p().ToString() + '\t' + this.t5p8p596.ToString() + '\t' + this.f0jft3th.ToString() + '\t' + this.vm7fzja7.ToString() + '\t' + this.zw61t7j8.ToString() + '\t' + this.r1f2fj7d.ToString() + '\t' + this.g6th88o0.ToString() + '\t' + this.f1mv3w0d.ToString() + '\t' + _ncheck.ToString();
 		}
 
 		public bool ny31p044(string text)
@@ -139,12 +139,12 @@ namespace ValleRa
 				this.ttm295ix = _nvalues[_nindex++];
 				this.c46b1dl5 = _nvalues[_nindex++];
 				this.b7i9l2r7 = System.Convert.ToInt32(_nvalues[_nindex++]);
-				this.x628j359 = System.Convert.ToInt32(_nvalues[_nindex++]);
+				this.playerLevel = System.Convert.ToInt32(_nvalues[_nindex++]);
 				this.j82om0zd = System.Convert.ToInt32(_nvalues[_nindex++]);
 				this.anj05s6o = _nvalues[_nindex++];
 				this.r1q73t6d = System.Convert.ToInt32(_nvalues[_nindex++]);
 				this.tvm02qdl = System.Convert.ToInt32(_nvalues[_nindex++]);
-				this.eab6m6a7 = System.Convert.ToBoolean(_nvalues[_nindex++]);
+				this.isPremium = System.Convert.ToBoolean(_nvalues[_nindex++]);
 				this.kj0f07bc = System.Convert.ToDouble(_nvalues[_nindex++]);
 				this.r211ky64 = System.Convert.ToInt32(_nvalues[_nindex++]);
 				this.oq42s16g = System.Convert.ToInt32(_nvalues[_nindex++]);
@@ -239,7 +239,7 @@ namespace ValleRa
 
 		private bool IsValid()
 		{
-			if (this.xb2mg3yp <= 0 || this.xb2mg3yp > CurrentVersion || this.r1q73t6d < 1945 || this.r1q73t6d > 2020 || this.tvm02qdl < 0 || this.b7i9l2r7 < 0 || this.x628j359 < 0 || this.j82om0zd < 0 || this.r211ky64 < 0 || this.oq42s16g < 0 || this.n2pk1762 < 0 || this.a5w880x7 < 0 || this.iy5tz449 < 0)
+			if (this.xb2mg3yp <= 0 || this.xb2mg3yp > CurrentVersion || this.r1q73t6d < 1945 || this.r1q73t6d > 2020 || this.tvm02qdl < 0 || this.b7i9l2r7 < 0 || this.playerLevel < 0 || this.j82om0zd < 0 || this.r211ky64 < 0 || this.oq42s16g < 0 || this.n2pk1762 < 0 || this.a5w880x7 < 0 || this.iy5tz449 < 0)
 			{
 				return false;
 			}
@@ -248,7 +248,7 @@ namespace ValleRa
 
 		private int ComputeChecksum(int seed)
 		{
-			return seed + this.oo1t7t6p.Length + this.ttm295ix.Length + this.c46b1dl5.Length + this.b7i9l2r7 + this.x628j359 + this.j82om0zd + this.anj05s6o.Length + this.r1q73t6d + this.tvm02qdl + System.Convert.ToInt32(this.eab6m6a7) + this.quk6jzny + this.ii83q1ab + this.iy5tz449;
+			return seed + this.oo1t7t6p.Length + this.ttm295ix.Length + this.c46b1dl5.Length + this.b7i9l2r7 + this.playerLevel + this.j82om0zd + this.anj05s6o.Length + this.r1q73t6d + this.tvm02qdl + System.Convert.ToInt32(this.isPremium) + this.quk6jzny + this.ii83q1ab + this.iy5tz449;
 		}
 	}
 }

@@ -115,7 +115,7 @@ namespace ValleRa
                     pitch_error *= 1.5;
                 }
                 double pitch_damping = -0.2;
-                wn9ghwcv.pd042278.v0793dcj.e1r6q888 = -1.0 * pitch_error - pitch_damping * wn9ghwcv.p1x3koz8.GetAngularVelocityX() - pitchBias;
+                wn9ghwcv.pd042278.Pitch.e1r6q888 = -1.0 * pitch_error - pitch_damping * wn9ghwcv.p1x3koz8.GetAngularVelocityX() - pitchBias;
                 if( in_range ) {
                     if( distance_square < min_range_square ) {
                         if( wn9ghwcv.e112551j.d523yj8r > target_speed ) {

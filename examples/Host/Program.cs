@@ -126,7 +126,7 @@ static class Program
 			}
 			if (scene == "InitScreen")
 			{
-				Console.WriteLine("player: " + (ValleRa.PlayerProfile.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.AircraftList.se6x990v(ValleRa.PlayerProfile.za65sd42)
+				Console.WriteLine("player: " + (ValleRa.PlayerProfile.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.AircraftList.se6x990v(ValleRa.PlayerProfile.last_used_aircraft)
 					+ "; campaign " + ValleRa.fyb60f0o.anj05s6o + ", year " + ValleRa.fyb60f0o.r1q73t6d + "; score " + ValleRa.fyb60f0o.b7i9l2r7);
 			}
 			if (scene == "Europe1")
@@ -227,8 +227,8 @@ static class Program
 				{
 					events.Add(string.Format("{0:0.00} s {1}", missionEvent.n677d5gv / 1000.0, missionEvent.ez59q959) + (missionEvent.tzwd456w != null ? " " + missionEvent.tzwd456w.w644g5m0 : "") + (missionEvent.fa98en54 != null ? " " + missionEvent.fa98en54.x6z07926 : ""));
 				}
-				Console.WriteLine(string.Format("mission over after {0:0.00} s: the player {1}, {2} kills, score {3}, a campaign mission: {4}, replay: {5}; events: {6}", mission.nvu627mb / 1000.0,
-					mission.fkse1294 ? "down" : "returned", mission.feu2zw31, mission.crb02n2g, mission.pwwg6893, ValleRa.ReplayRecorder.jo2a015z, string.Join("; ", events)));
+				Console.WriteLine(string.Format("mission over after {0:0.00} s: the player {1}, {2} kills, score {3}, a campaign mission: {4}, replay: {5}; events: {6}", mission.crashTimeMS / 1000.0,
+					mission.fkse1294 ? "down" : "returned", mission.kills, mission.crb02n2g, mission.pwwg6893, ValleRa.ReplayRecorder.jo2a015z, string.Join("; ", events)));
 				PrintProfile("before the debrief");
 			}
 			if (scene == "DebriefScreen")
@@ -309,7 +309,7 @@ static class Program
 
 	static void PrintProfile(string when)
 	{
-		Console.WriteLine("profile " + when + ": score " + ValleRa.fyb60f0o.b7i9l2r7 + ", level " + ValleRa.fyb60f0o.x628j359 + ", keys " + ValleRa.fyb60f0o.quk6jzny
+		Console.WriteLine("profile " + when + ": score " + ValleRa.fyb60f0o.b7i9l2r7 + ", level " + ValleRa.fyb60f0o.playerLevel + ", keys " + ValleRa.fyb60f0o.quk6jzny
 			+ ", missions " + ValleRa.fyb60f0o.r211ky64 + ", campaign year " + ValleRa.fyb60f0o.r1q73t6d + " with " + ValleRa.fyb60f0o.tvm02qdl + " stars"
 			+ "; stored: " + (PlayerPrefs.GetString("Code1").Length > 0 ? "yes" : "no"));
 	}

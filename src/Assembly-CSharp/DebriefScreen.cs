@@ -167,7 +167,7 @@ public class DebriefScreen : MonoBehaviour
 		curMission = GameSession.q4elicbm;
 
 		mx_audio.setMusicVolumeForLoading(0.0f);
-		ScreenAdjuster.ApplyLayout(fyb60f0o.eab6m6a7);
+		ScreenAdjuster.ApplyLayout(fyb60f0o.isPremium);
 
 		float hudWidth = 36.0f;
 		float hudHeight = 7.2f;
@@ -182,7 +182,7 @@ public class DebriefScreen : MonoBehaviour
 		float HUDw = 480.0f;
 		float HUDh = 320.0f;
 		float buttonSize = 64.0f;
-		bool offeringReviewAtBottomLeft = (fyb60f0o.b7i9l2r7 >= 500 && !fyb60f0o.vm7fzja7 && curMission != null && curMission.feu2zw31 > 0);
+		bool offeringReviewAtBottomLeft = (fyb60f0o.b7i9l2r7 >= 500 && !fyb60f0o.vm7fzja7 && curMission != null && curMission.kills > 0);
 		float pos1x = HUDw - 5.0f;
 		float pos1y = HUDh - 5.0f;
 		float pos2x = 5.0f;
@@ -215,7 +215,7 @@ public class DebriefScreen : MonoBehaviour
 
 		SimpleMission.ReturnScreenLevel = "DebriefScreen";
 
-		if(!fyb60f0o.eab6m6a7)
+		if(!fyb60f0o.isPremium)
 		{
 			muteText = new LuaMenuScreen();
 		}
@@ -226,14 +226,14 @@ public class DebriefScreen : MonoBehaviour
 		{
 			starLevel = ValleRa.Math.Misc.Clamp<int>(0, 5, curMission.crb02n2g / 100);
 
-			if(curMission.feu2zw31 > 0 && starLevel == 0)
+			if(curMission.kills > 0 && starLevel == 0)
 			{
 				starLevel = 1;
 			}
 
 			promoted = fyb60f0o.r9kv3q51(curMission.crb02n2g);
 
-			fyb60f0o.w9eo8u53(curMission.fkse1294, curMission.feu2zw31, curMission.nvu627mb);
+			fyb60f0o.w9eo8u53(curMission.fkse1294, curMission.kills, curMission.crashTimeMS);
 			if(curMission.pwwg6893)
 			{
 				campaignAdvanced = fyb60f0o.c74s2tyz(starLevel);
@@ -330,7 +330,7 @@ public class DebriefScreen : MonoBehaviour
 
 	bool _ShouldOfferReview()
 	{
-		if(!fyb60f0o.eab6m6a7)
+		if(!fyb60f0o.isPremium)
 		{
 			if(!f25818jr.gv051f5c())
 			{
@@ -655,8 +655,8 @@ public class DebriefScreen : MonoBehaviour
 
 					showDetailLog = true;
 
-					acceptButton.dq8b297j();
-					detailButton.dq8b297j();
+					acceptButton.ResetTextures();
+					detailButton.ResetTextures();
 				}
 			}
 			else if(detailButton.is_button(returnIcon, returnIconHi, true, false))
@@ -678,8 +678,8 @@ public class DebriefScreen : MonoBehaviour
 
 				showDetailLog = false;
 
-				acceptButton.dq8b297j();
-				detailButton.dq8b297j();
+				acceptButton.ResetTextures();
+				detailButton.ResetTextures();
 			}
 
 			if(reviewManager != null)
@@ -696,12 +696,12 @@ public class DebriefScreen : MonoBehaviour
 		}
 		else if(flyingOut)
 		{
-			LoadingText.hgx3f9ko(true);
+			LoadingText.show(true);
 		}
 
 		if(muteText != null)
 		{
-			muteText.b58dp7iz();
+			muteText.show();
 		}
 
 		perfSampler.is_paused();
@@ -722,11 +722,11 @@ public class DebriefScreen : MonoBehaviour
 
 		if(showSuccess)
 		{
-			GameSession.h6qf9sxu = bg;
+			GameSession.loadingScreenTexture = bg;
 		}
 		else
 		{
-			GameSession.h6qf9sxu = bg_red;
+			GameSession.loadingScreenTexture = bg_red;
 		}
 
 		nextLevel = "MainScreen";
@@ -744,12 +744,12 @@ public class DebriefScreen : MonoBehaviour
 			debriefText1 = "You were killed\n";
 		}
 
-		debriefText1 += "Mission score: " + curMission.crb02n2g.ToString ("0", CultureInfo.InvariantCulture) + "\n" + "Mission kills: " + curMission.feu2zw31.ToString ("0", CultureInfo.InvariantCulture);
+		debriefText1 += "Mission score: " + curMission.crb02n2g.ToString ("0", CultureInfo.InvariantCulture) + "\n" + "Mission kills: " + curMission.kills.ToString ("0", CultureInfo.InvariantCulture);
 
 		debriefText2 = string.Empty;
 
 		if (promoted) {
-			debriefText2 = debriefText2 + "You've been promoted to Level " + fyb60f0o.x628j359.ToString ("0", CultureInfo.InvariantCulture) + "!\n";
+			debriefText2 = debriefText2 + "You've been promoted to Level " + fyb60f0o.playerLevel.ToString ("0", CultureInfo.InvariantCulture) + "!\n";
 		}
 		bool isComplete = g3i2g4x1.wog71hi2 ();
 		if (campaignAdvanced) {
@@ -934,7 +934,7 @@ public class DebriefScreen : MonoBehaviour
 			case f6e47232.p18e8469.mslko4l2:
 				if(ev.tzwd456w != null)
 				{
-					logText += "\n(" + DateTimeUtils.on252611(ev.n677d5gv) + ") " + ev.tzwd456w.wnm1rm5c + " killed";
+					logText += "\n(" + DateTimeUtils.formatDuration(ev.n677d5gv) + ") " + ev.tzwd456w.wnm1rm5c + " killed";
 					if(ev.fa98en54 != null)
 					{
 						logText += " with " + ev.fa98en54.x6z07926;
@@ -944,7 +944,7 @@ public class DebriefScreen : MonoBehaviour
 			case f6e47232.p18e8469.n1756966:
 				if(ev.fa98en54 != null)
 				{
-					logText += "\n(" + DateTimeUtils.on252611(ev.n677d5gv) + ") Hit by " + ev.fa98en54.x6z07926;
+					logText += "\n(" + DateTimeUtils.formatDuration(ev.n677d5gv) + ") Hit by " + ev.fa98en54.x6z07926;
 					if(ev.tzwd456w != null)
 					{
 						logText += " from " + ev.tzwd456w.wnm1rm5c;
@@ -952,20 +952,20 @@ public class DebriefScreen : MonoBehaviour
 				}
 				break;
 			case f6e47232.p18e8469.y146b53v:
-				logText += "\n(" + DateTimeUtils.on252611(ev.n677d5gv) + ") Crashed into the ground";
+				logText += "\n(" + DateTimeUtils.formatDuration(ev.n677d5gv) + ") Crashed into the ground";
 				break;
 			case f6e47232.p18e8469.xvrco9o4:
 				if(!hasEngageNotice && ev.tzwd456w != null)
 				{
-					logText += "\n(" + DateTimeUtils.on252611(ev.n677d5gv) + ") Engaged enemy " + ev.tzwd456w.wnm1rm5c;
+					logText += "\n(" + DateTimeUtils.formatDuration(ev.n677d5gv) + ") Engaged enemy " + ev.tzwd456w.wnm1rm5c;
 				}
 				break;
 			}
 		}
 
-		if(curMission.feu2zw31 <= 0 && !curMission.fkse1294)
+		if(curMission.kills <= 0 && !curMission.fkse1294)
 		{
-			logText += "\n(" + DateTimeUtils.on252611(curMission.nvu627mb) + ") Disengaged without scoring any kills";
+			logText += "\n(" + DateTimeUtils.formatDuration(curMission.crashTimeMS) + ") Disengaged without scoring any kills";
 		}
 	}
 }

@@ -97,7 +97,7 @@ public class DetailScreen : MonoBehaviour {
 
     GameSession.update();
     doDelayedLoading = true;
-    ScreenAdjuster.ApplyLayout(fyb60f0o.eab6m6a7);
+    ScreenAdjuster.ApplyLayout(fyb60f0o.isPremium);
     float sceneParam1 = 36f;
     float sceneParam2 = 7.2f;
     float sceneParam3 = 1300f;
@@ -140,15 +140,15 @@ public class DetailScreen : MonoBehaviour {
         new Layout.Point(right_icon_dest_x, right_icon_dest_y)
       );
     }
-    bool displayFullList = PlayerProfile.yne0p64g("DisplayFullList");
-    bool disableYearLimit = PlayerProfile.yne0p64g("DisableYearLimit");
+    bool displayFullList = PlayerProfile.GetBool("DisplayFullList");
+    bool disableYearLimit = PlayerProfile.GetBool("DisableYearLimit");
     int yearLimit = fyb60f0o.r1q73t6d;
     if (disableYearLimit || DebugOptions.isUnlimited()) {
       yearLimit = -1;
     }
     AircraftList.Build(yearLimit, displayFullList, 0);
     selectableAircraftIcon = new SelectableAircraftIcon(whiteTexture, levelIcon, keyIcon, null, null, true, null);
-    currentAircraftIndex = AircraftList.ClampIndex(PlayerProfile.za65sd42);
+    currentAircraftIndex = AircraftList.ClampIndex(PlayerProfile.last_used_aircraft);
     GoToAircraft();
     buyMissileMode = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
     FlyOnAllButtons();
@@ -158,7 +158,7 @@ public class DetailScreen : MonoBehaviour {
     SimpleMission.ResetState();
     SimpleMission.ReturnScreenLevel = "DetailScreen";
 
-    if (!fyb60f0o.eab6m6a7) {
+    if (!fyb60f0o.isPremium) {
       lua_mod_menu_screen = new LuaMenuScreen();
     }
     fps_display.is_paused();
@@ -243,7 +243,7 @@ public class DetailScreen : MonoBehaviour {
         }
         LoadingText.reset();
       }
-      if (PurchaseManager.t2q84f86 && GooglePlayStore.FinishRestore()) {
+      if (PurchaseManager.hasChanges && GooglePlayStore.FinishRestore()) {
         MenuState.Refresh();
         UpdateBuyMissileMode();
         SetInfoRect();
@@ -358,7 +358,7 @@ public class DetailScreen : MonoBehaviour {
           nextLevel = CampaignScreens.NextLevel();
           MenuState.Suspend();
           fadeMusic = true;
-          if (PlayerProfile.j0i292z7 <= 0f)
+          if (PlayerProfile.musicVolume <= 0f)
             mx_audio.stopMusic();
         }
       }
@@ -384,20 +384,20 @@ public class DetailScreen : MonoBehaviour {
     if (closeSlide != null)
       closeSlide.OnGUI();
     if (showLoadingText) {
-      LoadingText.hgx3f9ko(true);
+      LoadingText.show(true);
       if (loadingTransition != null && closeSlide != null && closeSlide.Closed)
         loadingTransition.begin();
     }
     if (lua_mod_menu_screen != null)
-      lua_mod_menu_screen.b58dp7iz();
+      lua_mod_menu_screen.show();
 
     SimpleMission.OnGUI();
     fps_display.is_paused();
   }
 
   void CreateOutroScreen() {
-    GameSession.h6qf9sxu = LoadingScreen.GetLoadingScreenTexture(currentAircraft);
-    closeSlide = new MenuScreenCloseSlide(GameSession.h6qf9sxu, true);
+    GameSession.loadingScreenTexture = LoadingScreen.GetLoadingScreenTexture(currentAircraft);
+    closeSlide = new MenuScreenCloseSlide(GameSession.loadingScreenTexture, true);
   }
 
   void DisplayDetailSheet() {
@@ -560,7 +560,7 @@ public class DetailScreen : MonoBehaviour {
       r1.y += infoRowHeight;
       GUI.Label(r1, "Mission Time:");
       r2.y = r1.y;
-      GUI.Label(r2, DateTimeUtils.on252611(currentAircraft.missionTime));
+      GUI.Label(r2, DateTimeUtils.formatDuration(currentAircraft.missionTime));
     }
   }
 
@@ -625,8 +625,8 @@ public class DetailScreen : MonoBehaviour {
   }
   void pop_old_plane_title() {
     if (pushedOldPlayerAircraftForMode && !String.IsNullOrEmpty(currentAircraftId_forMode)) {
-      PlayerProfile.vdu0821m("PlayerAircraft", currentAircraftId_forMode);
-      PlayerProfile.wd717cay();
+      PlayerProfile.SetString("PlayerAircraft", currentAircraftId_forMode);
+      PlayerProfile.trySavingProfile();
     }
     currentAircraftId_forMode = null;
     pushedOldPlayerAircraftForMode = false;
@@ -634,7 +634,7 @@ public class DetailScreen : MonoBehaviour {
   void GoToAircraft() {
     if (currentAircraftIndex != -1) {
       currentAircraft = AircraftList.AtIndex(currentAircraftIndex);
-      PlayerProfile.za65sd42 = currentAircraftIndex;
+      PlayerProfile.last_used_aircraft = currentAircraftIndex;
     }
   }
   void StartMission() {
@@ -656,14 +656,14 @@ public class DetailScreen : MonoBehaviour {
       bool val = false;
       if (currentAircraft != null) {
         val = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
-        start_button.dq8b297j();
-        back_button.dq8b297j();
+        start_button.ResetTextures();
+        back_button.ResetTextures();
       }
       buyMissileMode = val;
   }
 
   void DrawLevelRequirementBox() {
-    if (currentAircraft != null && !buyMissileMode && fyb60f0o.x628j359 < currentAircraft.requiredLevel) {
+    if (currentAircraft != null && !buyMissileMode && fyb60f0o.playerLevel < currentAircraft.requiredLevel) {
       Color oldColor = GUI.color;
       float boxWidth = 59f;
       float boxHeight = 24f;

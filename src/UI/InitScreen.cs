@@ -84,7 +84,7 @@ public class InitScreen : MonoBehaviour {
 			}
 		}
 		
-		PlayerProfile.za65sd42=aircraftIndex;
+		PlayerProfile.last_used_aircraft=aircraftIndex;
 		
 		fyb60f0o.m50k77im();
 		
@@ -205,7 +205,7 @@ public class InitScreen : MonoBehaviour {
 						if(!NMsgDone){
 							if(PlayGamesService.DidSignInFail() || TimeWaitingForSignIn>=MaxSignInDelay){
 								PlayGamesService.Disconnect();
-								PlayerProfile.k9b4zzd7=false;
+								PlayerProfile.PlayGamesEnabled=false;
 								GPSLogginMessageInstance=new ValleRa.NetworkDownMessage("Unable to sign into Google Play Games!");
 								SessionMessage=null;
 							}else{
@@ -218,7 +218,7 @@ public class InitScreen : MonoBehaviour {
 						}
 					}else{
 						// Backend services not available - run in single-player mode.
-						PlayerProfile.k9b4zzd7=false;
+						PlayerProfile.PlayGamesEnabled=false;
 					}
 				}
 				
@@ -278,7 +278,7 @@ public class InitScreen : MonoBehaviour {
 			if(GPSConnecting && TimeWaitingForConnect<MaxBackendConnectDelay){
 				LoadingText.gww3t0l5(SessionMessage,0);
 			}else{
-				LoadingText.hgx3f9ko(false);
+				LoadingText.show(false);
 			}
 		}
 		

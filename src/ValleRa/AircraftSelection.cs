@@ -5,9 +5,9 @@ namespace ValleRa
 	{
 		public static void apply(int Index)
 		{
-			PlayerProfile.za65sd42 = Index;
-			PlayerProfile.vdu0821m(PlayerProfile.g2cpux4u, AircraftList.se6x990v(Index));
-			PlayerProfile.wd717cay();
+			PlayerProfile.last_used_aircraft = Index;
+			PlayerProfile.SetString(PlayerProfile.g2cpux4u, AircraftList.se6x990v(Index));
+			PlayerProfile.trySavingProfile();
 		}
 	}
 }

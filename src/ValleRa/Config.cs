@@ -30,7 +30,7 @@ namespace ValleRa
 		/// <summary>The game stops for an outside screen: the settings are saved.</summary>
 		public static void OnStop()
 		{
-			PlayerProfile.wd717cay();
+			PlayerProfile.trySavingProfile();
 		}
 	}
 }

@@ -17,7 +17,7 @@ namespace ValleRa
 		/// <summary>The price in keys of the selected aircraft.</summary>
 		public static int unlockCashPrice()
 		{
-			return UnlockWithCash.Price(AircraftList.AtIndex(PlayerProfile.za65sd42));
+			return UnlockWithCash.Price(AircraftList.AtIndex(PlayerProfile.last_used_aircraft));
 		}
 	}
 }

@@ -103,7 +103,7 @@ namespace ValleRa.Tests
 			Assert.Equal(50f, MenuState.e501z4tn());
 			Assert.Equal(new List<string> { "AdMob: banner hidden", "AdMob: banner shown" }, NativeCallbacks.log);
 
-			fyb60f0o.eab6m6a7 = true;
+			fyb60f0o.isPremium = true;
 			MenuState.Restore();
 			Assert.Equal(0f, MenuState.e501z4tn());
 			fyb60f0o.y39c1680(string.Empty);
@@ -130,7 +130,7 @@ namespace ValleRa.Tests
 				Assert.True(GameState.shouldShowInter);
 				Assert.True(Config.AdBoxShown);
 
-				fyb60f0o.eab6m6a7 = true;
+				fyb60f0o.isPremium = true;
 				Assert.False(new Ads(null, null, 1f, 1f, TextAnchor.MiddleCenter, default(ButtonLayout.Position)).ShowAdBox());
 			}
 			finally
@@ -174,7 +174,7 @@ namespace ValleRa.Tests
 			background.name = "loadingBackground";
 			Loading.audioHolder = new GameObject("LoadingSound");
 			Loading.audioHolder.AddComponent<AudioSource>().clip = new AudioClip();
-			PlayerProfile.x550b51u = 0.5f;
+			PlayerProfile.MasterVolume = 0.5f;
 			Loading loading = new Loading(background, new Texture2D(), new Rect(0f, 0f, 480f, 320f), 0.25f, true);
 			for (int i = 0; i < 4; i++)
 			{
@@ -195,7 +195,7 @@ namespace ValleRa.Tests
 			HelpMessages help = new HelpMessages();
 			MessageInfo message = help.CheckHelpMessage3();
 			Assert.NotNull(message);
-			Assert.True(PlayerProfile.yne0p64g("Help3Shown"));
+			Assert.True(PlayerProfile.GetBool("Help3Shown"));
 			Assert.Null(help.CheckHelpMessage3());
 
 			Time.deltaTime = 1f;

@@ -26,7 +26,7 @@ namespace ValleRa.Tests
 			eqhxscf3 era = new eqhxscf3();
 			liqp5wia player = AircraftList.s1b6zns0("F-4C");
 			fyb60f0o.y39c1680(string.Empty);
-			fyb60f0o.x628j359 = 2;
+			fyb60f0o.playerLevel = 2;
 			List<k3xs0is5.vw7djewh> against = era.qtoil4br(player, 1965);
 			liqp5wia opponent = AircraftList.AtIndex(m7fz3230.r3w972q2(player, against));
 			Assert.Contains(opponent.t88om52o, against);

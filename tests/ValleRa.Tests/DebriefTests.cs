@@ -25,10 +25,10 @@ namespace ValleRa.Tests
 			StartNewDevice();
 			WorldManagerResults result = new WorldManagerResults();
 			result.f76qcvef = AircraftList.s1b6zns0("F-100A");
-			result.feu2zw31 = kills;
+			result.kills = kills;
 			result.crb02n2g = score;
 			result.fkse1294 = killed;
-			result.nvu627mb = 185000;
+			result.crashTimeMS = 185000;
 			result.pwwg6893 = true;
 			GameSession.q4elicbm = result;
 			return result;
@@ -134,7 +134,7 @@ namespace ValleRa.Tests
 			Assert.DoesNotContain("bg_red", frames[79]);
 			Assert.Equal("MainScreen", Application.levelRequested);
 			Assert.True(GameSession.ShowDebriefScreen);
-			Assert.Equal("bg", GameSession.h6qf9sxu.name);
+			Assert.Equal("bg", GameSession.loadingScreenTexture.name);
 		}
 
 		[Fact]
@@ -149,7 +149,7 @@ namespace ValleRa.Tests
 			Assert.Contains("You were killed\nMission score: 0\nMission kills: 0", frames[79]);
 			Assert.Contains("New keys earned: 0", frames[79]);
 			Assert.Equal("MainScreen", Application.levelRequested);
-			Assert.Equal("bg_red", GameSession.h6qf9sxu.name);
+			Assert.Equal("bg_red", GameSession.loadingScreenTexture.name);
 		}
 
 		[Fact]
@@ -190,7 +190,7 @@ namespace ValleRa.Tests
 			RunDebrief("acceptIcon@80");
 
 			Assert.Equal(600, fyb60f0o.b7i9l2r7);
-			Assert.Equal(2, fyb60f0o.x628j359);
+			Assert.Equal(2, fyb60f0o.playerLevel);
 			Assert.Equal(3, fyb60f0o.quk6jzny);
 			Assert.Equal(600, sfmt24f8.nal6hj5s);
 
@@ -198,7 +198,7 @@ namespace ValleRa.Tests
 			cfg6jc2m record = new cfg6jc2m();
 			Assert.True(record.a7wk9obm(PlayerProfile.vdu0wbf5()));
 			Assert.Equal(new int[] { 600, 2, 1, 1, 2, 185000 },
-				new int[] { record.b7i9l2r7, record.x628j359, record.r211ky64, record.oq42s16g, record.n2pk1762, record.a5w880x7 });
+				new int[] { record.b7i9l2r7, record.playerLevel, record.r211ky64, record.oq42s16g, record.n2pk1762, record.a5w880x7 });
 		}
 
 		[Fact]
@@ -283,7 +283,7 @@ namespace ValleRa.Tests
 			Assert.Equal(1, sfmt24f8.w9slt9ve);
 
 			Fly(0, 0, true);
-			fyb60f0o.eab6m6a7 = true;
+			fyb60f0o.isPremium = true;
 			RunDebrief("acceptIcon@80");
 			Assert.False(StartTests.Logged("interstitial shown"));
 			Assert.Equal(0, fyb60f0o.f1mv3w0d);

@@ -13,8 +13,8 @@ namespace ValleRa.Tests
 		private static void Start(bool allYears, int level, int keys)
 		{
 			DebriefTests.StartNewDevice();
-			PlayerProfile.x3ssz2a8("DisableYearLimit", allYears);
-			fyb60f0o.x628j359 = level;
+			PlayerProfile.SetKeyVal("DisableYearLimit", allYears);
+			fyb60f0o.playerLevel = level;
 			fyb60f0o.quk6jzny = keys;
 			ScoreIntegrity.Store();
 		}
@@ -22,7 +22,7 @@ namespace ValleRa.Tests
 		// Runs scene "DetailScreen", opened on the aircraft given as the player's last, as DebriefTests.Run does.
 		private static List<string> Detail(string aircraft, params string[] taps)
 		{
-			PlayerProfile.za65sd42 = AircraftList.c65dj7tj(aircraft);
+			PlayerProfile.last_used_aircraft = AircraftList.c65dj7tj(aircraft);
 			GameObject.all.RemoveAll(delegate(GameObject gameObject) { return !gameObject.keptOnLoad; });
 			Application.levelRequested = null;
 			NativeCallbacks.log.Clear();

@@ -47,13 +47,13 @@ namespace ValleRa.Tests
 			cim34964 player = Spawn(0, 0, 3000, 0, true, h87890pk.p18e8469.Novice);
 			liqp5wia f4j = player.sfs795qs;
 			Assert.Equal(f4j.q1ku9o24() + 0.5 * f4j.eis4v7kn, player.quc4mf99.GetMass(), 6);
-			Assert.Equal(10, player.m17t797e.v0793dcj.fh9i14qj);
+			Assert.Equal(10, player.m17t797e.Pitch.fh9i14qj);
 			Assert.Equal(h87890pk.p18e8469.vz8nlfvu, player.on52fo66.SkillLevel);
 			Assert.Equal(f4j.x6lq3n9r, player.t4v79cv3.d523yj8r, 6);
 			Assert.Equal(3000, player.t4v79cv3.g36bqfcg);
 
 			cim34964 ai = Spawn(0, 0, 3000, 0, false, h87890pk.p18e8469.Novice);
-			Assert.Equal(f4j.sy6vzg0w, ai.m17t797e.v0793dcj.fh9i14qj);
+			Assert.Equal(f4j.sy6vzg0w, ai.m17t797e.Pitch.fh9i14qj);
 			Assert.Equal(h87890pk.p18e8469.Novice, ai.on52fo66.SkillLevel);
 			Assert.True(ai.on52fo66.MinSpeed > player.on52fo66.MinSpeed);
 		}
@@ -62,12 +62,12 @@ namespace ValleRa.Tests
 		public void FullThrottleAcceleratesAndPullingUpLoadsWithinTheGLimit()
 		{
 			cim34964 f4j = Spawn(0, 0, 3000, 0, true, h87890pk.p18e8469.Expert);
-			f4j.m17t797e.vf9pm7a2.e1r6q888 = 1;
+			f4j.m17t797e.Throttle.e1r6q888 = 1;
 			Fly(10, f4j);
 			Assert.True(f4j.t4v79cv3.d523yj8r > f4j.sfs795qs.x6lq3n9r + 30);
 			Assert.InRange(f4j.t4v79cv3.fjazye07, 0.8, 1.2);
 
-			f4j.m17t797e.v0793dcj.e1r6q888 = -1;
+			f4j.m17t797e.Pitch.e1r6q888 = -1;
 			Fly(1, f4j);
 			Assert.InRange(f4j.t4v79cv3.fjazye07, 4, f4j.t4v79cv3.w2z59166);
 			Assert.True(f4j.quc4mf99.GetAngles().pitch > 0.15);
@@ -87,13 +87,13 @@ namespace ValleRa.Tests
 				cim34964 recorded = Spawn(recorder, 0, 0, 3000, 0, true, h87890pk.p18e8469.Expert);
 				cim34964 replayed = Spawn(player, 0, 0, 3000, 0, true, h87890pk.p18e8469.Expert);
 				Assert.Null(replayed.on52fo66);
-				recorded.m17t797e.vf9pm7a2.e1r6q888 = 1;
+				recorded.m17t797e.Throttle.e1r6q888 = 1;
 				for (int i = 0; i < 500; i++)
 				{
-					recorded.m17t797e.v0793dcj.e1r6q888 = i < 200 ? -0.4 : 0.1;
-					recorded.m17t797e.n98w27f2.e1r6q888 = i < 100 ? 0.5 : -0.2;
-					recorded.m17t797e.wl2e8f4j.e1r6q888 = 0.3;
-					recorded.m17t797e.bi3xm0ns.e1r6q888 = i > 300 ? 1 : 0;
+					recorded.m17t797e.Pitch.e1r6q888 = i < 200 ? -0.4 : 0.1;
+					recorded.m17t797e.Roll.e1r6q888 = i < 100 ? 0.5 : -0.2;
+					recorded.m17t797e.Yaw.e1r6q888 = 0.3;
+					recorded.m17t797e.Airbrake.e1r6q888 = i > 300 ? 1 : 0;
 					recorded.xlc5rh27(Step);
 					player.rpqa7kh6 = recorder.rpqa7kh6;
 					player.kv0vfsre = recorder.kv0vfsre;
@@ -115,20 +115,20 @@ namespace ValleRa.Tests
 		public void ControlInputsMoveTowardsTheirTargetsAtTheirRates()
 		{
 			zd2x179p controls = new zd2x179p();
-			controls.v0793dcj.fh9i14qj = 2;
-			controls.v0793dcj.e1r6q888 = -1;
-			controls.vf9pm7a2.fh9i14qj = 0.5;
-			controls.vf9pm7a2.e1r6q888 = 1;
+			controls.Pitch.fh9i14qj = 2;
+			controls.Pitch.e1r6q888 = -1;
+			controls.Throttle.fh9i14qj = 0.5;
+			controls.Throttle.e1r6q888 = 1;
 			controls.lqup6im3(0.1);
-			Assert.Equal(-0.2, controls.v0793dcj.kxi9g32u, 12);
-			Assert.Equal(0.05, controls.vf9pm7a2.kxi9g32u, 12);
+			Assert.Equal(-0.2, controls.Pitch.kxi9g32u, 12);
+			Assert.Equal(0.05, controls.Throttle.kxi9g32u, 12);
 			for (int i = 0; i < 10; i++)
 				controls.lqup6im3(0.1);
-			Assert.Equal(-1, controls.v0793dcj.kxi9g32u);
-			Assert.Equal(0.55, controls.vf9pm7a2.kxi9g32u, 12);
-			controls.v0793dcj.e1r6q888 = 0.1;
+			Assert.Equal(-1, controls.Pitch.kxi9g32u);
+			Assert.Equal(0.55, controls.Throttle.kxi9g32u, 12);
+			controls.Pitch.e1r6q888 = 0.1;
 			controls.lqup6im3(1);
-			Assert.Equal(0.1, controls.v0793dcj.kxi9g32u);
+			Assert.Equal(0.1, controls.Pitch.kxi9g32u);
 		}
 
 		// A fighter flown by an expert, built as the world builds it: its pilot knows its weapons from its definition, an F-100A's
@@ -138,7 +138,7 @@ namespace ValleRa.Tests
 			AircraftObject aircraft = new UnityEngine.GameObject(type).AddComponent<AircraftObject>();
 			aircraft.Init(Setup(type, new m77eh4b9(), x, y, 3000, yaw, false, h87890pk.p18e8469.Expert));
 			cim34964 fighter = aircraft.flightModel;
-			fighter.m17t797e.vf9pm7a2.e1r6q888 = 0.6;
+			fighter.m17t797e.Throttle.e1r6q888 = 0.6;
 			if (target != null)
 				fighter.on52fo66.SetTarget(target);
 			return fighter;
@@ -210,7 +210,7 @@ namespace ValleRa.Tests
 			Fly(60, fighter);
 			Assert.Equal(AICombatPilot.Maneuver.Extend, fighter.on52fo66.CurrentManeuver);
 			Assert.InRange(Angle.Normalize(fighter.t4v79cv3.abjt0lmi - System.Math.PI), -0.05, 0.05);
-			Assert.Equal(1, fighter.m17t797e.vf9pm7a2.kxi9g32u);
+			Assert.Equal(1, fighter.m17t797e.Throttle.kxi9g32u);
 			Assert.True(fighter.quc4mf99.velocity.z > 10);
 		}
 
@@ -238,7 +238,7 @@ namespace ValleRa.Tests
 			cim34964 fighter = Spawn(0, 0, 100, 0, false, h87890pk.p18e8469.Expert);
 			fighter.on52fo66.SkillParams.x6r9wr45 = 1e9;
 			fighter.on52fo66.SkillParams.ocd2wi41 = 1000;
-			fighter.m17t797e.vf9pm7a2.e1r6q888 = 0.6;
+			fighter.m17t797e.Throttle.e1r6q888 = 0.6;
 			fighter.quc4mf99.SetAngles(new Angles3D(0, -0.05, 0));
 			fighter.quc4mf99.SetVelocity(fighter.quc4mf99.velocity.GetMagnitude() * fighter.quc4mf99.GetOrientationVectorJ());
 			double lowest = 100;
@@ -312,8 +312,8 @@ namespace ValleRa.Tests
 		{
 			cim34964 coordinated = Spawn(0, 0, 3000, 0, true, h87890pk.p18e8469.Expert);
 			cim34964 rudder = Spawn(0, 0, 3000, 0, true, h87890pk.p18e8469.Expert);
-			coordinated.m17t797e.wl2e8f4j.e1r6q888 = 1;
-			rudder.m17t797e.wl2e8f4j.e1r6q888 = 1;
+			coordinated.m17t797e.Yaw.e1r6q888 = 1;
+			rudder.m17t797e.Yaw.e1r6q888 = 1;
 			PlayerProfile.nla503i4 = false;
 			Fly(2, coordinated);
 			PlayerProfile.nla503i4 = true;

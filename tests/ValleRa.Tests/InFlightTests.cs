@@ -27,7 +27,7 @@ namespace ValleRa.Tests
 			bullet.AddComponent<BulletObject>();
 			GameObject.all.Remove(bullet);
 			Resources.folder["GameObject_Bullet"] = bullet;
-			PlayerProfile.za65sd42 = AircraftList.c65dj7tj(aircraft);
+			PlayerProfile.last_used_aircraft = AircraftList.c65dj7tj(aircraft);
 			PlayerProfile.v4agc9uj = 1f;
 			PlayerProfile.bcq2t3ee = 1f;
 			g3i2g4x1.m763c153("Europe1");
@@ -210,10 +210,10 @@ namespace ValleRa.Tests
 			Hold("Fire1", 0.5);
 			WorldManagerResults mission = GameSession.q4elicbm;
 			Assert.Same(engine.mission, mission);
-			Assert.Equal(1, mission.feu2zw31);
+			Assert.Equal(1, mission.kills);
 			Assert.Equal(FlightEngine.KillScore, mission.crb02n2g);
 			Assert.True(!mission.fkse1294 && mission.pwwg6893);
-			Assert.InRange(mission.nvu627mb, 300, 500);
+			Assert.InRange(mission.crashTimeMS, 300, 500);
 			Assert.Equal(new f6e47232.p18e8469[] { f6e47232.p18e8469.xvrco9o4, f6e47232.p18e8469.mslko4l2 }, mission.pvsh9y55.ConvertAll(delegate(f6e47232 e) { return e.ez59q959; }).ToArray());
 			Assert.Same(opponent.data, mission.pvsh9y55[1].tzwd456w);
 			Assert.Same(engine.player.data.j0q9724d(0), mission.pvsh9y55[1].fa98en54);
@@ -239,7 +239,7 @@ namespace ValleRa.Tests
 			Run(20);
 			Input.ResetInputAxes();
 			WorldManagerResults mission = engine.mission;
-			Assert.True(mission.fkse1294 && mission.feu2zw31 == 0 && mission.crb02n2g == 0);
+			Assert.True(mission.fkse1294 && mission.kills == 0 && mission.crb02n2g == 0);
 			Assert.False(mission.pwwg6893);
 			Assert.Equal(f6e47232.p18e8469.y146b53v, mission.pvsh9y55[mission.pvsh9y55.Count - 1].ez59q959);
 			Assert.Equal("DebriefScreen", Application.levelRequested);
@@ -416,15 +416,15 @@ namespace ValleRa.Tests
 			FlightEngine engine = BuildWorldAlone(true);
 			Input.acceleration = new Vector3(0.3f, -0.65f, -0.65f);
 			Run(1);
-			Assert.True(engine.player.controls.n98w27f2.Target > 0.3);
+			Assert.True(engine.player.controls.Roll.Target > 0.3);
 			Assert.True(engine.player.rigidBody.GetAngles().roll > 0.2);
-			Assert.Equal(0.0, engine.player.controls.v0793dcj.Target, 1);
+			Assert.Equal(0.0, engine.player.controls.Pitch.Target, 1);
 
 			Fingers(new Vector2(Screen.width / 2, Screen.height / 2));
 			Run(0.02);
 			Fingers();
 			Run(0.02);
-			Assert.Equal(0.0, engine.player.controls.n98w27f2.Target);
+			Assert.Equal(0.0, engine.player.controls.Roll.Target);
 		}
 
 		[Fact]

@@ -25,7 +25,7 @@ namespace ValleRa.Tests
 			fyb60f0o.y39c1680(string.Empty);
 			ScoreIntegrity.Initialise();
 			fyb60f0o.b7i9l2r7 = 12340;
-			fyb60f0o.x628j359 = 7;
+			fyb60f0o.playerLevel = 7;
 			fyb60f0o.anj05s6o = "Europe1";
 			fyb60f0o.r1q73t6d = 1961;
 			fyb60f0o.tvm02qdl = 3;
@@ -43,7 +43,7 @@ namespace ValleRa.Tests
 			fyb60f0o.y39c1680(PlayerProfile.vdu0wbf5());
 
 			Assert.Equal(12340, fyb60f0o.b7i9l2r7);
-			Assert.Equal(7, fyb60f0o.x628j359);
+			Assert.Equal(7, fyb60f0o.playerLevel);
 			Assert.Equal("Europe1", fyb60f0o.anj05s6o);
 			Assert.Equal(1961, fyb60f0o.r1q73t6d);
 			Assert.Equal(3, fyb60f0o.tvm02qdl);
@@ -103,14 +103,14 @@ namespace ValleRa.Tests
 			PlayerProfile.j87h8273();
 			Assert.True(PlayerProfile.twtq9tn4);
 			Assert.Equal("F-100A", PlayerProfile.p7wjsh07(PlayerProfile.g2cpux4u));
-			Assert.Equal(0.2f, PlayerProfile.j0i292z7);
+			Assert.Equal(0.2f, PlayerProfile.musicVolume);
 			Assert.False(PlayerProfile.nla503i4);
 
-			PlayerProfile.x3ssz2a8(PlayerProfile.hj6x144y, true);
+			PlayerProfile.SetKeyVal(PlayerProfile.hj6x144y, true);
 			PlayerProfile.q6vzqty6(PlayerProfile.abnkh74t, 0.5f);
 			PlayerProfile.j87h8273();
 			Assert.True(PlayerProfile.nla503i4);
-			Assert.Equal(0.5f, PlayerProfile.j0i292z7);
+			Assert.Equal(0.5f, PlayerProfile.musicVolume);
 		}
 
 		[Fact]

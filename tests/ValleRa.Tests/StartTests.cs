@@ -95,7 +95,7 @@ namespace ValleRa.Tests
 			Assert.True(PlayerPrefs.HasKey("Code1"));
 			Assert.Equal(1954, fyb60f0o.r1q73t6d);
 			Assert.Equal(1, fyb60f0o.quk6jzny);
-			Assert.Equal(System.Math.Max(0, AircraftList.c65dj7tj("F-100A")), PlayerProfile.za65sd42);
+			Assert.Equal(System.Math.Max(0, AircraftList.c65dj7tj("F-100A")), PlayerProfile.last_used_aircraft);
 			Assert.Contains(drawn, delegate(string line) { return line.Contains("Connecting to Google Play online store..."); });
 			Assert.Equal("MainScreen", Application.levelRequested);
 		}
@@ -107,18 +107,18 @@ namespace ValleRa.Tests
 			RunInitScreen(-1, 2f);
 			fyb60f0o.tvm02qdl = 4;
 			fyb60f0o.Save();
-			PlayerProfile.vdu0821m("PlayerAircraft", AircraftList.se6x990v(3));
+			PlayerProfile.SetString("PlayerAircraft", AircraftList.se6x990v(3));
 
 			StartAgain(true);
 			RunInitScreen(-1, 2f);
 			Assert.False(PlayerProfile.twtq9tn4);
 			Assert.Equal(4, fyb60f0o.tvm02qdl);
-			Assert.Equal(3, PlayerProfile.za65sd42);
+			Assert.Equal(3, PlayerProfile.last_used_aircraft);
 
-			PlayerProfile.vdu0821m("PlayerAircraft", "no such aircraft");
+			PlayerProfile.SetString("PlayerAircraft", "no such aircraft");
 			StartAgain(true);
 			RunInitScreen(-1, 2f);
-			Assert.Equal(System.Math.Max(0, AircraftList.c65dj7tj("F-100A")), PlayerProfile.za65sd42);
+			Assert.Equal(System.Math.Max(0, AircraftList.c65dj7tj("F-100A")), PlayerProfile.last_used_aircraft);
 		}
 
 		[Fact]
@@ -168,7 +168,7 @@ namespace ValleRa.Tests
 				Assert.True(Logged("Unable to connect to Google Play! In-app purchasing is disabled."));
 				Assert.True(Logged("\"OK\" pressed"));
 				Assert.False(GooglePlayStore.IsStoreReady());
-				Assert.False(PlayerProfile.k9b4zzd7);
+				Assert.False(PlayerProfile.PlayGamesEnabled);
 				Assert.Equal("MainScreen", Application.levelRequested);
 			}
 			finally
@@ -196,7 +196,7 @@ namespace ValleRa.Tests
 			}
 			Assert.InRange(LastLogged("Unable to sign into Google Play Games!"), 0, LastLogged("\"OK\" pressed"));
 			Assert.False(PlayGamesService.IsSignedIn());
-			Assert.False(PlayerProfile.k9b4zzd7);
+			Assert.False(PlayerProfile.PlayGamesEnabled);
 			Assert.Equal("MainScreen", Application.levelRequested);
 		}
 
@@ -236,25 +236,25 @@ namespace ValleRa.Tests
 			NativeCallbacks.log.Clear();
 			fyb60f0o.b7i9l2r7 = 999990;
 			GameSession.q4elicbm.crb02n2g = 4100;
-			ProgressSync.ujh3na1b();
+			ProgressSync.Submit();
 			Assert.True(GameState.IsTampered);
 			Assert.False(Logged("LEADERBOARD_ID_HIGHSCORE"));
 			Assert.True(Logged("score 4100 on LEADERBOARD_ID_HIGH01"));
 
 			NativeCallbacks.log.Clear();
 			GameSession.q4elicbm.crb02n2g = 3900;
-			ProgressSync.ujh3na1b();
+			ProgressSync.Submit();
 			GameSession.q4elicbm.f76qcvef = AircraftOfEra(1960, 1969);
 			GameSession.q4elicbm.crb02n2g = 5010;
-			ProgressSync.ujh3na1b();
+			ProgressSync.Submit();
 			Assert.False(Logged("LEADERBOARD_ID_HIGH0"));
 			GameSession.q4elicbm.crb02n2g = 5000;
-			ProgressSync.ujh3na1b();
+			ProgressSync.Submit();
 			Assert.True(Logged("score 5000 on LEADERBOARD_ID_HIGH02"));
 
 			NativeCallbacks.log.Clear();
 			PlayGamesService.Disconnect();
-			ProgressSync.ujh3na1b();
+			ProgressSync.Submit();
 			Assert.False(Logged("score"));
 		}
 

@@ -29,7 +29,7 @@ public class HeadingAutopilot : h51bir6y
 
 	public override bool Update()
 	{
-		wn9ghwcv.pd042278.vf9pm7a2.e1r6q888 = 1.0;
+		wn9ghwcv.pd042278.Throttle.e1r6q888 = 1.0;
 		q13s03rg(headingCmd - wn9ghwcv.e112551j.abjt0lmi);
 		
 		kj384oe0 (ze146i0u - wn9ghwcv.e112551j.rrb92b7q, 0.0);
@@ -108,7 +108,7 @@ public class ClimbAutopilot : h51bir6y
 		if( !wn9ghwcv.v01896w7() )
 			return false;
 			
-		double rollOffset = wn9ghwcv.pd042278.v0793dcj.e1r6q888;
+		double rollOffset = wn9ghwcv.pd042278.Pitch.e1r6q888;
 
 		ValleRa.Math.Angles3D angles = wn9ghwcv.p1x3koz8.GetAngles();
 
@@ -148,7 +148,7 @@ public class ClimbAutopilot : h51bir6y
 			
 		// remove any joystick roll offset
 		if( rollOffset > 0.0 )
-			wn9ghwcv.pd042278.v0793dcj.e1r6q888 -= rollOffset;
+			wn9ghwcv.pd042278.Pitch.e1r6q888 -= rollOffset;
 
 		return true;
 	}

@@ -18,7 +18,7 @@ namespace ValleRa
 			public helpMessage(string OptionKey, string HelpMessage)
 			{
 				key = OptionKey;
-				show = !PlayerProfile.yne0p64g(key);
+				show = !PlayerProfile.GetBool(key);
 				if (show)
 				{
 					msg = HelpMessage;
@@ -32,7 +32,7 @@ namespace ValleRa
 			public void messageShown()
 			{
 				show = false;
-				PlayerProfile.x3ssz2a8(key, true);
+				PlayerProfile.SetKeyVal(key, true);
 			}
 		};
 

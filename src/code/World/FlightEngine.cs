@@ -61,7 +61,7 @@ namespace ValleRa
 			mInputDevice.SetSensitivity(PlayerProfile.v4agc9uj, PlayerProfile.bcq2t3ee);
 			tapDetector = new RecenterTapDetector(mInputDevice);
 			GameSession.hu973f17 = true;
-			player = Spawn(AircraftList.AtIndex(PlayerProfile.za65sd42), new Vector3D(0, 0, 1000), 0, true);
+			player = Spawn(AircraftList.AtIndex(PlayerProfile.last_used_aircraft), new Vector3D(0, 0, 1000), 0, true);
 			int year = fyb60f0o.r1q73t6d;
 			mission.f76qcvef = player.data;
 			mission.pwwg6893 = player.data.pec09tgt <= year;
@@ -100,9 +100,9 @@ namespace ValleRa
 			missionTime += deltaTime;
 			mInputDevice.Poll();
 			tapDetector.CheckTap(true);
-			player.controls.n98w27f2.Target = mInputDevice.horizontal;
-			player.controls.v0793dcj.Target = PlayerProfile.oc03v3u1 ? -mInputDevice.vertical : mInputDevice.vertical;
-			player.controls.vf9pm7a2.Target = h51bir6y.HoldSpeed(player.controls.vf9pm7a2.Target, player.data.x6lq3n9r - player.flightState.Speed, player.rigidBody,
+			player.controls.Roll.Target = mInputDevice.horizontal;
+			player.controls.Pitch.Target = PlayerProfile.oc03v3u1 ? -mInputDevice.vertical : mInputDevice.vertical;
+			player.controls.Throttle.Target = h51bir6y.HoldSpeed(player.controls.Throttle.Target, player.data.x6lq3n9r - player.flightState.Speed, player.rigidBody,
 				player.data.j9164xrl ? player.data.gnqqa159 : 1.0, deltaTime);
 			int heatSeeker = player.FindStation(AICombatPilot.Maneuver.ShortRangeMissileAttack);
 			player.controls.WeaponIndex = mInputDevice.GetButton("Fire1") ? player.FindStation(AICombatPilot.Maneuver.GunAttack)
@@ -192,7 +192,7 @@ namespace ValleRa
 
 			if (fade == null && (player.flightState.rb2u441g || Nearest(true, player.rigidBody) == null))
 			{
-				mission.nvu627mb = (int)(missionTime * 1000.0);
+				mission.crashTimeMS = (int)(missionTime * 1000.0);
 				GameSession.q4elicbm = mission;
 				ReplayRecorder.jo2a015z = PlayerProfile.w35ko88e;
 				fade = new GamePlayEffect(fadeTexture);
@@ -241,7 +241,7 @@ namespace ValleRa
 				}
 				else if (shooter.n4hili41())
 				{
-					mission.feu2zw31++;
+					mission.kills++;
 					mission.crb02n2g += KillScore;
 					Record(kill, target.data, weapon);
 				}

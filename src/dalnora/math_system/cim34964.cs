@@ -51,19 +51,19 @@ namespace ValleRa
                 on52fo66.m2184dti( mass );
             }
             if( setup.n4hili41() ) {
-                m17t797e.v0793dcj.fh9i14qj = 10;
-                m17t797e.n98w27f2.fh9i14qj = 10;
+                m17t797e.Pitch.fh9i14qj = 10;
+                m17t797e.Roll.fh9i14qj = 10;
                 handlingScale = po165ci8.o2jsi56a();
                 thrustScale = po165ci8.f66h0igt();
                 thrustLimitScale = System.Math.Sqrt( thrustScale );
             } else {
-                m17t797e.v0793dcj.fh9i14qj = sfs795qs.sy6vzg0w;
-                m17t797e.n98w27f2.fh9i14qj = sfs795qs.l5oxt2u5;
+                m17t797e.Pitch.fh9i14qj = sfs795qs.sy6vzg0w;
+                m17t797e.Roll.fh9i14qj = sfs795qs.l5oxt2u5;
             }
-            m17t797e.wl2e8f4j.fh9i14qj = 2;
-            m17t797e.vf9pm7a2.fh9i14qj = sfs795qs.dlv52w2o;
-            m17t797e.bi3xm0ns.fh9i14qj = 1.5;
-            m17t797e.d8i0w876.fh9i14qj = 0.5;
+            m17t797e.Yaw.fh9i14qj = 2;
+            m17t797e.Throttle.fh9i14qj = sfs795qs.dlv52w2o;
+            m17t797e.Airbrake.fh9i14qj = 1.5;
+            m17t797e.Flaps.fh9i14qj = 0.5;
             double sqrt_density_ratio = ValleRa.Environment.Atmosphere.GetSqrtDensityRatio( quc4mf99.position.z );
             double initial_speed = sfs795qs.x6lq3n9r / sqrt_density_ratio;
             if( setup.n4hili41() && sfs795qs.vf9htr79 != null ) {
@@ -165,8 +165,8 @@ namespace ValleRa
                 }
             }
             double condition = GetConditionFactor();
-            double elevator = m17t797e.v0793dcj.kxi9g32u * elevator_effect * condition;
-            double aileron = m17t797e.n98w27f2.kxi9g32u * aileron_effect * condition;
+            double elevator = m17t797e.Pitch.kxi9g32u * elevator_effect * condition;
+            double aileron = m17t797e.Roll.kxi9g32u * aileron_effect * condition;
             if( elevator < 0 ) {
                 if( below_corner_speed ) {
                     elevator *= 0.2 * (cas / t4v79cv3.hi615ns7) + 0.8;
@@ -185,9 +185,9 @@ namespace ValleRa
                 double rudder_effect = delta_term( cas, t4v79cv3.hi615ns7 ) * compressibility;
                 double rudder = 0;
                 if( m17t797e.u75sj1w8 && PlayerProfile.nla503i4 || owner.y5a917jr ) {
-                    rudder = -m17t797e.wl2e8f4j.kxi9g32u;
+                    rudder = -m17t797e.Yaw.kxi9g32u;
                 } else {
-                    double aileron_angle = System.Math.Abs( 1.3 * m17t797e.n98w27f2.e1r6q888 );
+                    double aileron_angle = System.Math.Abs( 1.3 * m17t797e.Roll.e1r6q888 );
                     double aileron_fade = System.Math.Max( 0.0, System.Math.Cos( aileron_angle ) );
                     rudder_effect *= 1.4 * aileron_fade;
                     double rudder_min = -1.0;
@@ -206,7 +206,7 @@ namespace ValleRa
                     }
                     double roll_speed = System.Math.Abs( angular_velocity.y );
                     rudder_effect *= Math.Misc.Clamp<double>( 0, 1, 1 - 0.5 * roll_speed );
-                    rudder = Math.Misc.Clamp<double>( rudder_min, rudder_max, -m17t797e.n98w27f2.e1r6q888 );
+                    rudder = Math.Misc.Clamp<double>( rudder_min, rudder_max, -m17t797e.Roll.e1r6q888 );
                     rudder_effect = Math.Misc.Clamp<double>( 0, 1, rudder_effect );
                 }
                 double yaw_rate_square = angular_velocity.z * angular_velocity.z;
@@ -244,9 +244,9 @@ namespace ValleRa
                         Math.Angles3D angles = quc4mf99.GetAngles();
                         Math.Vector3D control = new Math.Vector3D( -4 * angles.pitch - angular_velocity.x, -2 * angles.roll - angular_velocity.y, -angular_velocity.z );
                         if( upright > 0 ) {
-                            control.x -= m17t797e.v0793dcj.kxi9g32u * upright;
-                            control.y += 0.5 * m17t797e.n98w27f2.kxi9g32u * upright;
-                            control.z -= m17t797e.n98w27f2.kxi9g32u * upright;
+                            control.x -= m17t797e.Pitch.kxi9g32u * upright;
+                            control.y += 0.5 * m17t797e.Roll.kxi9g32u * upright;
+                            control.z -= m17t797e.Roll.kxi9g32u * upright;
                         }
                         control *= hover_blend;
                         moment.x += sfs795qs.b2x973f5.x * control.x;
@@ -279,15 +279,15 @@ namespace ValleRa
             }
             force.y += thrust * thrust_factor * thrustScale;
             if( vtol_active ) {
-                m17t797e.d8i0w876.e1r6q888 = Math.Misc.Clamp<double>( 0, 1, Math.SafeTrig.Atan2( jet_lift, thrust ) / HalfPi );
+                m17t797e.Flaps.e1r6q888 = Math.Misc.Clamp<double>( 0, 1, Math.SafeTrig.Atan2( jet_lift, thrust ) / HalfPi );
             }
-            if( m17t797e.bi3xm0ns.kxi9g32u > 0 ) {
+            if( m17t797e.Airbrake.kxi9g32u > 0 ) {
                 if( sfs795qs.u3e333w4 || sfs795qs.n511pl4u ) {
                     double brake_factor = 1;
                     if( mach_number > 1 ) {
                         brake_factor *= mach_number;
                     }
-                    force.y -= brake_factor * m17t797e.bi3xm0ns.kxi9g32u * weight * current_sqrt_density_ratio;
+                    force.y -= brake_factor * m17t797e.Airbrake.kxi9g32u * weight * current_sqrt_density_ratio;
                 }
             }
             double mass_per_time = quc4mf99.GetMass() / dt;
@@ -333,25 +333,25 @@ namespace ValleRa
         private void StoreControls()
         {
             if( owner.hn7x90yv != -1 ) {
-                owner.rpqa7kh6.x = m17t797e.v0793dcj.e1r6q888;
-                owner.rpqa7kh6.y = m17t797e.n98w27f2.e1r6q888;
-                owner.rpqa7kh6.z = m17t797e.wl2e8f4j.e1r6q888;
-                owner.kv0vfsre = (float)m17t797e.vf9pm7a2.e1r6q888;
-                owner.p88vd5t0 = m17t797e.bi3xm0ns.e1r6q888 >= 0.5 ? true : false;
+                owner.rpqa7kh6.x = m17t797e.Pitch.e1r6q888;
+                owner.rpqa7kh6.y = m17t797e.Roll.e1r6q888;
+                owner.rpqa7kh6.z = m17t797e.Yaw.e1r6q888;
+                owner.kv0vfsre = (float)m17t797e.Throttle.e1r6q888;
+                owner.p88vd5t0 = m17t797e.Airbrake.e1r6q888 >= 0.5 ? true : false;
             }
         }
 
         private void RestoreControls()
         {
             if( owner.hn7x90yv != -1 ) {
-                m17t797e.v0793dcj.e1r6q888 = owner.rpqa7kh6.x;
-                m17t797e.n98w27f2.e1r6q888 = owner.rpqa7kh6.y;
-                m17t797e.wl2e8f4j.e1r6q888 = owner.rpqa7kh6.z;
-                m17t797e.vf9pm7a2.e1r6q888 = owner.kv0vfsre;
+                m17t797e.Pitch.e1r6q888 = owner.rpqa7kh6.x;
+                m17t797e.Roll.e1r6q888 = owner.rpqa7kh6.y;
+                m17t797e.Yaw.e1r6q888 = owner.rpqa7kh6.z;
+                m17t797e.Throttle.e1r6q888 = owner.kv0vfsre;
                 if( owner.p88vd5t0 ) {
-                    m17t797e.bi3xm0ns.e1r6q888 = 1;
+                    m17t797e.Airbrake.e1r6q888 = 1;
                 } else {
-                    m17t797e.bi3xm0ns.e1r6q888 = 0;
+                    m17t797e.Airbrake.e1r6q888 = 0;
                 }
             }
         }
@@ -372,7 +372,7 @@ namespace ValleRa
         private double GetJetThrust()
         {
             double thrust = 0;
-            double throttle = m17t797e.vf9pm7a2.kxi9g32u * GetConditionFactor();
+            double throttle = m17t797e.Throttle.kxi9g32u * GetConditionFactor();
             double mach_limit = sfs795qs.hgm65956;
             double altitude_limit = sfs795qs.x5rg5839;
             bool dry_thrust = false;
@@ -445,7 +445,7 @@ namespace ValleRa
 
         private double GetPropellerThrust()
         {
-            double throttle = m17t797e.vf9pm7a2.kxi9g32u * GetConditionFactor();
+            double throttle = m17t797e.Throttle.kxi9g32u * GetConditionFactor();
             Math.Vector3D body_velocity = quc4mf99.GetBodyVelocity();
             double forward_speed = body_velocity.y;
             double inv_forward_speed = 1.0;

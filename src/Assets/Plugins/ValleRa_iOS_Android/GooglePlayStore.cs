@@ -379,7 +379,7 @@ namespace ValleRa {
 							}
 						}
 					}
-					result = PurchaseManager.t2q84f86;
+					result = PurchaseManager.hasChanges;
 					if (result) {
 						SimpleMission.e2lx4488();
 						fyb60f0o.sj09mq7f(PurchaseManager.oyzstvlq()); // SendToServer

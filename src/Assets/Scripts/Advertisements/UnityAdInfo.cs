@@ -218,7 +218,7 @@ namespace ValleRa
                     if (audioHolder != null && audioHolder.audio != null)
                     {
                         audioHolder.audio.time = 0f;
-                        audioHolder.audio.volume = 0.3f * PlayerProfile.x550b51u;
+                        audioHolder.audio.volume = 0.3f * PlayerProfile.MasterVolume;
                         audioHolder.audio.Play();
                     }
                     audioPlayed = true;

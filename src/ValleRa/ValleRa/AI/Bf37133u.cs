@@ -6,12 +6,12 @@ namespace ValleRa
     {
         public bool Disabled;
         public bool Override;
-        public AIControls.ControlInput v0793dcj;
-        public AIControls.ControlInput n98w27f2;
-        public AIControls.ControlInput wl2e8f4j;
-        public AIControls.ControlInput vf9pm7a2;
-        public AIControls.ControlInput bi3xm0ns;
-        public AIControls.ControlInput d8i0w876;
+        public AIControls.ControlInput Pitch;
+        public AIControls.ControlInput Roll;
+        public AIControls.ControlInput Yaw;
+        public AIControls.ControlInput Throttle;
+        public AIControls.ControlInput Airbrake;
+        public AIControls.ControlInput Flaps;
         public int WeaponIndex;
         public bool FireWeapon;
         public bool OnTarget;
@@ -43,12 +43,12 @@ namespace ValleRa
 
         public void UpdateInputs(double DeltaT)
         {
-            this.v0793dcj.Update(DeltaT);
-            this.n98w27f2.Update(DeltaT);
-            this.wl2e8f4j.Update(DeltaT);
-            this.vf9pm7a2.Update(DeltaT);
-            this.bi3xm0ns.Update(DeltaT);
-            this.d8i0w876.Update(DeltaT);
+            this.Pitch.Update(DeltaT);
+            this.Roll.Update(DeltaT);
+            this.Yaw.Update(DeltaT);
+            this.Throttle.Update(DeltaT);
+            this.Airbrake.Update(DeltaT);
+            this.Flaps.Update(DeltaT);
         }
 
         public struct ControlInput

@@ -152,7 +152,7 @@ public class AircraftCamera : MonoBehaviour
 
 		ptWorldCameraNext.x = 1.0 * aircraftBody.GetAngularVelocityY() - 0.8 * aircraftBody.GetOrientationVectorI().z - 8.0 * aircraftBody.GetAngularVelocityZ();
 
-		double pitchDamping = this.aircraft.controls.v0793dcj.Current;
+		double pitchDamping = this.aircraft.controls.Pitch.Current;
 		if (!this.aircraft.data.stableCamera)
 			pitchDamping *= 0.8;
 
@@ -161,7 +161,7 @@ public class AircraftCamera : MonoBehaviour
 		if (this.aircraft.flightState.LoadFactor > 1.0)
 			ptWorldCameraNext.y -= 2.0 * (aircraft.flightState.LoadFactor - 1.0);
 
-		ptWorldCameraNext.z = 2.0 * aircraft.flightState.Speed / aircraft.data.vib415n6 - 1.5 * aircraft.controls.vf9pm7a2.Current;
+		ptWorldCameraNext.z = 2.0 * aircraft.flightState.Speed / aircraft.data.vib415n6 - 1.5 * aircraft.controls.Throttle.Current;
 
 		cameraWorldPosition = aircraftBody.GetWorldPosition(ptWorldCameraNext);
 

@@ -57,9 +57,9 @@ namespace ValleRa
 		{
 			string str = results.f76qcvef.wnm1rm5c;
 			
-			if (results.feu2zw31 > 1) 
+			if (results.kills > 1) 
 			{
-				str += " scores " + results.feu2zw31 + " victories";
+				str += " scores " + results.kills + " victories";
 			} 
 			else 
 			{
@@ -71,7 +71,7 @@ namespace ValleRa
 			// facebook
 			string title = "[" + campaign + "] " + str;
 			string description = "Strike Fighters replay video! " + str + " Download the game from " + download_link + " for FREE!";
-      ReplayRecorder.RecordReplayMetadata(title, description, GameState.Level, results.nvu627mb);
+      ReplayRecorder.RecordReplayMetadata(title, description, GameState.Level, results.crashTimeMS);
 
       ReplayRecorder.SetCustomKey("Type", results.f76qcvef.wnm1rm5c);
     }

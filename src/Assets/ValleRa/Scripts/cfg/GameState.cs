@@ -11,7 +11,7 @@ namespace ValleRa
 
 		public static int Score { get { return fyb60f0o.b7i9l2r7; } }
 
-		public static int Stage { get { return fyb60f0o.x628j359; } }
+		public static int Stage { get { return fyb60f0o.playerLevel; } }
 
 		public static int Bonus { get { return fyb60f0o.quk6jzny; } set { fyb60f0o.quk6jzny = value; } }
 
@@ -25,7 +25,7 @@ namespace ValleRa
 
 		public static int TotalScore { get { return fyb60f0o.b7i9l2r7; } }
 
-		public static int Level { get { return fyb60f0o.x628j359; } }
+		public static int Level { get { return fyb60f0o.playerLevel; } }
 
 		public static int WorldStartYear { get { return fyb60f0o.r1q73t6d; } }
 

@@ -35,7 +35,7 @@ namespace ValleRa {
 
 		public static int GetGuardedStage ()
 		{
-			return guardedStage.n4v5zkot ();
+			return guardedStage.GetValue ();
 		}
 
 
@@ -86,25 +86,25 @@ namespace ValleRa {
 
 		public static void RestoreBonus ()
 		{
-			GameState.Bonus = guardedBonus.n4v5zkot ();
+			GameState.Bonus = guardedBonus.GetValue ();
 		}
 
 
 		private static bool MatchesGuarded ()
 		{
 			return (
-				(GameState.Bonus == guardedBonus.n4v5zkot ()) &&
-				(GameState.Score == guardedScore.n4v5zkot ()) &&
-				(GameState.Stage == guardedStage.n4v5zkot ())
+				(GameState.Bonus == guardedBonus.GetValue ()) &&
+				(GameState.Score == guardedScore.GetValue ()) &&
+				(GameState.Stage == guardedStage.GetValue ())
 			);
 		}
 
 
 		private static void StoreGuarded ()
 		{
-			guardedBonus.t4cz4w57 (GameState.Bonus);
-			guardedScore.t4cz4w57 (GameState.Score);
-			guardedStage.t4cz4w57 (GameState.Stage);
+			guardedBonus.SetValue (GameState.Bonus);
+			guardedScore.SetValue (GameState.Score);
+			guardedStage.SetValue (GameState.Stage);
 
 			if (GameState.IsTampered)
 			{
@@ -119,7 +119,7 @@ namespace ValleRa {
 			{
 				GameState.Bonus = 0;
 
-				guardedBonus.t4cz4w57 (0);
+				guardedBonus.SetValue (0);
 			}
 		}
 

@@ -7,7 +7,7 @@ namespace ValleRa{
 		const char          Separator='\t';
 		static FPSDisplay           syncLock;
 		public static bool q4x28u25;
-		public static bool t2q84f86;
+		public static bool hasChanges;
 		static int               itemCount;
 		static List<string>   items;
 		static int              receivedVersion; 
@@ -23,7 +23,7 @@ namespace ValleRa{
 				itemCount=0;
 			}
 			
-			t2q84f86=false;
+			hasChanges=false;
 			
 			header=FormatVersion.ToString() + PurchaseManager.Separator + itemCount.ToString() + PurchaseManager.Separator;
 			
@@ -66,7 +66,7 @@ namespace ValleRa{
 		}
 		public static void h708r30t (string data) {
 			syncLock.update_in_game_time();
-			t2q84f86=false;
+			hasChanges=false;
 			
 			try {
 				
@@ -93,7 +93,7 @@ namespace ValleRa{
 			int previousCount= itemCount;
 			h708r30t (data);
 			if(itemCount!=previousCount) {
-				t2q84f86=true;
+				hasChanges=true;
 			}
 		}
 		
@@ -267,10 +267,10 @@ namespace ValleRa{
 						AddItem(entry);
 					}
 				
-				t2q84f86=true;
+				hasChanges=true;
 				
 			} else if (previousCount!=0) {
-				t2q84f86=true;
+				hasChanges=true;
 			}
 			syncLock.is_paused();
 		}
@@ -356,7 +356,7 @@ namespace ValleRa{
 			
 		static void SendHeader() {
 			PlayerProfile.fh071h6y(PurchaseManager.x955puu9());
-			t2q84f86=false;
+			hasChanges=false;
 			receivedVersion=PurchaseManager.FormatVersion;
 		}
 	}

@@ -355,7 +355,7 @@ namespace ValleRa
 
 				if (syncPending)
 				{
-					ProgressSync.ujh3na1b();
+					ProgressSync.Submit();
 				}
 			}
 			catch
@@ -565,7 +565,7 @@ namespace ValleRa
 
 			if (refreshSyncState)
 			{
-				progressSynced = GameState.SignedIn || PlayerProfile.k9b4zzd7;
+				progressSynced = GameState.SignedIn || PlayerProfile.PlayGamesEnabled;
 			}
 
 			refreshSyncState = false;
