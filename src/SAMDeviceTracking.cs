@@ -5,7 +5,7 @@ namespace ValleRa
         /// <summary>
         /// Missile object that this tracker drives.
         /// </summary>
-        public readonly cy1502br Missile;
+        public readonly TrackingState Missile;
 
         /// <summary>
         /// Data of the missile type.
@@ -120,8 +120,8 @@ namespace ValleRa
         {
             Data = data;
 
-            Missile = new cy1502br();
-            Body = Missile.vv37s92h;
+            Missile = new TrackingState();
+            Body = Missile.body;
             Body.SetMass(Data.u6vt4ewb);
 
             double halfLength = Data.gpx4f42r * 0.5;
@@ -160,9 +160,9 @@ namespace ValleRa
                 noSamBody = true;
             }
 
-            Missile.za8tw45d = true;
-            Missile.e6g346cj = cy1502br.w56dp0mh.j31m39n4;
-            Missile.rvpltvy4 = cy1502br.ogzgkro4.w9p3dnvo;
+            Missile.option1 = true;
+            Missile.mode = TrackingState.Mode.None;
+            Missile.kind = TrackingState.Kind.None;
 
             laserGuided = isLaserGuided;
         }
@@ -172,7 +172,7 @@ namespace ValleRa
         /// </summary>
         /// <param name="guidanceMode">Missile's guidance mode.</param>
         /// <param name="onRail">Whether the missile stays on the launcher while accelerating.</param>
-        public void Release(cy1502br.z0j0xpux guidanceMode, bool onRail)
+        public void Release(TrackingState.Phase guidanceMode, bool onRail)
         {
             cookTime = 0;
 
@@ -183,7 +183,7 @@ namespace ValleRa
                 {
                     // Push it away from the launcher a little
                     missileVelocity += -4.0 * launcher.GetOrientationVectorK();
-                    Missile.za8tw45d = false;
+                    Missile.option1 = false;
                 }
                 else
                 {
@@ -197,12 +197,12 @@ namespace ValleRa
                 ValleRa.Math.Vector3D missileVelocity = 10.0 * Body.GetOrientationVectorJ();
                 Body.SetVelocity(missileVelocity);
                 timeSinceLaunch = Data.wx2380m2;
-                Missile.za8tw45d = false;
+                Missile.option1 = false;
             }
-            Missile.e6g346cj = cy1502br.w56dp0mh.h726uf5c;
-            Missile.at8m1177 = guidanceMode;
-            Missile.rvpltvy4 = cy1502br.ogzgkro4.qj9wcgik;
-            Missile.gcv5csgx = onRail;
+            Missile.mode = TrackingState.Mode.Mode1;
+            Missile.phase = guidanceMode;
+            Missile.kind = TrackingState.Kind.Kind1;
+            Missile.option2 = onRail;
         }
 
         /// <summary>
@@ -242,8 +242,8 @@ namespace ValleRa
 
             launcher = null;
 
-            Missile.gcv5csgx = false;
-            Missile.za8tw45d = false;
+            Missile.option2 = false;
+            Missile.option1 = false;
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace ValleRa
                 return;
             }
 
-            if (Missile.za8tw45d && ((int)Missile.e6g346cj) == 0)
+            if (Missile.option1 && ((int)Missile.mode) == 0)
             {
                 // Not launched yet, nothing to do
             }
@@ -302,14 +302,14 @@ namespace ValleRa
                 timeSinceLaunch += deltaTime;
 
                 // Time check to choose the next phase
-                if (Missile.rvpltvy4 != cy1502br.ogzgkro4.d90890ep && timeSinceLaunch > Data.wx2380m2)
+                if (Missile.kind != TrackingState.Kind.Kind4 && timeSinceLaunch > Data.wx2380m2)
                 {
                     // Past the launch delay the motor burns
                     double boostEnd = Data.wx2380m2 + Data.xpx6fn2h;
                     if (timeSinceLaunch < boostEnd)
                     {
                         // Initial boost phase
-                        Missile.rvpltvy4 = cy1502br.ogzgkro4.lyq6b6pw;
+                        Missile.kind = TrackingState.Kind.Kind2;
                         force.y = Data.fj5h112z * Data.u6vt4ewb;
                     }
                     else
@@ -317,40 +317,40 @@ namespace ValleRa
                         if (timeSinceLaunch < boostEnd + Data.rt206gny)
                         {
                             // Sustained boost phase
-                            Missile.rvpltvy4 = cy1502br.ogzgkro4.b407h655;
+                            Missile.kind = TrackingState.Kind.Kind3;
                             force.y = Data.y75yg55f * Data.u6vt4ewb;
                         }
                         else
                         {
                             // Unpowered
-                            Missile.rvpltvy4 = cy1502br.ogzgkro4.d90890ep;
+                            Missile.kind = TrackingState.Kind.Kind4;
                         }
 
-                        Missile.gcv5csgx = false;
+                        Missile.option2 = false;
                     }
                 }
 
-                if (!Missile.za8tw45d)
+                if (!Missile.option1)
                 {
                     // Go to guidance if it's outside of the first few meters
-                    if (timeSinceLaunch > Data.vs5y65yi || (!Missile.gcv5csgx && Missile.at8m1177 == cy1502br.z0j0xpux.j3tx73u1 && timeSinceLaunch > 0.5))
+                    if (timeSinceLaunch > Data.vs5y65yi || (!Missile.option2 && Missile.phase == TrackingState.Phase.Phase1 && timeSinceLaunch > 0.5))
                     {
                         if ((int)Data.btvtqyzp != 0)
                         {
-                            if (Missile.e6g346cj == cy1502br.w56dp0mh.h726uf5c)
+                            if (Missile.mode == TrackingState.Mode.Mode1)
                             {
                                 // Set launch mode
-                                if (Missile.at8m1177 != cy1502br.z0j0xpux.aybf2m3c)
+                                if (Missile.phase != TrackingState.Phase.Phase2)
                                 {
-                                    Missile.e6g346cj = cy1502br.w56dp0mh.m8t3859a;
+                                    Missile.mode = TrackingState.Mode.Mode2;
                                 }
                                 else
                                 {
-                                    Missile.e6g346cj = cy1502br.w56dp0mh.m1075w58;
+                                    Missile.mode = TrackingState.Mode.Mode3;
                                 }
                             }
 
-                            if (Missile.e6g346cj == cy1502br.w56dp0mh.m8t3859a)
+                            if (Missile.mode == TrackingState.Mode.Mode2)
                             {
                                 // Track the target while guided
                                 Track(deltaTime);
@@ -359,7 +359,7 @@ namespace ValleRa
                     }
                 }
 
-                if (Missile.e6g346cj == cy1502br.w56dp0mh.m8t3859a || Missile.za8tw45d)
+                if (Missile.mode == TrackingState.Mode.Mode2 || Missile.option1)
                 {
                     // Handled as regular airplane
 
@@ -392,7 +392,7 @@ namespace ValleRa
 
                 // Compute coefficients based on Mach number
                 double dragCoefficient;
-                if (Missile.rvpltvy4 == cy1502br.ogzgkro4.d90890ep || Missile.rvpltvy4 == cy1502br.ogzgkro4.qj9wcgik)
+                if (Missile.kind == TrackingState.Kind.Kind4 || Missile.kind == TrackingState.Kind.Kind1)
                 {
                     dragCoefficient = ComputeBodyDragCoefficient(Body.position.z, mach, Data);
                 }
@@ -401,7 +401,7 @@ namespace ValleRa
                     dragCoefficient = ComputeLiftingDragCoefficient(Body.position.z, mach, Data);
                 }
 
-                if (Missile.at8m1177 == cy1502br.z0j0xpux.j3tx73u1)
+                if (Missile.phase == TrackingState.Phase.Phase1)
                 {
                     // The coefficient is halved for semiactive guidance missiles
                     dragCoefficient *= 0.5;
@@ -410,33 +410,33 @@ namespace ValleRa
                 // Compute drag
                 force.y -= dynamicPressure * dragCoefficient * Data.fl2gf35e;
 
-                if (!Missile.za8tw45d)
+                if (!Missile.option1)
                 {
                     // Apply the forces to get the motion
                     Body.AddForce(force);
-                    Body.UpdateNoRotation(deltaTime, !(Missile.e6g346cj == cy1502br.w56dp0mh.m8t3859a));
+                    Body.UpdateNoRotation(deltaTime, !(Missile.mode == TrackingState.Mode.Mode2));
 
                     // Test cook
-                    if (!Missile.p0c8ck1f && ((int)Missile.e6g346cj) > 1)
+                    if (!Missile.option3 && ((int)Missile.mode) > 1)
                     {
                         // Past the maximum guided time the missile goes ballistic
-                        if (Missile.at8m1177 != cy1502br.z0j0xpux.j3tx73u1 && timeSinceLaunch > Data.e6mi8d7z)
+                        if (Missile.phase != TrackingState.Phase.Phase1 && timeSinceLaunch > Data.e6mi8d7z)
                         {
-                            Missile.e6g346cj = cy1502br.w56dp0mh.m1075w58;
+                            Missile.mode = TrackingState.Mode.Mode3;
                         }
 
-                        if (targetBody == null || Missile.e6g346cj != cy1502br.w56dp0mh.m8t3859a)
+                        if (targetBody == null || Missile.mode != TrackingState.Mode.Mode2)
                         {
                             // Only for unguided missiles after the boost
-                            if (Missile.rvpltvy4 == cy1502br.ogzgkro4.b407h655 || Missile.rvpltvy4 == cy1502br.ogzgkro4.d90890ep)
+                            if (Missile.kind == TrackingState.Kind.Kind3 || Missile.kind == TrackingState.Kind.Kind4)
                             {
                                 cookTime += deltaTime;
 
                                 if (mach < 0.6 || cookTime > 10 || timeSinceLaunch > Data.e6mi8d7z)
                                 {
                                     // Tracking lost due to low speed or too much time
-                                    Missile.e6g346cj = cy1502br.w56dp0mh.m1075w58;
-                                    Missile.eaa3j221 = true;
+                                    Missile.mode = TrackingState.Mode.Mode3;
+                                    Missile.option4 = true;
                                 }
                             }
                         }
@@ -445,7 +445,7 @@ namespace ValleRa
                 else
                 {
                     // Constant acceleration
-                    if (Missile.gcv5csgx && launcher != null)
+                    if (Missile.option2 && launcher != null)
                     {
                         double vold = railSpeed;         // Old speed
                         double accel = force.y * Body.GetInvMass();      // Missile's acceleration
@@ -466,7 +466,7 @@ namespace ValleRa
                         if (timeSinceLaunch >= Data.of2bnshp)
                         {
                             // Stop controlling orientation
-                            Missile.gcv5csgx = false;
+                            Missile.option2 = false;
                         }
 
                         phaseTime = 0;
@@ -474,7 +474,7 @@ namespace ValleRa
                     else
                     {
                         // Don't go back
-                        Missile.gcv5csgx = false;
+                        Missile.option2 = false;
                     }
 
                     // No physics
@@ -488,7 +488,7 @@ namespace ValleRa
         /// </summary>
         public void UpdateAttachedPosition()
         {
-            if (Missile.za8tw45d && launcher != null)
+            if (Missile.option1 && launcher != null)
             {
                 // Update position
                 Body.position = launcher.GetWorldPosition(launchOffset);
@@ -504,10 +504,10 @@ namespace ValleRa
                 // Set the orientation
                 Body.SetOrientation(m);
 
-                if (((int)Missile.e6g346cj) != 0 && !Missile.gcv5csgx)
+                if (((int)Missile.mode) != 0 && !Missile.option2)
                 {
                     // Not specially controlled, just deploy the missile from now on
-                    Missile.za8tw45d = false;
+                    Missile.option1 = false;
                 }
             }
         }
@@ -669,9 +669,9 @@ namespace ValleRa
                 // Distance
                 targetDistance = toTarget.GetMagnitude();
 
-                if (Missile.p0c8ck1f || !MissileGuidance.RequiresLaunchTrack(Data) || IsWithinSamCone(target, targetInfo))
+                if (Missile.option3 || !MissileGuidance.RequiresLaunchTrack(Data) || IsWithinSamCone(target, targetInfo))
                 {
-                    if (Missile.p0c8ck1f || Missile.at8m1177 == cy1502br.z0j0xpux.j3tx73u1 || targetDistance <= Data.b89el98z)
+                    if (Missile.option3 || Missile.phase == TrackingState.Phase.Phase1 || targetDistance <= Data.b89el98z)
                     {
                         if (MissileGuidance.r557r32x(Data))
                         {
@@ -686,7 +686,7 @@ namespace ValleRa
 
                         // Angle between missile direction and enemy to know if it has LOS
                         double cosAngle = Body.GetOrientationVectorJ() * lineOfSight;
-                        if (Missile.p0c8ck1f || Missile.at8m1177 == cy1502br.z0j0xpux.j3tx73u1 || cosAngle >= Data.i19dsg72)
+                        if (Missile.option3 || Missile.phase == TrackingState.Phase.Phase1 || cosAngle >= Data.i19dsg72)
                         {
                             // Within the seeker cone
                             return true;
@@ -713,7 +713,7 @@ namespace ValleRa
             }
 
             // Set unpowered flight
-            Missile.e6g346cj = cy1502br.w56dp0mh.m1075w58;
+            Missile.mode = TrackingState.Mode.Mode3;
         }
 
         /// <summary>
@@ -772,7 +772,7 @@ namespace ValleRa
                 }
                 else
                 {
-                    if (Missile.at8m1177 == cy1502br.z0j0xpux.j3tx73u1 || Data.btvtqyzp != fzb223xt.vwv6s959.ow05g2wc)
+                    if (Missile.phase == TrackingState.Phase.Phase1 || Data.btvtqyzp != fzb223xt.vwv6s959.ow05g2wc)
                     {
                         // Generate Line of Sight (LOS) rate
                         ValleRa.Math.Vector3D relativeVelocity = targetBody.velocity - Body.velocity;
@@ -822,26 +822,26 @@ namespace ValleRa
                 if (!CheckFuse())
                 {
                     // Drop
-                    Missile.e6g346cj = cy1502br.w56dp0mh.m1075w58;
+                    Missile.mode = TrackingState.Mode.Mode3;
                 }
             }
 
             // Detect loss of lock by range
-            if (!Missile.p0c8ck1f && Missile.e6g346cj != cy1502br.w56dp0mh.h726uf5c)
+            if (!Missile.option3 && Missile.mode != TrackingState.Mode.Mode1)
             {
-                if (Missile.rvpltvy4 == cy1502br.ogzgkro4.b407h655 || Missile.rvpltvy4 == cy1502br.ogzgkro4.d90890ep)
+                if (Missile.kind == TrackingState.Kind.Kind3 || Missile.kind == TrackingState.Kind.Kind4)
                 {
                     // The missile is moving away from the target
                     if (targetDistance > oldDistance)
                     {
-                        Missile.eaa3j221 = true;
+                        Missile.option4 = true;
 
                         if (IsSemiActive() && targetDistance < Data.moz4a579 + Data.r6as7ej7)
                         {
-                            Missile.e6g346cj = cy1502br.w56dp0mh.sui9020b;
+                            Missile.mode = TrackingState.Mode.Mode4;
                         }
                         else
-                            Missile.e6g346cj = cy1502br.w56dp0mh.m1075w58;
+                            Missile.mode = TrackingState.Mode.Mode3;
                     }
                 }
             }
@@ -852,31 +852,31 @@ namespace ValleRa
         /// </summary>
         private bool CheckFuse()
         {
-            if (targetBody != null && !Missile.p0c8ck1f && Missile.e6g346cj != cy1502br.w56dp0mh.h726uf5c && targetDistance < Data.moz4a579 + Data.r6as7ej7)
+            if (targetBody != null && !Missile.option3 && Missile.mode != TrackingState.Mode.Mode1 && targetDistance < Data.moz4a579 + Data.r6as7ej7)
             {
                 if (IsSemiActive())
                 {
-                    Missile.e6g346cj = cy1502br.w56dp0mh.sui9020b;
-                    Missile.eaa3j221 = true;
+                    Missile.mode = TrackingState.Mode.Mode4;
+                    Missile.option4 = true;
                 }
-                else if (Missile.at8m1177 != cy1502br.z0j0xpux.puq05o4t)
+                else if (Missile.phase != TrackingState.Phase.Phase3)
                 {
                     // Chance depends on the target's aspect and the lock quality
                     double aspect = targetBody.GetOrientationVectorJ() * lineOfSight;
                     int chance = MissileGuidance.ComputeGuidanceScore(Data, targetData, aspect, lockQuality);
                     if (ValleRa.Math.Random.CheckChance(chance))
                     {
-                        Missile.e6g346cj = cy1502br.w56dp0mh.sui9020b;
-                        Missile.eaa3j221 = true;
+                        Missile.mode = TrackingState.Mode.Mode4;
+                        Missile.option4 = true;
                     }
                     else
                     {
-                        Missile.e6g346cj = cy1502br.w56dp0mh.m1075w58;
+                        Missile.mode = TrackingState.Mode.Mode3;
                     }
                 }
             }
 
-            return Missile.e6g346cj == cy1502br.w56dp0mh.sui9020b;
+            return Missile.mode == TrackingState.Mode.Mode4;
         }
 
         /// <summary>
@@ -1034,7 +1034,7 @@ namespace ValleRa
         private double GetAvailableAcceleration(double deltaTime)
         {
             double maxG = Data.ll048p2p;
-            if ((Missile.at8m1177 == cy1502br.z0j0xpux.j3tx73u1) && (maxG < MinSemiActiveG))
+            if ((Missile.phase == TrackingState.Phase.Phase1) && (maxG < MinSemiActiveG))
             {
                 maxG = MinSemiActiveG;
             }
@@ -1056,7 +1056,7 @@ namespace ValleRa
         /// <returns></returns>
         private bool IsSemiActive()
         {
-            if (Missile.at8m1177 == cy1502br.z0j0xpux.j3tx73u1)
+            if (Missile.phase == TrackingState.Phase.Phase1)
             {
                 return true;
             }

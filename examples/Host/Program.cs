@@ -441,15 +441,15 @@ static class Program
 		{
 			double distance = (missile.target.rigidBody - missile.tracker.Body).GetMagnitude();
 			double fuse = missile.tracker.Data.moz4a579 + missile.tracker.Data.r6as7ej7;
-			Report(missile, Phases[(int)missile.tracker.Missile.e6g346cj], string.Format("the {0} at the {1}, {2:0.0} m from it", missile.tracker.Data.x6z07926, missile.target.data.w644g5m0, distance)
-				+ (missile.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.m1075w58 && distance < fuse ? string.Format(", within its fuse's {0:0.0} m: its fuse judged a miss, ", fuse) : ": "));
+			Report(missile, Phases[(int)missile.tracker.Missile.mode], string.Format("the {0} at the {1}, {2:0.0} m from it", missile.tracker.Data.x6z07926, missile.target.data.w644g5m0, distance)
+				+ (missile.tracker.Missile.mode == TrackingState.Mode.Mode3 && distance < fuse ? string.Format(", within its fuse's {0:0.0} m: its fuse judged a miss, ", fuse) : ": "));
 		}
 		foreach (object key in new List<object>(seen.Keys))
 		{
 			FlightEngine.Missile gone = key as FlightEngine.Missile;
 			if (gone != null && !engine.missiles.Contains(gone))
 			{
-				Console.WriteLine(string.Format("{0:0.00} s: the {1} ", Time.time, gone.tracker.Data.x6z07926) + (gone.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.sui9020b
+				Console.WriteLine(string.Format("{0:0.00} s: the {1} ", Time.time, gone.tracker.Data.x6z07926) + (gone.tracker.Missile.mode == TrackingState.Mode.Mode4
 					? string.Format("detonates {0:0} m from the {1}", (gone.target.rigidBody - gone.tracker.Body).GetMagnitude(), gone.target.data.w644g5m0) : "falls to the ground"));
 				seen.Remove(key);
 			}

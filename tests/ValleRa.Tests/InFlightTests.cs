@@ -309,15 +309,15 @@ namespace ValleRa.Tests
 			Assert.Equal(1, opponent.flightState.MissileCount);
 			double closest = double.MaxValue;
 			bool guided = false;
-			for (int i = 0; i < 1500 && engine.missiles.Contains(missile) && missile.tracker.Missile.e6g346cj != cy1502br.w56dp0mh.m1075w58; i++)
+			for (int i = 0; i < 1500 && engine.missiles.Contains(missile) && missile.tracker.Missile.mode != TrackingState.Mode.Mode3; i++)
 			{
 				Run(0.01);
-				guided |= missile.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.m8t3859a;
+				guided |= missile.tracker.Missile.mode == TrackingState.Mode.Mode2;
 				closest = System.Math.Min(closest, (engine.player.rigidBody - missile.tracker.Body).GetMagnitude());
 			}
 			Assert.True(guided);
 			Assert.True(closest < missile.tracker.Data.moz4a579 + missile.tracker.Data.r6as7ej7);
-			Assert.Equal(missile.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.sui9020b, engine.player.ybeym3ct.ks4npznl.f8n05oy1 < 1.0);
+			Assert.Equal(missile.tracker.Missile.mode == TrackingState.Mode.Mode4, engine.player.ybeym3ct.ks4npznl.f8n05oy1 < 1.0);
 		}
 
 		[Fact]

@@ -19,7 +19,7 @@ namespace ValleRa.Tests
 			return setup;
 		}
 
-		static SAMDeviceTracking Launch(string type, RigidBody launcher, cy1502br.z0j0xpux mode)
+		static SAMDeviceTracking Launch(string type, RigidBody launcher, TrackingState.Phase mode)
 		{
 			SAMDeviceTracking missile = new SAMDeviceTracking((fzb223xt)MissileCatalog.FindByName(type));
 			missile.StartLaunch(launcher, new Vector3D(0, 0, -1), false, new Angles3D(), false);
@@ -40,17 +40,17 @@ namespace ValleRa.Tests
 		public void AnUnguidedRocketFliesBallisticWithItsNoseOnItsVelocity()
 		{
 			RigidBody launcher = Launcher();
-			SAMDeviceTracking rocket = Launch("HVAR_5", launcher, cy1502br.z0j0xpux.aybf2m3c);
-			Assert.False(rocket.Missile.za8tw45d);
+			SAMDeviceTracking rocket = Launch("HVAR_5", launcher, TrackingState.Phase.Phase2);
+			Assert.False(rocket.Missile.option1);
 			double burnout = 0;
 			for (double time = 0; time < 10; time += 0.02)
 			{
 				rocket.UpdatePhysics(0.02);
 				rocket.UpdateAttachedPosition();
-				if (burnout == 0 && rocket.Missile.rvpltvy4 == cy1502br.ogzgkro4.d90890ep)
+				if (burnout == 0 && rocket.Missile.kind == TrackingState.Kind.Kind4)
 					burnout = rocket.Body.velocity.GetMagnitude();
 			}
-			Assert.Equal(cy1502br.w56dp0mh.h726uf5c, rocket.Missile.e6g346cj);
+			Assert.Equal(TrackingState.Mode.Mode1, rocket.Missile.mode);
 			Assert.True(burnout > 500 && rocket.Body.velocity.GetMagnitude() < burnout);
 			Assert.True(rocket.Body.velocity.z < -50 && rocket.Body.position.z < 2800);
 			Assert.Equal(1.0, rocket.Body.GetAngleOffset(rocket.Body.velocity), 9);

@@ -163,7 +163,7 @@ namespace ValleRa
 				missile.tracker.UpdatePhysics(deltaTime);
 				missile.tracker.UpdateAttachedPosition();
 				RigidBody body = missile.tracker.Body;
-				if (missile.tracker.Missile.e6g346cj == cy1502br.w56dp0mh.sui9020b)
+				if (missile.tracker.Missile.mode == TrackingState.Mode.Mode4)
 				{
 					Hit(missile.target, missile.tracker.Data, missile.shooter, body.velocity, f6e47232.p18e8469.j0q5xxnc);
 					missiles.Remove(missile);
@@ -259,8 +259,8 @@ namespace ValleRa
 			missile.tracker.StartLaunch(launcher, offset, false, new Angles3D(), false);
 			missile.tracker.UpdateAttachedPosition();
 			missile.tracker.SelectTarget(target.rigidBody, target.ybeym3ct);
-			missile.tracker.Release(!MissileGuidance.IsGuided(type) ? cy1502br.z0j0xpux.aybf2m3c
-				: type.guidance == MissileType.GuidanceType.SemiActive ? cy1502br.z0j0xpux.j3tx73u1 : cy1502br.z0j0xpux.None, onRail);
+			missile.tracker.Release(!MissileGuidance.IsGuided(type) ? TrackingState.Phase.Phase2
+				: type.guidance == MissileType.GuidanceType.SemiActive ? TrackingState.Phase.Phase1 : TrackingState.Phase.None, onRail);
 			missiles.Add(missile);
 		}
 

@@ -15,7 +15,7 @@ namespace ValleRa
         public int WeaponIndex;
         public bool FireWeapon;
         public bool OnTarget;
-        public cy1502br.z0j0xpux FormationPosition;
+        public TrackingState.Phase FormationPosition;
         public bool Afterburner;
 
         public bool u75sj1w8
