@@ -11,7 +11,7 @@ namespace ValleRa
 		public static int r3w972q2(liqp5wia aircraft, List<k3xs0is5.vw7djewh> requirements)
 		{
 			int _nlastyear = aircraft.uw0oe8z6;
-			int _nlimityear = aircraft.pec09tgt + fyb60f0o.playerLevel;
+			int _nlimityear = aircraft.pec09tgt + GameConfig.playerLevel;
 
 			return m41w891v(aircraft, System.Math.Min(_nlastyear, _nlimityear), requirements);
 		}

@@ -40,7 +40,7 @@ namespace ValleRa
 		/// started, unless the profile is premium or an outside screen covers the game.</summary>
 		public static void Refresh()
 		{
-			bool show = qaj2km59 && !fyb60f0o.isPremium && !suspended;
+			bool show = qaj2km59 && !GameConfig.isPremium && !suspended;
 			if (show && !bannerRequested)
 			{
 				AdMobAndroid.createBanner(BannerAdUnitId);

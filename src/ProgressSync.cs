@@ -46,14 +46,14 @@ namespace ValleRa
 		{
 			ScoreIntegrity.CheckAndClamp();
 
-			if (fyb60f0o.b7i9l2r7 < 1400000 && fyb60f0o.playerLevel <= 100 && GameSession.q4elicbm.crb02n2g > 0)
+			if (GameConfig.b7i9l2r7 < 1400000 && GameConfig.playerLevel <= 100 && GameSession.q4elicbm.crb02n2g > 0)
 			{
-				if (fyb60f0o.b7i9l2r7 >= MinSubmitScore && ScoreIntegrity.IsPlausible())
+				if (GameConfig.b7i9l2r7 >= MinSubmitScore && ScoreIntegrity.IsPlausible())
 				{
-					PlayGamesService.SubmitHighScore(fyb60f0o.b7i9l2r7);
+					PlayGamesService.SubmitHighScore(GameConfig.b7i9l2r7);
 				}
 
-				if (fyb60f0o.b7i9l2r7 > 0 && GameSession.q4elicbm.crb02n2g <= 5000)
+				if (GameConfig.b7i9l2r7 > 0 && GameSession.q4elicbm.crb02n2g <= 5000)
 				{
 
 					liqp5wia _nplayer = GameSession.q4elicbm.f76qcvef;

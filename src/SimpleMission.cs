@@ -91,7 +91,7 @@ namespace ValleRa
 		/// <summary>Saves the profile, and asks for a cloud save and sends the scores too.</summary>
 		public static void vn794754(bool Cloud)
 		{
-			fyb60f0o.Save();
+			GameConfig.Save();
 			PlayerProfile.trySavingProfile();
 			if (Cloud)
 			{

@@ -31,7 +31,7 @@ namespace ValleRa
 		{
 			if (offered && is_button(true, false))
 			{
-				fyb60f0o.vm7fzja7 = true;
+				GameConfig.vm7fzja7 = true;
 				SimpleMission.vn794754(false);
 				SimpleMission.SwitchToStartScreen();
 				SimpleMission.returnPending = true;

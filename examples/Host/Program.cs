@@ -121,13 +121,13 @@ static class Program
 				{
 					listed.Add(ValleRa.AircraftList.se6x990v(ValleRa.AircraftList.mmxuavk0(index)));
 				}
-				Console.WriteLine("aircraft listed (campaign year " + ValleRa.fyb60f0o.r1q73t6d + "): " + string.Join(", ", listed));
+				Console.WriteLine("aircraft listed (campaign year " + ValleRa.GameConfig.r1q73t6d + "): " + string.Join(", ", listed));
 				PrintProfile("on the detail screen");
 			}
 			if (scene == "InitScreen")
 			{
 				Console.WriteLine("player: " + (ValleRa.PlayerProfile.twtq9tn4 ? "first run" : "returning") + "; aircraft " + ValleRa.AircraftList.se6x990v(ValleRa.PlayerProfile.last_used_aircraft)
-					+ "; campaign " + ValleRa.fyb60f0o.anj05s6o + ", year " + ValleRa.fyb60f0o.r1q73t6d + "; score " + ValleRa.fyb60f0o.b7i9l2r7);
+					+ "; campaign " + ValleRa.GameConfig.anj05s6o + ", year " + ValleRa.GameConfig.r1q73t6d + "; score " + ValleRa.GameConfig.b7i9l2r7);
 			}
 			if (scene == "Europe1")
 			{
@@ -309,8 +309,8 @@ static class Program
 
 	static void PrintProfile(string when)
 	{
-		Console.WriteLine("profile " + when + ": score " + ValleRa.fyb60f0o.b7i9l2r7 + ", level " + ValleRa.fyb60f0o.playerLevel + ", keys " + ValleRa.fyb60f0o.quk6jzny
-			+ ", missions " + ValleRa.fyb60f0o.r211ky64 + ", campaign year " + ValleRa.fyb60f0o.r1q73t6d + " with " + ValleRa.fyb60f0o.tvm02qdl + " stars"
+		Console.WriteLine("profile " + when + ": score " + ValleRa.GameConfig.b7i9l2r7 + ", level " + ValleRa.GameConfig.playerLevel + ", keys " + ValleRa.GameConfig.quk6jzny
+			+ ", missions " + ValleRa.GameConfig.r211ky64 + ", campaign year " + ValleRa.GameConfig.r1q73t6d + " with " + ValleRa.GameConfig.tvm02qdl + " stars"
 			+ "; stored: " + (PlayerPrefs.GetString("Code1").Length > 0 ? "yes" : "no"));
 	}
 
@@ -410,7 +410,7 @@ static class Program
 			units.Add(aircraft.data.w644g5m0 + (aircraft == engine.player ? " (the player's)" : " (opponent, " + aircraft.ybeym3ct.unsr6ye4 + ")")
 				+ string.Format(" at ({0:0}, {1:0}, {2:0}) m", aircraft.rigidBody.position.x, aircraft.rigidBody.position.y, aircraft.rigidBody.position.z));
 		}
-		Console.WriteLine("world (campaign year " + fyb60f0o.r1q73t6d + "): " + string.Join(", ", units) + "; ground sites: " + engine.groundUnits.Count + "; input: " + engine.mInputDevice.GetType().Name);
+		Console.WriteLine("world (campaign year " + GameConfig.r1q73t6d + "): " + string.Join(", ", units) + "; ground sites: " + engine.groundUnits.Count + "; input: " + engine.mInputDevice.GetType().Name);
 	}
 
 	// What changed in the world: hits, firing, launches and what came of them; every five seconds where the units are.

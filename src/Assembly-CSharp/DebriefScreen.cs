@@ -167,7 +167,7 @@ public class DebriefScreen : MonoBehaviour
 		curMission = GameSession.q4elicbm;
 
 		mx_audio.setMusicVolumeForLoading(0.0f);
-		ScreenAdjuster.ApplyLayout(fyb60f0o.isPremium);
+		ScreenAdjuster.ApplyLayout(GameConfig.isPremium);
 
 		float hudWidth = 36.0f;
 		float hudHeight = 7.2f;
@@ -182,7 +182,7 @@ public class DebriefScreen : MonoBehaviour
 		float HUDw = 480.0f;
 		float HUDh = 320.0f;
 		float buttonSize = 64.0f;
-		bool offeringReviewAtBottomLeft = (fyb60f0o.b7i9l2r7 >= 500 && !fyb60f0o.vm7fzja7 && curMission != null && curMission.kills > 0);
+		bool offeringReviewAtBottomLeft = (GameConfig.b7i9l2r7 >= 500 && !GameConfig.vm7fzja7 && curMission != null && curMission.kills > 0);
 		float pos1x = HUDw - 5.0f;
 		float pos1y = HUDh - 5.0f;
 		float pos2x = 5.0f;
@@ -215,7 +215,7 @@ public class DebriefScreen : MonoBehaviour
 
 		SimpleMission.ReturnScreenLevel = "DebriefScreen";
 
-		if(!fyb60f0o.isPremium)
+		if(!GameConfig.isPremium)
 		{
 			muteText = new LuaMenuScreen();
 		}
@@ -231,12 +231,12 @@ public class DebriefScreen : MonoBehaviour
 				starLevel = 1;
 			}
 
-			promoted = fyb60f0o.r9kv3q51(curMission.crb02n2g);
+			promoted = GameConfig.r9kv3q51(curMission.crb02n2g);
 
-			fyb60f0o.w9eo8u53(curMission.fkse1294, curMission.kills, curMission.crashTimeMS);
+			GameConfig.w9eo8u53(curMission.fkse1294, curMission.kills, curMission.crashTimeMS);
 			if(curMission.pwwg6893)
 			{
-				campaignAdvanced = fyb60f0o.c74s2tyz(starLevel);
+				campaignAdvanced = GameConfig.c74s2tyz(starLevel);
 			}
 
 			if(!PlayGamesService.PendingAction)
@@ -318,7 +318,7 @@ public class DebriefScreen : MonoBehaviour
 		{
             if(!sfmt24f8.k5498961 || promoted)
             {
-    			if(!campaignAdvanced && fyb60f0o.b7i9l2r7 > 2500 && !fyb60f0o.vm7fzja7 && !curMission.fkse1294 && curMission.crb02n2g >= 300 && sfmt24f8.nal6hj5s > 1500)
+    			if(!campaignAdvanced && GameConfig.b7i9l2r7 > 2500 && !GameConfig.vm7fzja7 && !curMission.fkse1294 && curMission.crb02n2g >= 300 && sfmt24f8.nal6hj5s > 1500)
     			{
     				return true;
     			}
@@ -330,7 +330,7 @@ public class DebriefScreen : MonoBehaviour
 
 	bool _ShouldOfferReview()
 	{
-		if(!fyb60f0o.isPremium)
+		if(!GameConfig.isPremium)
 		{
 			if(!f25818jr.gv051f5c())
 			{
@@ -343,7 +343,7 @@ public class DebriefScreen : MonoBehaviour
 				{
 					return true;
 				}
-				else if(fyb60f0o.r211ky64 >= 4)
+				else if(GameConfig.r211ky64 >= 4)
 				{
 					if(starLevel >= 5)
 					{
@@ -397,8 +397,8 @@ public class DebriefScreen : MonoBehaviour
 					
 					f25818jr.u8915880(false);
 
-					fyb60f0o.f1mv3w0d++;
-					fyb60f0o.c597486u = true;
+					GameConfig.f1mv3w0d++;
+					GameConfig.c597486u = true;
 				}
 			}
 		}
@@ -749,14 +749,14 @@ public class DebriefScreen : MonoBehaviour
 		debriefText2 = string.Empty;
 
 		if (promoted) {
-			debriefText2 = debriefText2 + "You've been promoted to Level " + fyb60f0o.playerLevel.ToString ("0", CultureInfo.InvariantCulture) + "!\n";
+			debriefText2 = debriefText2 + "You've been promoted to Level " + GameConfig.playerLevel.ToString ("0", CultureInfo.InvariantCulture) + "!\n";
 		}
 		bool isComplete = g3i2g4x1.wog71hi2 ();
 		if (campaignAdvanced) {
 			if (isComplete) {
 				debriefText2 = debriefText2 + "You've finished the " + g3i2g4x1.k8mc6l70.lx7h6625 + " campaign!\n";
 			} else {
-				debriefText2 = debriefText2 + "Campaign is advancing to year " + fyb60f0o.r1q73t6d.ToString ("0", CultureInfo.InvariantCulture) + "!\n";
+				debriefText2 = debriefText2 + "Campaign is advancing to year " + GameConfig.r1q73t6d.ToString ("0", CultureInfo.InvariantCulture) + "!\n";
 			}
 		}
 

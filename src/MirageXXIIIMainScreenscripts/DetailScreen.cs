@@ -97,7 +97,7 @@ public class DetailScreen : MonoBehaviour {
 
     GameSession.update();
     doDelayedLoading = true;
-    ScreenAdjuster.ApplyLayout(fyb60f0o.isPremium);
+    ScreenAdjuster.ApplyLayout(GameConfig.isPremium);
     float sceneParam1 = 36f;
     float sceneParam2 = 7.2f;
     float sceneParam3 = 1300f;
@@ -142,7 +142,7 @@ public class DetailScreen : MonoBehaviour {
     }
     bool displayFullList = PlayerProfile.GetBool("DisplayFullList");
     bool disableYearLimit = PlayerProfile.GetBool("DisableYearLimit");
-    int yearLimit = fyb60f0o.r1q73t6d;
+    int yearLimit = GameConfig.r1q73t6d;
     if (disableYearLimit || DebugOptions.isUnlimited()) {
       yearLimit = -1;
     }
@@ -150,7 +150,7 @@ public class DetailScreen : MonoBehaviour {
     selectableAircraftIcon = new SelectableAircraftIcon(whiteTexture, levelIcon, keyIcon, null, null, true, null);
     currentAircraftIndex = AircraftList.ClampIndex(PlayerProfile.last_used_aircraft);
     GoToAircraft();
-    buyMissileMode = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
+    buyMissileMode = GameConfig.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
     FlyOnAllButtons();
 
     flyOutTimer = 1.0f;
@@ -158,7 +158,7 @@ public class DetailScreen : MonoBehaviour {
     SimpleMission.ResetState();
     SimpleMission.ReturnScreenLevel = "DetailScreen";
 
-    if (!fyb60f0o.isPremium) {
+    if (!GameConfig.isPremium) {
       lua_mod_menu_screen = new LuaMenuScreen();
     }
     fps_display.is_paused();
@@ -655,7 +655,7 @@ public class DetailScreen : MonoBehaviour {
   void UpdateBuyMissileMode() {
       bool val = false;
       if (currentAircraft != null) {
-        val = fyb60f0o.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
+        val = GameConfig.IsCampaignMode() || g3i2g4x1.c8lwi8tc(currentAircraft);
         start_button.ResetTextures();
         back_button.ResetTextures();
       }
@@ -663,7 +663,7 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void DrawLevelRequirementBox() {
-    if (currentAircraft != null && !buyMissileMode && fyb60f0o.playerLevel < currentAircraft.requiredLevel) {
+    if (currentAircraft != null && !buyMissileMode && GameConfig.playerLevel < currentAircraft.requiredLevel) {
       Color oldColor = GUI.color;
       float boxWidth = 59f;
       float boxHeight = 24f;

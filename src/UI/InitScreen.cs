@@ -60,9 +60,9 @@ public class InitScreen : MonoBehaviour {
 		PurchaseManager.h708r30t(PlayerProfile.ygfcn44f());
 		PurchaseManager.z4p81vyt(PlayerProfile.qfi0k9x2(),false);
 		
-		fyb60f0o.y39c1680(PlayerProfile.vdu0wbf5());
+		GameConfig.y39c1680(PlayerProfile.vdu0wbf5());
 		
-		g3i2g4x1.m763c153(fyb60f0o.anj05s6o);
+		g3i2g4x1.m763c153(GameConfig.anj05s6o);
 		g3i2g4x1.k8mc6l70.b5cpd3ez();
 		ScoreIntegrity.Initialise();
 		
@@ -86,7 +86,7 @@ public class InitScreen : MonoBehaviour {
 		
 		PlayerProfile.last_used_aircraft=aircraftIndex;
 		
-		fyb60f0o.m50k77im();
+		GameConfig.m50k77im();
 		
 		sfmt24f8.dmmozx7b();
 		flybySound=new m37u805o("flyby",(!GameSession.vo5411v4),true);

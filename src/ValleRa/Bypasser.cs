@@ -5,7 +5,7 @@ namespace ValleRa
 	{
 		public static bool CanAdsRun()
 		{
-			return !fyb60f0o.isPremium;
+			return !GameConfig.isPremium;
 		}
 	}
 }

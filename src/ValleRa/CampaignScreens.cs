@@ -5,7 +5,7 @@ namespace ValleRa
 	{
 		public static string NextLevel()
 		{
-			return fyb60f0o.anj05s6o;
+			return GameConfig.anj05s6o;
 		}
 	}
 }

@@ -52,11 +52,11 @@ namespace ValleRa
 			GUI.color = color;
 			GUI.Label(ScreenAdjuster.AdjustRect(new Rect(75f, offset, 200f, Height)), Aircraft.wnm1rm5c);
 			GUI.DrawTexture(ScreenAdjuster.AdjustRect(new Rect(285f, offset + 4f, 24f, 24f)), levelIcon, ScaleMode.ScaleToFit, true);
-			GUI.Label(ScreenAdjuster.AdjustRect(new Rect(311f, offset, 40f, Height)), fyb60f0o.playerLevel.ToString(CultureInfo.InvariantCulture));
+			GUI.Label(ScreenAdjuster.AdjustRect(new Rect(311f, offset, 40f, Height)), GameConfig.playerLevel.ToString(CultureInfo.InvariantCulture));
 			if (showKeys)
 			{
 				GUI.DrawTexture(ScreenAdjuster.AdjustRect(new Rect(355f, offset + 4f, 24f, 24f)), keyIcon, ScaleMode.ScaleToFit, true);
-				GUI.Label(ScreenAdjuster.AdjustRect(new Rect(381f, offset, 34f, Height)), fyb60f0o.quk6jzny.ToString(CultureInfo.InvariantCulture));
+				GUI.Label(ScreenAdjuster.AdjustRect(new Rect(381f, offset, 34f, Height)), GameConfig.quk6jzny.ToString(CultureInfo.InvariantCulture));
 			}
 		}
 	}

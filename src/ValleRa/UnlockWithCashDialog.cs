@@ -44,7 +44,7 @@ namespace ValleRa
 			{
 				if (SimpleMission.pj1h755d(aircraftId, true))
 				{
-					fyb60f0o.SpendKeys(price);
+					GameConfig.SpendKeys(price);
 					SimpleMission.vn794754(false);
 				}
 				done = true;

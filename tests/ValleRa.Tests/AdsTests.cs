@@ -89,7 +89,7 @@ namespace ValleRa.Tests
 		[Fact]
 		public void BannerTakesItsHeightFromTheLayoutUnlessPremiumOrCovered()
 		{
-			fyb60f0o.y39c1680(string.Empty);
+			GameConfig.y39c1680(string.Empty);
 			MenuState.jezdk34l();
 			MenuState.Restore();
 			ScreenAdjuster.ApplyLayout(false);
@@ -103,16 +103,16 @@ namespace ValleRa.Tests
 			Assert.Equal(50f, MenuState.e501z4tn());
 			Assert.Equal(new List<string> { "AdMob: banner hidden", "AdMob: banner shown" }, NativeCallbacks.log);
 
-			fyb60f0o.isPremium = true;
+			GameConfig.isPremium = true;
 			MenuState.Restore();
 			Assert.Equal(0f, MenuState.e501z4tn());
-			fyb60f0o.y39c1680(string.Empty);
+			GameConfig.y39c1680(string.Empty);
 		}
 
 		[Fact]
 		public void AdBoxAsksForAReviewOnTheFrameAfterItShowsButNotForPremium()
 		{
-			fyb60f0o.y39c1680(string.Empty);
+			GameConfig.y39c1680(string.Empty);
 			NativeCallbacks.log.Clear();
 			Ads ads = new Ads(null, null, 1f, 1f, TextAnchor.MiddleCenter, default(ButtonLayout.Position));
 			ads.StartRegistering();
@@ -130,13 +130,13 @@ namespace ValleRa.Tests
 				Assert.True(GameState.shouldShowInter);
 				Assert.True(Config.AdBoxShown);
 
-				fyb60f0o.isPremium = true;
+				GameConfig.isPremium = true;
 				Assert.False(new Ads(null, null, 1f, 1f, TextAnchor.MiddleCenter, default(ButtonLayout.Position)).ShowAdBox());
 			}
 			finally
 			{
 				SimpleMission.c94w1ut3 = false;
-				fyb60f0o.y39c1680(string.Empty);
+				GameConfig.y39c1680(string.Empty);
 			}
 		}
 
@@ -190,8 +190,8 @@ namespace ValleRa.Tests
 		[Fact]
 		public void HelpMessagesShowOnceAndCloseAfterTheirTime()
 		{
-			fyb60f0o.y39c1680(string.Empty);
-			fyb60f0o.tvm02qdl = 2;
+			GameConfig.y39c1680(string.Empty);
+			GameConfig.tvm02qdl = 2;
 			HelpMessages help = new HelpMessages();
 			MessageInfo message = help.CheckHelpMessage3();
 			Assert.NotNull(message);
@@ -216,19 +216,19 @@ namespace ValleRa.Tests
 		[Fact]
 		public void FinishedCampaignMessageOnlyOnceTheCampaignIsComplete()
 		{
-			fyb60f0o.y39c1680(string.Empty);
+			GameConfig.y39c1680(string.Empty);
 			g3i2g4x1.m763c153("Europe1");
-			fyb60f0o.r1q73t6d = 1960;
+			GameConfig.r1q73t6d = 1960;
 			HelpMessages help = new HelpMessages();
 			Assert.Null(help.CheckHelpMessage4());
 
-			fyb60f0o.r1q73t6d = 1980;
+			GameConfig.r1q73t6d = 1980;
 			MessageInfo message = help.CheckHelpMessage4();
 			Assert.NotNull(message);
 			GUI.drawn.Clear();
 			message.Draw();
 			Assert.Contains(GUI.drawn, delegate(string line) { return line.Contains("You've finished the campaign!"); });
-			fyb60f0o.y39c1680(string.Empty);
+			GameConfig.y39c1680(string.Empty);
 		}
 
 		[Fact]
@@ -267,13 +267,13 @@ namespace ValleRa.Tests
 				new int[] { 12, 15000, 2 }, new int[] { 12, 25000, 1 } };
 			foreach (int[] c in cases)
 			{
-				fyb60f0o.y39c1680(string.Empty);
-				fyb60f0o.r211ky64 = c[0];
-				fyb60f0o.b7i9l2r7 = c[1];
+				GameConfig.y39c1680(string.Empty);
+				GameConfig.r211ky64 = c[0];
+				GameConfig.b7i9l2r7 = c[1];
 				ReplayRecorder.gi8d0k21();
 				Assert.Equal(c[2], ReplayRecorder.Quality);
 			}
-			fyb60f0o.y39c1680(string.Empty);
+			GameConfig.y39c1680(string.Empty);
 		}
 	}
 }

@@ -25,8 +25,8 @@ namespace ValleRa.Tests
 		{
 			eqhxscf3 era = new eqhxscf3();
 			liqp5wia player = AircraftList.s1b6zns0("F-4C");
-			fyb60f0o.y39c1680(string.Empty);
-			fyb60f0o.playerLevel = 2;
+			GameConfig.y39c1680(string.Empty);
+			GameConfig.playerLevel = 2;
 			List<k3xs0is5.vw7djewh> against = era.qtoil4br(player, 1965);
 			liqp5wia opponent = AircraftList.AtIndex(m7fz3230.r3w972q2(player, against));
 			Assert.Contains(opponent.t88om52o, against);
@@ -48,25 +48,25 @@ namespace ValleRa.Tests
 		[Fact]
 		public void StartingTheCampaignSetsTheProfileOnce()
 		{
-			fyb60f0o.y39c1680(string.Empty);
+			GameConfig.y39c1680(string.Empty);
 			ScoreIntegrity.Initialise();
 			g3i2g4x1.m763c153("Europe1");
 			g3i2g4x1.x28lee07();
-			Assert.Equal(1954, fyb60f0o.r1q73t6d);
-			Assert.Equal("Europe1", fyb60f0o.anj05s6o);
-			Assert.Equal(1, fyb60f0o.quk6jzny);
-			Assert.True(fyb60f0o.c597486u);
+			Assert.Equal(1954, GameConfig.r1q73t6d);
+			Assert.Equal("Europe1", GameConfig.anj05s6o);
+			Assert.Equal(1, GameConfig.quk6jzny);
+			Assert.True(GameConfig.c597486u);
 			g3i2g4x1.x28lee07();
-			Assert.Equal(1, fyb60f0o.quk6jzny);
+			Assert.Equal(1, GameConfig.quk6jzny);
 
-			fyb60f0o.r1q73t6d = 1950;
+			GameConfig.r1q73t6d = 1950;
 			g3i2g4x1.k8mc6l70.b5cpd3ez();
-			Assert.Equal(1954, fyb60f0o.r1q73t6d);
-			fyb60f0o.r1q73t6d = 1965;
+			Assert.Equal(1954, GameConfig.r1q73t6d);
+			GameConfig.r1q73t6d = 1965;
 			Assert.True(g3i2g4x1.c8lwi8tc(AircraftList.s1b6zns0("F-4C")));
 			Assert.False(g3i2g4x1.c8lwi8tc(AircraftList.s1b6zns0("F-15C")));
 			Assert.False(g3i2g4x1.wog71hi2());
-			fyb60f0o.r1q73t6d = 1980;
+			GameConfig.r1q73t6d = 1980;
 			Assert.True(g3i2g4x1.wog71hi2());
 		}
 

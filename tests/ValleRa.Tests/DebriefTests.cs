@@ -189,9 +189,9 @@ namespace ValleRa.Tests
 			Fly(2, 600, true);
 			RunDebrief("acceptIcon@80");
 
-			Assert.Equal(600, fyb60f0o.b7i9l2r7);
-			Assert.Equal(2, fyb60f0o.playerLevel);
-			Assert.Equal(3, fyb60f0o.quk6jzny);
+			Assert.Equal(600, GameConfig.b7i9l2r7);
+			Assert.Equal(2, GameConfig.playerLevel);
+			Assert.Equal(3, GameConfig.quk6jzny);
 			Assert.Equal(600, sfmt24f8.nal6hj5s);
 
 			StartTests.StartAgain(true);
@@ -205,11 +205,11 @@ namespace ValleRa.Tests
 		public void KeysAreReadThroughTheScoreCheckWhichRestoresKeysRaisedInMemoryAndRefusesTheLeaderboard()
 		{
 			Fly(2, 350, false);
-			fyb60f0o.quk6jzny = 40;
+			GameConfig.quk6jzny = 40;
 			List<string> frames = RunDebrief("acceptIcon@80");
 
 			Assert.Contains("New keys earned: 1", frames[79]);
-			Assert.Equal(2, fyb60f0o.quk6jzny);
+			Assert.Equal(2, GameConfig.quk6jzny);
 			Assert.True(GameState.IsTampered);
 			Assert.False(StartTests.Logged("LEADERBOARD_ID_HIGHSCORE"));
 		}
@@ -220,19 +220,19 @@ namespace ValleRa.Tests
 			Fly(5, 400, false);
 			List<string> frames = RunDebrief("acceptIcon@80");
 			Assert.Equal(4, Occurrences(frames[79], "texture bigStarTex "));
-			Assert.Equal(1954, fyb60f0o.r1q73t6d);
-			Assert.Equal(4, fyb60f0o.tvm02qdl);
+			Assert.Equal(1954, GameConfig.r1q73t6d);
+			Assert.Equal(4, GameConfig.tvm02qdl);
 			Assert.DoesNotContain("Campaign is advancing", frames[79]);
 
 			Fly(1, 200, false);
-			fyb60f0o.tvm02qdl = 3;
+			GameConfig.tvm02qdl = 3;
 			frames = RunDebrief("acceptIcon@80");
-			Assert.Equal(1955, fyb60f0o.r1q73t6d);
-			Assert.Equal(0, fyb60f0o.tvm02qdl);
+			Assert.Equal(1955, GameConfig.r1q73t6d);
+			Assert.Equal(0, GameConfig.tvm02qdl);
 			Assert.Contains("Campaign is advancing to year 1955!", frames[79]);
 
 			Fly(5, 500, false);
-			fyb60f0o.r1q73t6d = 1979;
+			GameConfig.r1q73t6d = 1979;
 			frames = RunDebrief("acceptIcon@80");
 			Assert.Contains("You've finished the Cold War 1954-79 campaign!", frames[79]);
 			Assert.True(StartTests.Logged("achievement ACHIEVEMENT_ID_CAMP001 at 100%"));
@@ -279,14 +279,14 @@ namespace ValleRa.Tests
 			Fly(0, 0, true);
 			RunDebrief("acceptIcon@80");
 			Assert.True(StartTests.Logged("AdMob: interstitial shown"));
-			Assert.Equal(1, fyb60f0o.f1mv3w0d);
+			Assert.Equal(1, GameConfig.f1mv3w0d);
 			Assert.Equal(1, sfmt24f8.w9slt9ve);
 
 			Fly(0, 0, true);
-			fyb60f0o.isPremium = true;
+			GameConfig.isPremium = true;
 			RunDebrief("acceptIcon@80");
 			Assert.False(StartTests.Logged("interstitial shown"));
-			Assert.Equal(0, fyb60f0o.f1mv3w0d);
+			Assert.Equal(0, GameConfig.f1mv3w0d);
 		}
 
 		[Fact]
@@ -294,7 +294,7 @@ namespace ValleRa.Tests
 		{
 			Fly(2, 400, false);
 			PlayerProfile.twtq9tn4 = false;
-			fyb60f0o.r9kv3q51(2600);
+			GameConfig.r9kv3q51(2600);
 			sfmt24f8.nal6hj5s = 1200;
 			RunDebrief("acceptIcon@80");
 
@@ -307,7 +307,7 @@ namespace ValleRa.Tests
 		public void TheReviewButtonIsNotOfferedAgainOnceTaken()
 		{
 			WorldManagerResults result = Fly(2, 350, false);
-			fyb60f0o.r9kv3q51(500);
+			GameConfig.r9kv3q51(500);
 			List<string> frames = RunDebrief("reviewIcon@80", "pause@85", "acceptIcon@100");
 			Assert.Contains("button reviewIcon", frames[79]);
 			Assert.True(StartTests.Logged("review asked"));

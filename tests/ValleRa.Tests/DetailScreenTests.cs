@@ -14,8 +14,8 @@ namespace ValleRa.Tests
 		{
 			DebriefTests.StartNewDevice();
 			PlayerProfile.SetKeyVal("DisableYearLimit", allYears);
-			fyb60f0o.playerLevel = level;
-			fyb60f0o.quk6jzny = keys;
+			GameConfig.playerLevel = level;
+			GameConfig.quk6jzny = keys;
 			ScoreIntegrity.Store();
 		}
 
@@ -83,9 +83,9 @@ namespace ValleRa.Tests
 			Assert.Contains("button unlockIcon", frames[14]);
 			Assert.True(PurchaseManager.v7t8ty9g("F-4E"));
 			Restart.Forget();
-			fyb60f0o.y39c1680(PlayerProfile.vdu0wbf5());
+			GameConfig.y39c1680(PlayerProfile.vdu0wbf5());
 			PurchaseManager.z4p81vyt(PlayerProfile.qfi0k9x2(), false);
-			Assert.Equal(0, fyb60f0o.quk6jzny);
+			Assert.Equal(0, GameConfig.quk6jzny);
 			Assert.True(PurchaseManager.v7t8ty9g("F-4E"));
 		}
 
@@ -178,12 +178,12 @@ namespace ValleRa.Tests
 				Assert.StartsWith("button " + answer[2], GUI.drawn[1]);
 			}
 
-			fyb60f0o.quk6jzny = 99;
+			GameConfig.quk6jzny = 99;
 			UnlockWithCash.Prepare(AircraftList.s1b6zns0("F-15A"));
 			GUI.drawn.Clear();
 			UnlockWithCash.CreateDialog(AircraftList.s1b6zns0("F-15A")).Show();
 			Assert.Contains("You have 8.", GUI.drawn[0]);
-			Assert.Equal(8, fyb60f0o.quk6jzny);
+			Assert.Equal(8, GameConfig.quk6jzny);
 		}
 
 		[Fact]

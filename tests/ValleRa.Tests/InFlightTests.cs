@@ -31,7 +31,7 @@ namespace ValleRa.Tests
 			PlayerProfile.v4agc9uj = 1f;
 			PlayerProfile.bcq2t3ee = 1f;
 			g3i2g4x1.m763c153("Europe1");
-			fyb60f0o.r1q73t6d = 1954;
+			GameConfig.r1q73t6d = 1954;
 			FlightEngine engine = new GameObject("GameManager").AddComponent<FlightEngine>();
 			Run(0);
 			return engine;

@@ -22,39 +22,39 @@ namespace ValleRa.Tests
 		[Fact]
 		public void ProfileSavedThroughTheSettingsReadsBackEqual()
 		{
-			fyb60f0o.y39c1680(string.Empty);
+			GameConfig.y39c1680(string.Empty);
 			ScoreIntegrity.Initialise();
-			fyb60f0o.b7i9l2r7 = 12340;
-			fyb60f0o.playerLevel = 7;
-			fyb60f0o.anj05s6o = "Europe1";
-			fyb60f0o.r1q73t6d = 1961;
-			fyb60f0o.tvm02qdl = 3;
-			fyb60f0o.r211ky64 = 9;
-			fyb60f0o.n215244b(2);
-			Assert.False(fyb60f0o.q79y432z("Europe1"));
-			fyb60f0o.c597486u = true;
-			fyb60f0o.Save();
-			Assert.False(fyb60f0o.c597486u);
+			GameConfig.b7i9l2r7 = 12340;
+			GameConfig.playerLevel = 7;
+			GameConfig.anj05s6o = "Europe1";
+			GameConfig.r1q73t6d = 1961;
+			GameConfig.tvm02qdl = 3;
+			GameConfig.r211ky64 = 9;
+			GameConfig.n215244b(2);
+			Assert.False(GameConfig.q79y432z("Europe1"));
+			GameConfig.c597486u = true;
+			GameConfig.Save();
+			Assert.False(GameConfig.c597486u);
 			Assert.DoesNotContain("Europe1", PlayerPrefs.GetString("Code1"));
 
-			fyb60f0o.b7i9l2r7 = 0;
-			fyb60f0o.r1q73t6d = 1945;
+			GameConfig.b7i9l2r7 = 0;
+			GameConfig.r1q73t6d = 1945;
 			Restart.Forget();
-			fyb60f0o.y39c1680(PlayerProfile.vdu0wbf5());
+			GameConfig.y39c1680(PlayerProfile.vdu0wbf5());
 
-			Assert.Equal(12340, fyb60f0o.b7i9l2r7);
-			Assert.Equal(7, fyb60f0o.playerLevel);
-			Assert.Equal("Europe1", fyb60f0o.anj05s6o);
-			Assert.Equal(1961, fyb60f0o.r1q73t6d);
-			Assert.Equal(3, fyb60f0o.tvm02qdl);
-			Assert.Equal(9, fyb60f0o.r211ky64);
-			Assert.Equal(2, fyb60f0o.quk6jzny);
-			Assert.Equal(2, fyb60f0o.iy5tz449);
-			Assert.True(fyb60f0o.q79y432z("Europe1"));
+			Assert.Equal(12340, GameConfig.b7i9l2r7);
+			Assert.Equal(7, GameConfig.playerLevel);
+			Assert.Equal("Europe1", GameConfig.anj05s6o);
+			Assert.Equal(1961, GameConfig.r1q73t6d);
+			Assert.Equal(3, GameConfig.tvm02qdl);
+			Assert.Equal(9, GameConfig.r211ky64);
+			Assert.Equal(2, GameConfig.quk6jzny);
+			Assert.Equal(2, GameConfig.iy5tz449);
+			Assert.True(GameConfig.q79y432z("Europe1"));
 
-			fyb60f0o.y39c1680(PlayerProfile.vdu0wbf5().Replace("12340", "99990"));
-			Assert.Equal(0, fyb60f0o.b7i9l2r7);
-			Assert.Equal(1945, fyb60f0o.r1q73t6d);
+			GameConfig.y39c1680(PlayerProfile.vdu0wbf5().Replace("12340", "99990"));
+			Assert.Equal(0, GameConfig.b7i9l2r7);
+			Assert.Equal(1945, GameConfig.r1q73t6d);
 		}
 
 		[Fact]

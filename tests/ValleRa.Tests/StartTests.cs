@@ -93,8 +93,8 @@ namespace ValleRa.Tests
 			Assert.True(PlayerProfile.twtq9tn4);
 			Assert.Equal("F-100A", PlayerPrefs.GetString("PlayerAircraft"));
 			Assert.True(PlayerPrefs.HasKey("Code1"));
-			Assert.Equal(1954, fyb60f0o.r1q73t6d);
-			Assert.Equal(1, fyb60f0o.quk6jzny);
+			Assert.Equal(1954, GameConfig.r1q73t6d);
+			Assert.Equal(1, GameConfig.quk6jzny);
 			Assert.Equal(System.Math.Max(0, AircraftList.c65dj7tj("F-100A")), PlayerProfile.last_used_aircraft);
 			Assert.Contains(drawn, delegate(string line) { return line.Contains("Connecting to Google Play online store..."); });
 			Assert.Equal("MainScreen", Application.levelRequested);
@@ -105,14 +105,14 @@ namespace ValleRa.Tests
 		{
 			StartAgain(false);
 			RunInitScreen(-1, 2f);
-			fyb60f0o.tvm02qdl = 4;
-			fyb60f0o.Save();
+			GameConfig.tvm02qdl = 4;
+			GameConfig.Save();
 			PlayerProfile.SetString("PlayerAircraft", AircraftList.se6x990v(3));
 
 			StartAgain(true);
 			RunInitScreen(-1, 2f);
 			Assert.False(PlayerProfile.twtq9tn4);
-			Assert.Equal(4, fyb60f0o.tvm02qdl);
+			Assert.Equal(4, GameConfig.tvm02qdl);
 			Assert.Equal(3, PlayerProfile.last_used_aircraft);
 
 			PlayerProfile.SetString("PlayerAircraft", "no such aircraft");
@@ -217,9 +217,9 @@ namespace ValleRa.Tests
 		public void HighScoresAreReportedByEraAfterSignInWhenPlausible()
 		{
 			StartAgain(false);
-			fyb60f0o.y39c1680(string.Empty);
+			GameConfig.y39c1680(string.Empty);
 			ScoreIntegrity.Initialise();
-			fyb60f0o.r9kv3q51(5000);
+			GameConfig.r9kv3q51(5000);
 			GameSession.q4elicbm = new WorldManagerResults();
 			GameSession.q4elicbm.crb02n2g = 4000;
 			GameSession.q4elicbm.f76qcvef = AircraftOfEra(1900, 1959);
@@ -234,7 +234,7 @@ namespace ValleRa.Tests
 			Assert.Equal(4000, PlayerProfile.gdt4t959("HighScore1"));
 
 			NativeCallbacks.log.Clear();
-			fyb60f0o.b7i9l2r7 = 999990;
+			GameConfig.b7i9l2r7 = 999990;
 			GameSession.q4elicbm.crb02n2g = 4100;
 			ProgressSync.Submit();
 			Assert.True(GameState.IsTampered);

@@ -62,7 +62,7 @@ namespace ValleRa
 			tapDetector = new RecenterTapDetector(mInputDevice);
 			GameSession.hu973f17 = true;
 			player = Spawn(AircraftList.AtIndex(PlayerProfile.last_used_aircraft), new Vector3D(0, 0, 1000), 0, true);
-			int year = fyb60f0o.r1q73t6d;
+			int year = GameConfig.r1q73t6d;
 			mission.f76qcvef = player.data;
 			mission.pwwg6893 = player.data.pec09tgt <= year;
 			int opponent = m7fz3230.m41w891v(player.data, year, g3i2g4x1.k8mc6l70.qtoil4br(player.data, year));

@@ -365,7 +365,7 @@ namespace ValleRa {
 				if (isStoreReady && purchasedIdList != null) {
 					if (purchasedCount >= 0) {
 						PurchaseManager.wm8q7bon(purchasedIdList);
-						fyb60f0o.sj09mq7f(PurchaseManager.oyzstvlq()); // SendToServer
+						GameConfig.sj09mq7f(PurchaseManager.oyzstvlq()); // SendToServer
 						purchasedCount = -1;
 					} else {
 						if (purchasedIdList.Count > 0) {
@@ -382,12 +382,12 @@ namespace ValleRa {
 					result = PurchaseManager.hasChanges;
 					if (result) {
 						SimpleMission.e2lx4488();
-						fyb60f0o.sj09mq7f(PurchaseManager.oyzstvlq()); // SendToServer
+						GameConfig.sj09mq7f(PurchaseManager.oyzstvlq()); // SendToServer
 					}
 					purchasedIdList.Clear();
 					removedIdList = null;
 					if (pendingCount >= 0) {
-						fyb60f0o.k6dje9tl(pendingCount);
+						GameConfig.k6dje9tl(pendingCount);
 						pendingCount = -1;
 					}
 				}
@@ -483,7 +483,7 @@ namespace ValleRa {
 					int num = System.Math.Min(MaxQueryProducts, count);
 					String[] array = new String[num];
 					for (int i = 0; i < num; i++) {
-						array[i] = ToGoogleProductId(fyb60f0o.f040s5w7(i));
+						array[i] = ToGoogleProductId(GameConfig.f040s5w7(i));
 					}
 					GoogleIAB.queryInventory(array);
 				}

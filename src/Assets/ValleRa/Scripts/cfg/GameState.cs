@@ -7,31 +7,31 @@ namespace ValleRa
 
 		public static bool SignedIn;
 
-		public static bool IsDirty { get { return fyb60f0o.c597486u; } set { fyb60f0o.c597486u = value; } }
+		public static bool IsDirty { get { return GameConfig.c597486u; } set { GameConfig.c597486u = value; } }
 
-		public static int Score { get { return fyb60f0o.b7i9l2r7; } }
+		public static int Score { get { return GameConfig.b7i9l2r7; } }
 
-		public static int Stage { get { return fyb60f0o.playerLevel; } }
+		public static int Stage { get { return GameConfig.playerLevel; } }
 
-		public static int Bonus { get { return fyb60f0o.quk6jzny; } set { fyb60f0o.quk6jzny = value; } }
+		public static int Bonus { get { return GameConfig.quk6jzny; } set { GameConfig.quk6jzny = value; } }
 
-		public static int MaxBonus { get { return fyb60f0o.iy5tz449; } }
+		public static int MaxBonus { get { return GameConfig.iy5tz449; } }
 
-		public static int GamesPlayed { get { return fyb60f0o.r211ky64; } }
+		public static int GamesPlayed { get { return GameConfig.r211ky64; } }
 
-		public static int StagesCleared { get { return fyb60f0o.r211ky64; } }
+		public static int StagesCleared { get { return GameConfig.r211ky64; } }
 
-		public static int MissionsPlayed { get { return fyb60f0o.r211ky64; } }
+		public static int MissionsPlayed { get { return GameConfig.r211ky64; } }
 
-		public static int TotalScore { get { return fyb60f0o.b7i9l2r7; } }
+		public static int TotalScore { get { return GameConfig.b7i9l2r7; } }
 
-		public static int Level { get { return fyb60f0o.playerLevel; } }
+		public static int Level { get { return GameConfig.playerLevel; } }
 
-		public static int WorldStartYear { get { return fyb60f0o.r1q73t6d; } }
+		public static int WorldStartYear { get { return GameConfig.r1q73t6d; } }
 
-		public static int YearKills { get { return fyb60f0o.tvm02qdl; } }
+		public static int YearKills { get { return GameConfig.tvm02qdl; } }
 
-		public static int CampaignKills { get { return fyb60f0o.tvm02qdl; } }
+		public static int CampaignKills { get { return GameConfig.tvm02qdl; } }
 
 		public static bool CampaignComplete { get { return g3i2g4x1.wog71hi2(); } }
 

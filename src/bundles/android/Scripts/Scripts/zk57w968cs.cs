@@ -22,20 +22,20 @@ namespace ValleRa {
 		}	
 		
 		public void n4un7bhy() {
-			fyb60f0o.r1q73t6d = uo235us8;
+			GameConfig.r1q73t6d = uo235us8;
 			
-			fyb60f0o.anj05s6o=ov8a8464;
-			fyb60f0o.tvm02qdl=0;
-			if(!fyb60f0o.q79y432z(ov8a8464)) {
+			GameConfig.anj05s6o=ov8a8464;
+			GameConfig.tvm02qdl=0;
+			if(!GameConfig.q79y432z(ov8a8464)) {
 				PurchaseManager.exx9p7v3(l35w1rt3);
 				ScoreIntegrity.CheckAndRestore ();
-				fyb60f0o.n215244b (d081pri4);
+				GameConfig.n215244b (d081pri4);
 			}
-			fyb60f0o.c597486u=true;
+			GameConfig.c597486u=true;
 		}
 		
 		public bool jl0m2ybv() {
-			return s02e6xj3(fyb60f0o.r1q73t6d);
+			return s02e6xj3(GameConfig.r1q73t6d);
 		}
 		
 		public bool s02e6xj3(int value) {	
@@ -43,11 +43,11 @@ namespace ValleRa {
 		}
 
 		public void b5cpd3ez() {
-			if (fyb60f0o.r1q73t6d < uo235us8) {
-				fyb60f0o.r1q73t6d = uo235us8;
-				fyb60f0o.c597486u=true;
+			if (GameConfig.r1q73t6d < uo235us8) {
+				GameConfig.r1q73t6d = uo235us8;
+				GameConfig.c597486u=true;
 			}
-			if (fyb60f0o.r1q73t6d <= f0k61963) {
+			if (GameConfig.r1q73t6d <= f0k61963) {
 				PurchaseManager.exx9p7v3(l35w1rt3);
 			}	
 		}

@@ -47,7 +47,7 @@ namespace ValleRa
 		//true if the current year is in the range of decade data and the given aircraft is available in it:
 		public static bool c8lwi8tc(liqp5wia aircraft)
 		{
-			return g3i2g4x1.v08e4c98(fyb60f0o.r1q73t6d) && aircraft.pec09tgt <= fyb60f0o.r1q73t6d;
+			return g3i2g4x1.v08e4c98(GameConfig.r1q73t6d) && aircraft.pec09tgt <= GameConfig.r1q73t6d;
 		}
 
 		//returns aircraft availability text for the given year if decade data is currently active:

@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>The player's profile in memory: a cfg6jc2m record, loaded from and saved to the settings, with its fields under the record's names.</summary>
-	public class fyb60f0o
+	public class GameConfig
 	{
 		//level n takes a total score of ScorePerLevel * n * n, up to MaxLevel (1,400,000 at level 100):
 		private const int ScorePerLevel = 140;
