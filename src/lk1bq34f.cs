@@ -45,11 +45,11 @@ namespace ValleRa
 			return -1;
 		}
 
-		public int e657q9nr(nd58s879 random)
+		public int e657q9nr(System.Random random)
 		{
 			if (this.entries.Count > 0 && this.totalWeight > 0)
 			{
-				return this.PickByValue(random.n06967fy(this.totalWeight));
+				return this.PickByValue(random.Next(this.totalWeight));
 			}
 			return -1;
 		}

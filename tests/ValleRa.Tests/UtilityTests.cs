@@ -15,7 +15,7 @@ namespace ValleRa.Tests
 			Assert.Equal(3, picker.wgec7twq(9));
 			Assert.Equal(-1, picker.wgec7twq(11));
 
-			nd58s879 random = new nd58s879(42);
+			System.Random random = new System.Random(42);
 			int nines = 0;
 			for (int n = 0; n < 4000; n++) {
 				if (picker.e657q9nr(random) == 9) {
