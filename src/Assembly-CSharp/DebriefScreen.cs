@@ -110,7 +110,7 @@ public class DebriefScreen : MonoBehaviour
 
 	private bool showSavingMessage = true;
 
-	private static FPSDisplay perfSampler;
+	private static SyncLock syncLock;
 
 	void _CheckEnableButtons(bool Activate)
 	{
@@ -130,20 +130,20 @@ public class DebriefScreen : MonoBehaviour
 
 	void OnApplicationPause(bool pause)
 	{
-		perfSampler.update_in_game_time();
+		syncLock.Enter();
 		if(pause)
 		{
 			SimpleMission.pause_ingame_menu_check();
 		}
 
-		perfSampler.is_paused();
+		syncLock.Exit();
 	}
 	
 	void OnApplicationFocus(bool focus)
 	{
-		perfSampler.update_in_game_time();
+		syncLock.Enter();
 		_CheckEnableButtons(focus);
-		perfSampler.is_paused();
+		syncLock.Exit();
 	}
 
 	// Use this for initialization
@@ -153,7 +153,7 @@ public class DebriefScreen : MonoBehaviour
 
 	void Start()
 	{
-		perfSampler.update_in_game_time();
+		syncLock.Enter();
 
 		GameSession.update();
 
@@ -269,7 +269,7 @@ public class DebriefScreen : MonoBehaviour
 
 		debriefStage = 0;
 
-		perfSampler.is_paused();
+		syncLock.Exit();
 	}
 
 	void DelayedStart()
@@ -409,7 +409,7 @@ public class DebriefScreen : MonoBehaviour
 		bool backButtonPressed = Input.GetKeyUp(KeyCode.Escape);
 		bool menuButtonClicked = Input.GetKeyUp(KeyCode.Menu);
 
-		perfSampler.update_in_game_time();
+		syncLock.Enter();
 
 		GameSession.update();
 
@@ -545,7 +545,7 @@ public class DebriefScreen : MonoBehaviour
 			}
 		}
 
-		perfSampler.is_paused();
+		syncLock.Exit();
 	}
 	
 	private IEnumerator LoadLevel()
@@ -556,7 +556,7 @@ public class DebriefScreen : MonoBehaviour
 
 	void OnGUI()
 	{
-		perfSampler.update_in_game_time();
+		syncLock.Enter();
 
 		if(showSuccess)
 		{
@@ -704,7 +704,7 @@ public class DebriefScreen : MonoBehaviour
 			muteText.show();
 		}
 
-		perfSampler.is_paused();
+		syncLock.Exit();
 	}
 
 	void _ReturnToMainScreen()

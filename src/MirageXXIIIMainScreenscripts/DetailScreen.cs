@@ -52,7 +52,7 @@ public class DetailScreen : MonoBehaviour {
   LoadingTransition loadingTransition;
   SimpleLuaDialog simple_lua_dialog;
   LuaMenuScreen lua_mod_menu_screen;
-  static FPSDisplay fps_display;
+  static SyncLock syncLock;
   float flyOutTimer = 1.0f;
 
   void try_to_stop_unity_when_not_paused(bool b) {
@@ -67,25 +67,25 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void OnApplicationPause(bool pause_val) {
-    fps_display.update_in_game_time();
+    syncLock.Enter();
     if (pause_val) {
       SimpleMission.pause_ingame_menu_check();
       pop_old_plane_title();
     }
     if (SimpleMission.inDialogMode && simple_lua_dialog != null)
       simple_lua_dialog.record_state_if_in_add_to_queue_mode();
-    fps_display.is_paused();
+    syncLock.Exit();
   }
 
   void OnApplicationFocus(bool focus_val) {
-    fps_display.update_in_game_time();
+    syncLock.Enter();
     if (SimpleMission.inDialogMode) {
       if (simple_lua_dialog != null)
         simple_lua_dialog.record_state_if_in_add_to_queue_mode();
     } else {
       try_to_stop_unity_when_not_paused(focus_val);
     }
-    fps_display.is_paused();
+    syncLock.Exit();
   }
 
   void Awake() {
@@ -93,7 +93,7 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void Start() {
-    fps_display.update_in_game_time();
+    syncLock.Enter();
 
     GameSession.update();
     doDelayedLoading = true;
@@ -161,7 +161,7 @@ public class DetailScreen : MonoBehaviour {
     if (!GameConfig.isPremium) {
       lua_mod_menu_screen = new LuaMenuScreen();
     }
-    fps_display.is_paused();
+    syncLock.Exit();
   }
 
   void DelayedStart() {
@@ -211,7 +211,7 @@ public class DetailScreen : MonoBehaviour {
   void Update() {
     bool escapePressed = Input.GetKeyUp(KeyCode.Escape);
 
-    fps_display.update_in_game_time();
+    syncLock.Enter();
 
     GameSession.update();
     GooglePlayStore.UpdateTransaction();
@@ -305,7 +305,7 @@ public class DetailScreen : MonoBehaviour {
           flyOutTimer -= Time.deltaTime;
       }
     }
-    fps_display.is_paused();
+    syncLock.Exit();
   }
 
   IEnumerator LoadLevel() {
@@ -314,7 +314,7 @@ public class DetailScreen : MonoBehaviour {
   }
 
   void OnGUI() {
-    fps_display.update_in_game_time();
+    syncLock.Enter();
 
     GUI.DrawTexture(bgRect, bg, ScaleMode.StretchToFill, false);
     if (!loading) {
@@ -392,7 +392,7 @@ public class DetailScreen : MonoBehaviour {
       lua_mod_menu_screen.show();
 
     SimpleMission.OnGUI();
-    fps_display.is_paused();
+    syncLock.Exit();
   }
 
   void CreateOutroScreen() {

@@ -3,16 +3,16 @@ namespace ValleRa
 	/// <summary>Lets one caller at a time into the Play Games service, through the game's lock; a caller may enter again from a callback.</summary>
 	public struct CallGuard
 	{
-		private static readonly FPSDisplay gate;
+		private static readonly SyncLock gate;
 
 		public void Enter()
 		{
-			gate.update_in_game_time();
+			gate.Enter();
 		}
 
 		public void Exit()
 		{
-			gate.is_paused();
+			gate.Exit();
 		}
 	}
 }

@@ -3,16 +3,16 @@ namespace ValleRa
 	/// <summary>Lets one thread at a time at the state of the native dialogs, which their events change, through the game's lock.</summary>
 	public struct CriticalSection
 	{
-		private static readonly FPSDisplay gate;
+		private static readonly SyncLock gate;
 
 		public void Enter()
 		{
-			gate.update_in_game_time();
+			gate.Enter();
 		}
 
 		public void Leave()
 		{
-			gate.is_paused();
+			gate.Exit();
 		}
 	}
 }

@@ -4,7 +4,7 @@ using UnityEngine;
 
 namespace ValleRa {
 	public class GooglePlayStore {
-		private static readonly global::ValleRa.FPSDisplay syncLock;
+		private static readonly global::ValleRa.SyncLock syncLock;
 		private static bool isDisabled = false;
 		private static TransactionResult transactionResult = TransactionResult.None;
 		private static bool isStoreReady = false;
@@ -32,7 +32,7 @@ namespace ValleRa {
 		private const int MaxQueryProducts = 17;
 
 		static GooglePlayStore() {
-			syncLock = new FPSDisplay();
+			syncLock = new SyncLock();
 		}
 
 		public GooglePlayStore() {
@@ -41,18 +41,18 @@ namespace ValleRa {
 		}
 
 		public static void Disable() {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			isConnected = false;
 			isDisabled = true;
 			isStoreReady = false;
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		/// <summary>
 		/// Unloads the IAP(Google Play) component.
 		/// </summary>
 		public static void Release() {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if (isConnected) {
 					UnbindGoogleIAB();
@@ -69,16 +69,16 @@ namespace ValleRa {
 				;
 			}
 			isConnected = false;
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		/// <summary>
 		/// Checks whether the Google Play billing service is connected.
 		/// </summary>
 		public static bool IsConnected() {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			bool result = isConnected;
-			syncLock.is_paused();
+			syncLock.Exit();
 			return result;
 		}
 
@@ -86,9 +86,9 @@ namespace ValleRa {
 		/// Gets the transaction result from Google Play.
 		/// </summary>
 		public static TransactionResult GetTransactionResult() {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			TransactionResult result = transactionResult;
-			syncLock.is_paused();
+			syncLock.Exit();
 			return result;
 		}
 
@@ -96,7 +96,7 @@ namespace ValleRa {
 		/// Initializes the transaction attributes.
 		/// </summary>
 		public static void Initialize() {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				// Start the store.
 				transactionResult = TransactionResult.None;
@@ -119,14 +119,14 @@ namespace ValleRa {
 				isConnected = false;
 				isConnectionFailed = true;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		/// <summary>
 		/// This method is called when the store is ready.
 		/// </summary>
 		public static void OnBillingSupported() {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if (!isDisabled) {
 					isConnected = true;
@@ -137,18 +137,18 @@ namespace ValleRa {
 			} catch {
 				;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		/// <summary>
 		/// This method is called when there is something wrong with the store.
 		/// </summary>
 		public static void OnBillingNotSupported() {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			isConnected = false;
 			isConnectionFailed = true;
 			UnbindGoogleIAB();
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		/// <summary>
@@ -156,9 +156,9 @@ namespace ValleRa {
 		/// </summary>
 		public static bool HasConnectionFailed() {
 			bool result = false;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			result = (!isConnected && isConnectionFailed);
-			syncLock.is_paused();
+			syncLock.Exit();
 			return result;
 		}
 
@@ -166,13 +166,13 @@ namespace ValleRa {
 		/// Marks the store as ready after the inventory query.
 		/// </summary>
 		public static void BindStore() {	
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				BindGoogleIAB();
 			} catch {
 				;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		/// <summary>
@@ -186,9 +186,9 @@ namespace ValleRa {
 		/// </summary>
 		public static bool IsStoreReady() {
 			bool result = false;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			result = isStoreReady;
-			syncLock.is_paused();
+			syncLock.Exit();
 			return result;
 		}
 
@@ -198,7 +198,7 @@ namespace ValleRa {
 		/// <returns>It returns true if on progress.</returns>
 		public static bool UpdateTransaction() {
 			bool result = false;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if (isConnected && transactionResult == GooglePlayStore.TransactionResult.Purchasing && !String.IsNullOrEmpty(currentProductId)) {
 					if (Application.internetReachability == NetworkReachability.NotReachable) {
@@ -222,7 +222,7 @@ namespace ValleRa {
 			} catch {
 				;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 			return result;
 		}
 
@@ -231,7 +231,7 @@ namespace ValleRa {
 		/// </summary>
 		/// <param name="productId"></param>
 		public static void StartTransaction(String productId) {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if (isConnected && transactionResult == GooglePlayStore.TransactionResult.None) {
 					currentProductId = productId;
@@ -244,7 +244,7 @@ namespace ValleRa {
 			} catch {
 				;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		/// <summary>
@@ -252,11 +252,11 @@ namespace ValleRa {
 		/// </summary>
 		/// <param name="productId"></param>
 		public static void OnPurchaseCompleted(string productId) {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if (!String.IsNullOrEmpty(finishedProductId) && !String.IsNullOrEmpty(productId) && StringUtil.Equal(productId, finishedProductId, false)) {
 					finishedProductId = null;
-					syncLock.is_paused();
+					syncLock.Exit();
 					return;
 				}
 
@@ -264,14 +264,14 @@ namespace ValleRa {
 					if (isStoreReady && IsTransactionProduct(productId, false)) { // transaction done
 						transactionResult = GooglePlayStore.TransactionResult.Succeeded;
 						transactionMessage = null;
-						syncLock.is_paused();
+						syncLock.Exit();
 						return;
 					}
 					// get store link from id...
 					string serverId = ToServerProductId(productId);
 					if (serverId != null) {
 						if (isStoreReady && restoreCache != null && restoreCache.RemovePending(serverId, true)) {
-							syncLock.is_paused();
+							syncLock.Exit();
 							return;
 						}
 						purchasedIdList.Add(serverId);
@@ -280,7 +280,7 @@ namespace ValleRa {
 			} catch {
 				;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		/// <summary>
@@ -288,7 +288,7 @@ namespace ValleRa {
 		/// </summary>
 		/// <param name="productId"></param>
 		public static void OnPurchaseFailed(string productId, GooglePlayStore.TransactionResult result) {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if (isConnected) {
 					// this is for failed (null) or cancelled (inappbilling service get cancel. not null)
@@ -313,7 +313,7 @@ namespace ValleRa {
 			} catch {
 				;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		/// <summary>
@@ -321,7 +321,7 @@ namespace ValleRa {
 		/// </summary>
 		public static bool EndTransaction(out string message) {
 			bool result = false;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if (isConnected) {
 					if (transactionResult == GooglePlayStore.TransactionResult.Succeeded) {
@@ -351,7 +351,7 @@ namespace ValleRa {
 				;
 			}
 			message = transactionMessage;
-			syncLock.is_paused();
+			syncLock.Exit();
 			return result;
 		}
 
@@ -360,7 +360,7 @@ namespace ValleRa {
 		/// </summary>
 		public static bool FinishRestore() {
 			bool result = false;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if (isStoreReady && purchasedIdList != null) {
 					if (purchasedCount >= 0) {
@@ -399,7 +399,7 @@ namespace ValleRa {
 				purchasedCount = -1;
 				pendingCount = -1;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 			return result;
 		}
 
@@ -407,7 +407,7 @@ namespace ValleRa {
 		/// Consumes the pending purchases.
 		/// </summary>
 		public static void FlushPurchases() {	
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if (isConnected) {
 					ConsumeProduct();
@@ -415,7 +415,7 @@ namespace ValleRa {
 			} catch {
 				;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		public static void SetPurchaseCounts(
@@ -426,7 +426,7 @@ namespace ValleRa {
 		}
 
 		public static void RemovePurchasedId(string productId) {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			if (!String.IsNullOrEmpty(productId)) {
 				string serverId = ToServerProductId(productId);
 				if (serverId != null) {
@@ -444,7 +444,7 @@ namespace ValleRa {
 					removedIdList.Add(serverId);
 				}
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 
 		private static bool IsTransactionProduct(string productId, bool allowEmpty) {

@@ -5,7 +5,7 @@ namespace ValleRa{
 		const int                FormatVersion=4;
 		const int OldFormatVersion=2;
 		const char          Separator='\t';
-		static FPSDisplay           syncLock;
+		static SyncLock           syncLock;
 		public static bool q4x28u25;
 		public static bool hasChanges;
 		static int               itemCount;
@@ -17,7 +17,7 @@ namespace ValleRa{
 		static bool       decodeEntries=true;
 		public static string x955puu9 () {
 			string header=null;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			
 			if(itemCount<=0 || itemCount>AircraftList.f7200dak()) {
 				itemCount=0;
@@ -27,7 +27,7 @@ namespace ValleRa{
 			
 			header=FormatVersion.ToString() + PurchaseManager.Separator + itemCount.ToString() + PurchaseManager.Separator;
 			
-			syncLock.is_paused();
+			syncLock.Exit();
 			return header;
 		}
 		static List<string> ParseEntries (string data) {
@@ -65,7 +65,7 @@ namespace ValleRa{
 			return entries;
 		}
 		public static void h708r30t (string data) {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			hasChanges=false;
 			
 			try {
@@ -82,7 +82,7 @@ namespace ValleRa{
 			}catch {
 			}
 			
-			syncLock.is_paused();
+			syncLock.Exit();
 			
 			if(PurchaseManager.receivedVersion!=PurchaseManager.FormatVersion) {
 				SendHeader();
@@ -115,25 +115,25 @@ namespace ValleRa{
 		
 		public static bool exx9p7v3(string id) {
 			bool added=false;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if(AddItem(id)) {
 					added=true;
 				}
 			} catch {
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 			return added;
 		}
 		public static bool v7t8ty9g(string id) {
 			bool found=false;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				found= ContainsItem(id);
 			} catch {
 				
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 			return found;
 		}
 		
@@ -143,15 +143,15 @@ namespace ValleRa{
 		
 		public static int sv870644() {
 			int count=0;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			count=GetItemCount();
-			syncLock.is_paused();
+			syncLock.Exit();
 			return count;
 		}
 		
 		public static string o8wuvx87() {
 			string result= string.Empty;
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			try {
 				if(items!=null) {
 					foreach (string item in items) {
@@ -166,12 +166,12 @@ namespace ValleRa{
 			} catch {
 				
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 			return result;
 		}
 		
 		public static void z4p81vyt(string data, bool writeBack) {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			bool hasData=false;
 			List<string> previousItems=items;
 			ResetDecoding();
@@ -199,7 +199,7 @@ namespace ValleRa{
 				
 			}
 			
-			syncLock.is_paused();
+			syncLock.Exit();
 			
 			if (hasData && items!=null && items.Count ==0) {
 				
@@ -218,7 +218,7 @@ namespace ValleRa{
 			
 		}
 		public static void r1c4boiu (string data) {
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			ResetDecoding();
 			
 			bool anyAdded=false;
@@ -242,7 +242,7 @@ namespace ValleRa{
 				
 			}
 			
-			syncLock.is_paused();
+			syncLock.Exit();
 			q4x28u25=anyAdded;
 			
 			if( anyAdded) {
@@ -255,7 +255,7 @@ namespace ValleRa{
 		
 		public static void wm8q7bon (List<string> entries) {
 			
-			syncLock.update_in_game_time();
+			syncLock.Enter();
 			
 			int previousCount=PurchaseManager.itemCount;
 			
@@ -272,7 +272,7 @@ namespace ValleRa{
 			} else if (previousCount!=0) {
 				hasChanges=true;
 			}
-			syncLock.is_paused();
+			syncLock.Exit();
 		}
 		
 		public static int oyzstvlq () {
