@@ -31,7 +31,7 @@ namespace ValleRa
 		{
 			leavingScreen = false;
 			inDialogMode = false;
-			MenuState.Restore();
+			AdManager.Restore();
 		}
 
 		/// <summary>The game goes to the background: a mission in flight is paused, unless the game itself is leaving for an

@@ -82,7 +82,7 @@ public class DebriefScreen : MonoBehaviour
 	private string logText;
 
 	private MenuScreenOpenFader openFader;
-	private LuaMenuScreen muteText;
+	private MuteText muteText;
 
 	private bool showSuccess;
 
@@ -104,7 +104,7 @@ public class DebriefScreen : MonoBehaviour
 
 	private bool reviewPromptChecked;
 
-	private SimpleLuaDialog reviewManager;
+	private ScreenShade reviewManager;
 
 	private bool replayRequested;
 
@@ -217,7 +217,7 @@ public class DebriefScreen : MonoBehaviour
 
 		if(!GameConfig.isPremium)
 		{
-			muteText = new LuaMenuScreen();
+			muteText = new MuteText();
 		}
 
 		bonusKeysEarned = 0;
@@ -606,12 +606,12 @@ public class DebriefScreen : MonoBehaviour
 
 			if(gcLeaderboardButton.d0ciwr0m() && reviewManager == null)
 			{
-				reviewManager = new SimpleLuaDialog();
+				reviewManager = new ScreenShade();
 			}
 
 			if(gcAchievementsButton.d0ciwr0m() && reviewManager == null)
 			{
-				reviewManager = new SimpleLuaDialog();
+				reviewManager = new ScreenShade();
 			}
 
 			if(reviewButton.e747y0s9())
@@ -620,7 +620,7 @@ public class DebriefScreen : MonoBehaviour
 
 				if(reviewManager == null)
 				{
-					reviewManager = new SimpleLuaDialog(0.6f);
+					reviewManager = new ScreenShade(0.6f);
 				}
 			}
 
@@ -630,7 +630,7 @@ public class DebriefScreen : MonoBehaviour
 
 				if(reviewManager == null)
 				{
-					reviewManager = new SimpleLuaDialog();
+					reviewManager = new ScreenShade();
 				}
 
 				SimpleMission.SwitchToStartScreen();

@@ -50,8 +50,8 @@ public class DetailScreen : MonoBehaviour {
   UnlockWithCashDialog unlockDialog;
   ErrorMessage errorMessage;
   LoadingTransition loadingTransition;
-  SimpleLuaDialog simple_lua_dialog;
-  LuaMenuScreen lua_mod_menu_screen;
+  ScreenShade screen_shade;
+  MuteText mute_text;
   static SyncLock syncLock;
   float flyOutTimer = 1.0f;
 
@@ -61,7 +61,7 @@ public class DetailScreen : MonoBehaviour {
       return;
     SimpleMission.ResetState();
     SimpleMission.returnPending = false;
-    simple_lua_dialog = null;
+    screen_shade = null;
     SoundDirector.stop_all_ingame_sounds();
     AudioListener.volume = 1.0f;
   }
@@ -72,16 +72,16 @@ public class DetailScreen : MonoBehaviour {
       SimpleMission.pause_ingame_menu_check();
       pop_old_plane_title();
     }
-    if (SimpleMission.inDialogMode && simple_lua_dialog != null)
-      simple_lua_dialog.record_state_if_in_add_to_queue_mode();
+    if (SimpleMission.inDialogMode && screen_shade != null)
+      screen_shade.darken_now();
     syncLock.Exit();
   }
 
   void OnApplicationFocus(bool focus_val) {
     syncLock.Enter();
     if (SimpleMission.inDialogMode) {
-      if (simple_lua_dialog != null)
-        simple_lua_dialog.record_state_if_in_add_to_queue_mode();
+      if (screen_shade != null)
+        screen_shade.darken_now();
     } else {
       try_to_stop_unity_when_not_paused(focus_val);
     }
@@ -159,7 +159,7 @@ public class DetailScreen : MonoBehaviour {
     SimpleMission.ReturnScreenLevel = "DetailScreen";
 
     if (!GameConfig.isPremium) {
-      lua_mod_menu_screen = new LuaMenuScreen();
+      mute_text = new MuteText();
     }
     syncLock.Exit();
   }
@@ -216,8 +216,8 @@ public class DetailScreen : MonoBehaviour {
     GameSession.update();
     GooglePlayStore.UpdateTransaction();
     PlayGamesService.Poll();
-    if (simple_lua_dialog != null)
-      simple_lua_dialog.run_update();
+    if (screen_shade != null)
+      screen_shade.run_update();
     if (!PlayerRules.IsBusy()) {
       string error;
       if (GooglePlayStore.EndTransaction(out error)) {
@@ -229,26 +229,26 @@ public class DetailScreen : MonoBehaviour {
           UpdateBuyMissileMode();
           SetInfoRect();
         } else {
-          MenuState.Restore();
+          AdManager.Restore();
         }
         SimpleMission.returnPending = true;
         SimpleMission.inDialogMode = false;
         try_to_stop_unity_when_not_paused(true);
         if (!String.IsNullOrEmpty(error)) {
           errorMessage = new ErrorMessage(error);
-          if (simple_lua_dialog == null) {
-            simple_lua_dialog = new SimpleLuaDialog();
-            simple_lua_dialog.record_state_if_in_add_to_queue_mode();
+          if (screen_shade == null) {
+            screen_shade = new ScreenShade();
+            screen_shade.darken_now();
           }
         }
         LoadingText.reset();
       }
       if (PurchaseManager.hasChanges && GooglePlayStore.FinishRestore()) {
-        MenuState.Refresh();
+        AdManager.Refresh();
         UpdateBuyMissileMode();
         SetInfoRect();
       }
-      MenuState.Refresh();
+      AdManager.Refresh();
 
       if (doDelayedLoading && start_button.fly_update_is_done()) {
         DelayedStart();
@@ -286,8 +286,8 @@ public class DetailScreen : MonoBehaviour {
         }
         if (errorMessage != null && errorMessage.Update()) {
           errorMessage = null;
-          if (simple_lua_dialog != null) {
-            simple_lua_dialog = null;
+          if (screen_shade != null) {
+            screen_shade = null;
             AudioListener.volume = 1f;
           }
         }
@@ -356,7 +356,7 @@ public class DetailScreen : MonoBehaviour {
           loadingTransition = new LoadingTransition();
           currentAircraft = null;
           nextLevel = CampaignScreens.NextLevel();
-          MenuState.Suspend();
+          AdManager.Suspend();
           fadeMusic = true;
           if (PlayerProfile.musicVolume <= 0f)
             mx_audio.stopMusic();
@@ -376,8 +376,8 @@ public class DetailScreen : MonoBehaviour {
         nextLevel = "MainScreen";
       }
       selectableAircraftIcon.render(currentAircraft);
-      if (simple_lua_dialog != null)
-        simple_lua_dialog.show();
+      if (screen_shade != null)
+        screen_shade.show();
       if (unlockDialog != null)
         unlockDialog.Show();
     }
@@ -388,8 +388,8 @@ public class DetailScreen : MonoBehaviour {
       if (loadingTransition != null && closeSlide != null && closeSlide.Closed)
         loadingTransition.begin();
     }
-    if (lua_mod_menu_screen != null)
-      lua_mod_menu_screen.show();
+    if (mute_text != null)
+      mute_text.show();
 
     SimpleMission.OnGUI();
     syncLock.Exit();
@@ -646,10 +646,10 @@ public class DetailScreen : MonoBehaviour {
     SimpleMission.returnPending = false;
     SimpleMission.inDialogMode = true;
     SoundDirector.stop_all_sounds();
-    if (simple_lua_dialog == null) {
-      simple_lua_dialog = new SimpleLuaDialog();
+    if (screen_shade == null) {
+      screen_shade = new ScreenShade();
     }
-    MenuState.Suspend();
+    AdManager.Suspend();
     GooglePlayStore.StartTransaction(currentAircraft.id);
   }
   void UpdateBuyMissileMode() {

@@ -35,7 +35,7 @@ public class InitScreen : MonoBehaviour {
 		GameSession.i551e0u9=true;
 		GameSession.m4ovqcz7=Application.internetReachability!=NetworkReachability.NotReachable;
 		
-		MenuState.jezdk34l();
+		AdManager.jezdk34l();
 		GooglePlayStore.Initialize();
 		GPSConnecting=true
 	&& (Application.internetReachability!=NetworkReachability.NotReachable);
@@ -236,7 +236,7 @@ public class InitScreen : MonoBehaviour {
 					
 					StartCoroutine(LoadLevel());
 					
-					MenuState.Restore();
+					AdManager.Restore();
 					f25818jr.n62z81kf();
 					ReplayRecorder.gi8d0k21();
 					

@@ -22,7 +22,7 @@ namespace ValleRa.Tests
 			}
 			networks.SetValue(null, null);
 			NativeCallbacks.latency = 0f;
-			MenuState.jezdk34l();
+			AdManager.jezdk34l();
 			f25818jr.mi91rwmt(6);
 			f25818jr.n62z81kf();
 			Answer();
@@ -90,22 +90,22 @@ namespace ValleRa.Tests
 		public void BannerTakesItsHeightFromTheLayoutUnlessPremiumOrCovered()
 		{
 			GameConfig.y39c1680(string.Empty);
-			MenuState.jezdk34l();
-			MenuState.Restore();
+			AdManager.jezdk34l();
+			AdManager.Restore();
 			ScreenAdjuster.ApplyLayout(false);
 			Assert.Equal(Screen.height - 50f, ScreenAdjuster.AdjustRect(new Rect(0f, 0f, 480f, 320f)).height);
 
 			NativeCallbacks.log.Clear();
-			MenuState.Suspend();
-			MenuState.Refresh();
-			Assert.Equal(0f, MenuState.e501z4tn());
+			AdManager.Suspend();
+			AdManager.Refresh();
+			Assert.Equal(0f, AdManager.e501z4tn());
 			SimpleMission.ResetState();
-			Assert.Equal(50f, MenuState.e501z4tn());
+			Assert.Equal(50f, AdManager.e501z4tn());
 			Assert.Equal(new List<string> { "AdMob: banner hidden", "AdMob: banner shown" }, NativeCallbacks.log);
 
 			GameConfig.isPremium = true;
-			MenuState.Restore();
-			Assert.Equal(0f, MenuState.e501z4tn());
+			AdManager.Restore();
+			Assert.Equal(0f, AdManager.e501z4tn());
 			GameConfig.y39c1680(string.Empty);
 		}
 

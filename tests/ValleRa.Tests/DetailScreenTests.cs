@@ -126,7 +126,7 @@ namespace ValleRa.Tests
 			Assert.Equal("Europe1", Application.levelRequested);
 			Assert.Contains("label \"Loading...\"", frames[frames.Count - 1]);
 			Assert.Equal(2, NativeCallbacks.log.FindAll(delegate(string line) { return line == "engine: unused assets unloaded"; }).Count);
-			Assert.Equal(0f, MenuState.e501z4tn());
+			Assert.Equal(0f, AdManager.e501z4tn());
 
 			Start(true, 0, 1);
 			Assert.Contains("button startIcon", Detail("F-100A")[10]);

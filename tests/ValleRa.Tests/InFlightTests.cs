@@ -736,7 +736,7 @@ namespace ValleRa.Tests
 		{
 			Screen.width = 800;
 			Screen.height = 480;
-			float banner = MenuState.e501z4tn();
+			float banner = AdManager.e501z4tn();
 			Assert.Equal(new Rect(0, 480 - banner, 800, banner), GameMisc.GetMenuBarRect());
 			Assert.Equal(480 - banner, GameMisc.GetHeight(false));
 			Assert.Equal(480, GameMisc.GetHeight(true));

@@ -58,7 +58,7 @@ namespace ValleRa
 				    base.update();
 				    if (openPending && Time.frameCount > openFrame)
 				    {
-				        MenuState.Suspend();
+				        AdManager.Suspend();
 					    SimpleMission.SwitchToStartScreen();
 					    SimpleMission.returnPending = true;
 

@@ -38,7 +38,7 @@ namespace ValleRa
 
         private static float GetMenuBarHeight()
         {
-            return MenuState.e501z4tn();
+            return AdManager.e501z4tn();
         }
 
         public static float GetLeft()

@@ -50,7 +50,7 @@ namespace ValleRa{
 		
 		bool RegisterListeners()
 		{
-			if (!listenersRegistered && MenuState.qaj2km59) {
+			if (!listenersRegistered && AdManager.qaj2km59) {
 				
 				AdMobAndroidManager.interstitialDismissingScreenEvent += OnInterstitialDismissing;
 				AdMobAndroidManager.interstitialFailedToReceiveAdEvent += OnInterstitialFailedToReceive;

@@ -55,7 +55,7 @@ namespace ValleRa{
 		
 		bool RegisterListeners ()
 		{
-			if (!listenersRegistered && MenuState.y5evasv8) {
+			if (!listenersRegistered && AdManager.y5evasv8) {
 
 				EasyAmazonAdsManager.onInterstitialFailedToLoad += OnInterstitialFailedToLoad;
 				EasyAmazonAdsManager.onInterstitialLoaded += OnInterstitialLoaded;

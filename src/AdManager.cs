@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>The ad manager: set up at start; once the game leaves the title it shows the banner, unless the profile is premium.</summary>
-	public class MenuState
+	public class AdManager
 	{
 		private const float BannerHeight = 50f;
 		private const string BannerAdUnitId = "YOUR_ADMOB_BANNER_AD_UNIT_ID";

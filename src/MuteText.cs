@@ -1,7 +1,7 @@
 namespace ValleRa
 {
 	/// <summary>A notice at the foot of the screen while the game's sound is off.</summary>
-	public class LuaMenuScreen
+	public class MuteText
 	{
 		public const string Text = "Sound is off";
 

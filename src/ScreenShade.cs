@@ -3,7 +3,7 @@ using UnityEngine;
 namespace ValleRa
 {
 	/// <summary>The screen darkens while an outside screen (Play Games, the review, the replay) opens over the game.</summary>
-	public class SimpleLuaDialog
+	public class ScreenShade
 	{
 		private const float FadeTime = 0.5f;
 		private const float DefaultDarkness = 0.5f;
@@ -11,11 +11,11 @@ namespace ValleRa
 		private readonly float darkness;
 		private float alpha;
 
-		public SimpleLuaDialog() : this(DefaultDarkness)
+		public ScreenShade() : this(DefaultDarkness)
 		{
 		}
 
-		public SimpleLuaDialog(float Darkness)
+		public ScreenShade(float Darkness)
 		{
 			darkness = Darkness;
 		}
@@ -26,7 +26,7 @@ namespace ValleRa
 		}
 
 		/// <summary>The outside screen is up: the screen stays dark until it is gone.</summary>
-		public void record_state_if_in_add_to_queue_mode()
+		public void darken_now()
 		{
 			alpha = darkness;
 		}
